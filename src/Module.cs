@@ -1,0 +1,3851 @@
+internal unsafe partial class Module
+{
+    /// <summary>
+    /// Every extern here is bound to native code. PreserveSig passes the native return value
+    /// through unchanged, and SuppressUnmanagedCodeSecurity skips the security stack walk on each
+    /// call.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern uint strlen(sbyte* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void* memmove(void* p0, void* p1, uint p2);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern _Cvtvec _Getcvt();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void LockitDestroy(std._Lockit* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern std._Lockit* LockitConstruct(std._Lockit* p0, int p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void delete(void* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void FreeMemory(void* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void IosBaseClear(std.ios_base* p0, int p1, bool p2);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void MutexLock(std._Mutex* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void MutexUnlock(std._Mutex* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void* @new(uint p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void LocinfoDestroy(std._Locinfo* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern std._Locinfo* LocinfoConstruct(std._Locinfo* p0, sbyte* p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void StringBaseLengthError(std._String_base* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern int __CxxQueryExceptionSize();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern int __CxxDetectRethrow(void* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static extern bool UncaughtException();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void StringBaseRangeError(std._String_base* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void FacetRegister(std.locale.facet* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern bad_cast* BadCastConstruct(bad_cast* p0, sbyte* p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern std.locale.facet* LocaleGetFacet(std.locale* p0, uint p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void ExceptionDestroy(exception* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern irr.IrrlichtDevice* CreateDevice(int p0, irr.core.ae* p1, uint p2, bool p3, bool p4, bool p5, irr.IEventReceiver* p6, ushort* p7);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern exception* ExceptionConstruct(exception* p0, exception* p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern exception* ExceptionConstruct(exception* p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern lconv* localeconv();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void* AllocateMemory(uint p0);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void* memchr(void* p0, int p1, uint p2);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern uint strcspn(sbyte* p0, sbyte* p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine01();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine02();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine03();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine04();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine05();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine06();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine07();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine08();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine09();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine10();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine11();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine12();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine13();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine14();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine15();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine16();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine17();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine18();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine19();
+
+    /// <summary>
+    /// These three entry points open the audio device, load a sample source from a file, and create
+    /// an output stream on a device; a streaming flag chooses between streaming and preloading.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern audiere.AudioDevice* AdrOpenDevice(sbyte* p0, sbyte* p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern audiere.SampleSource* AdrOpenSampleSource(sbyte* p0, int p1);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern audiere.OutputStream* AdrOpenSound(audiere.AudioDevice* p0, audiere.SampleSource* p1, bool p2);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine20();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern void NativeRoutine21();
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    public static extern uint _mainCRTStartup();
+
+    /// <summary>
+    /// Placement form: returns _Where unchanged and allocates nothing.
+    /// </summary>
+    public static void* @new(uint _Size, void* _Where)
+    {
+        return _Where;
+    }
+
+    /// <summary>
+    /// Pairs with the placement new above and releases nothing.
+    /// </summary>
+    public static void delete(void* _Ptr, void* _Where)
+    {
+        return;
+    }
+
+    public static void CharAssign(sbyte* _Left, sbyte* _Right)
+    {
+        (*_Left) = (*_Right);
+        return;
+    }
+
+    public static uint CharLength(sbyte* _First)
+    {
+        return strlen(_First);
+    }
+
+    public static sbyte* CharMove(sbyte* _First1, sbyte* _First2, uint _Count)
+    {
+        return (sbyte*) memmove(_First1, _First2, _Count);
+    }
+
+    /// <summary>
+    /// Going through byte maps every char into 0..255, so 0xFF gives 255 and never equals
+    /// EndOfFile's -1.
+    /// </summary>
+    public static int CharToInt(sbyte* _Ch)
+    {
+        return (byte) (*_Ch);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool IntTypeEquals(int* _Left, int* _Right)
+    {
+        return (((*_Left) == (*_Right)));
+    }
+
+    /// <summary>
+    /// -1 lies outside 0..255, the range CharToInt returns, so it can mark end of input.
+    /// </summary>
+    public static int EndOfFile()
+    {
+        return -1;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.d* EmptyCopyConstruct(std.d* self, std.d* _Other)
+    {
+        return self;
+    }
+
+    /// <summary>
+    /// The message string sits at offset 12 of the error object. The returned pointer stays valid
+    /// only while the error object lives.
+    /// </summary>
+    public static sbyte* LogicErrorWhat(std.logic_error* self)
+    {
+        return StringCStr((std.e*) ((byte*) self + 12));
+    }
+
+    /// <summary>
+    /// Moves the value at offset 0 into self and zeroes it in _Right, so only one of the two holds
+    /// it afterwards.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std._Timevec* TimevecCopy(std._Timevec* self, std._Timevec* _Right)
+    {
+        (*(int*) self) = (*(int*) _Right);
+        (*(int*) _Right) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// Same hand-over as TimevecCopy. Any value self held before is overwritten without release.
+    /// </summary>
+    public static std._Timevec* TimevecAssign(std._Timevec* self, std._Timevec* _Right)
+    {
+        (*(int*) self) = (*(int*) _Right);
+        (*(int*) _Right) = 0;
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.locale.id* LocaleIdConstruct(std.locale.id* self, uint _Val)
+    {
+        (*(int*) self) = (int)_Val;
+        return self;
+    }
+
+    /// <summary>
+    /// Both objects hold the same value afterwards, and sg is called with it once for this new
+    /// copy.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.locale* LocaleCopy(std.locale* self, std.locale* _Right)
+    {
+        int _Temp = (*(int*) _Right);
+        (*(int*) self) = _Temp;
+        sg(_Temp);
+        return self;
+    }
+
+    public static int IosRdstate(std.ios_base* self)
+    {
+        return (*(int*) ((byte*) self + 8));
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool IosGood(std.ios_base* self)
+    {
+        return (((*(int*) ((byte*) self + 8)) == 0));
+    }
+
+    /// <summary>
+    /// Only values 2 and 4 in the state count as failure; a state holding just 1 still reads as not
+    /// failed.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool IosFail(std.ios_base* self)
+    {
+        return (((((*(int*) ((byte*) self + 8)) & 6)) == 0) ? false : true);
+    }
+
+    public static int IosFlags(std.ios_base* self)
+    {
+        return (*(int*) ((byte*) self + 16));
+    }
+
+    public static int IosWidth(std.ios_base* self)
+    {
+        return (*(int*) ((byte*) self + 24));
+    }
+
+    /// <summary>
+    /// Returns the width that was in effect before the change.
+    /// </summary>
+    public static int IosWidth(std.ios_base* self, int _Newwidth)
+    {
+        int _Ans = (*(int*) ((byte*) self + 24));
+        (*(int*) ((byte*) self + 24)) = _Newwidth;
+        return _Ans;
+    }
+
+    /// <summary>
+    /// Packs the four channels into one 32-bit value, alpha in the top byte, then red, green and
+    /// blue. r, g and b are masked to 8 bits. a is not masked, but any bits above its low 8 are
+    /// shifted out of the 32-bit result. Example: a 255, r 16, g 32, b 64 give 0xFF102040.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.video.SColor* ColorConstruct(irr.video.SColor* self, int a, int r, int g, int b)
+    {
+        (*(int*) self) = ((((r & 255) | (a << 8)) << 8) | (g & 255)) << 8 | (b & 255);
+        return self;
+    }
+
+    /// <summary>
+    /// Copies six floats, 24 bytes: two corner points of three floats each, at offsets 0..8 and
+    /// 12..20.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.v* BoxCopy(irr.core.v* self, irr.core.v* other)
+    {
+        (*(float*) self) = (*(float*) other);
+        (*(float*) ((byte*) self + 4)) = (*(float*) ((byte*) other + 4));
+        (*(float*) ((byte*) self + 8)) = (*(float*) ((byte*) other + 8));
+        (*(float*) ((byte*) self + 12)) = (*(float*) ((byte*) other + 12));
+        (*(float*) ((byte*) self + 12 + 4)) = (*(float*) ((byte*) other + 12 + 4));
+        (*(float*) ((byte*) self + 12 + 8)) = (*(float*) ((byte*) other + 12 + 8));
+        return self;
+    }
+
+    public static void OutputStreamPtrClear(audiere.am* self)
+    {
+        (*(int*) self) = 0;
+        return;
+    }
+
+    /// <summary>
+    /// Layout of a string object: capacity at +24, length at +20, and from +4 either a 16-byte
+    /// inline buffer or a heap pointer. Capacity 15 with length 0 and a zero first byte is the
+    /// empty inline state. That state must be in place before ux is called on the object.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.e* StringConstruct(std.e* self, std.e* _Right)
+    {
+        (*(int*) ((byte*) self + 24)) = 15;
+        (*(int*) ((byte*) self + 20)) = 0;
+        (*(sbyte*) ((byte*) self + 4)) = 0;
+        ux(self, _Right, 0, uint.MaxValue);
+        return self;
+    }
+
+    /// <summary>
+    /// The same empty inline state is set first; the length from strlen then tells ux how many
+    /// bytes of _Ptr to take.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.e* StringConstruct(std.e* self, sbyte* _Ptr)
+    {
+        (*(int*) ((byte*) self + 24)) = 15;
+        (*(int*) ((byte*) self + 20)) = 0;
+        (*(sbyte*) ((byte*) self + 4)) = 0;
+        uint _S2Len = strlen(_Ptr);
+        ux(self, _Ptr, _S2Len);
+        return self;
+    }
+
+    /// <summary>
+    /// Heap storage exists only when the capacity is 16 or more, so inline buffers never reach
+    /// delete. The string ends in the empty inline state and can be rebuilt.
+    /// </summary>
+    public static void StringTidy(std.e* self)
+    {
+        if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) >= 16)
+        {
+            delete(*(sbyte**) ((byte*) self + 4));
+        }
+        (*(int*) ((byte*) self + 24)) = 15;
+        (*(int*) ((byte*) self + 20)) = 0;
+        (*(sbyte*) ((byte*) self + 4)) = 0;
+        return;
+    }
+
+    public static uint StringSize(std.e* self)
+    {
+        return unchecked((uint)(*(int*) ((byte*) self + 20)));
+    }
+
+    /// <summary>
+    /// A zero _State changes nothing and IosBaseClear is not called. Otherwise the new bits are
+    /// ORed into the state at +8.
+    /// </summary>
+    public static void IosSetstate(std.bb* self, int _State, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Except)
+    {
+        if (_State != 0)
+        {
+            int _mystate = ((*(int*) ((byte*) self + 8)) | _State);
+            // With no stream buffer (null at +40), value 4 is forced into the state as well. That
+            // is one of the two bits IosFail tests, so a stream without a buffer always reads as
+            // failed.
+            if ((*(int*) ((byte*) self + 40)) == 0)
+            {
+                IosBaseClear((std.ios_base*)self, (_mystate | 4), _Except);
+            }
+            else
+            {
+                IosBaseClear((std.ios_base*)self, _mystate, _Except);
+            }
+        }
+        return;
+    }
+
+    /// <summary>
+    /// The stream buffer pointer lives at +40; a null there is what makes IosSetstate and IosClear
+    /// add value 4.
+    /// </summary>
+    public static std.bc* IosRdbuf(std.bb* self)
+    {
+        return (std.bc*) (*(int*) ((byte*) self + 40));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.t* VectorConstruct(irr.core.t* self, float nx, float ny, float nz)
+    {
+        (*(float*) self) = nx;
+        (*(float*) ((byte*) self + 4)) = ny;
+        (*(float*) ((byte*) self + 8)) = nz;
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.t* VectorConstruct(irr.core.t* self, irr.core.t* other)
+    {
+        (*(float*) self) = (*(float*) other);
+        (*(float*) ((byte*) self + 4)) = (*(float*) (((byte*) other) + 4));
+        (*(float*) ((byte*) self + 8)) = (*(float*) (((byte*) other) + 8));
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.s* Vector2Copy(irr.core.s* self, irr.core.s* other)
+    {
+        (*(float*) self) = (*(float*) other);
+        (*(float*) ((byte*) self + 4)) = (*(float*) (((byte*) other) + 4));
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.aa* RectConstruct(irr.core.aa* self, irr.core.aa* other)
+    {
+        (*(int*) self) = (*(int*) other);
+        (*(int*) ((byte*) self + 4)) = (*(int*) (((byte*) other) + 4));
+        (*(int*) ((byte*) self + 8)) = (*(int*) (((byte*) other) + 8));
+        (*(int*) ((byte*) self + 8 + 4)) = (*(int*) (((byte*) other) + 8 + 4));
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.ae* DimensionConstruct(irr.core.ae* self, int width, int height)
+    {
+        (*(int*) self) = width;
+        (*(int*) ((byte*) self + 4)) = height;
+        return self;
+    }
+
+    /// <summary>
+    /// Each string's heap buffer is freed before the block that holds the strings, because those
+    /// buffer addresses are stored inside the block. Afterwards all three pointers are zero, so a
+    /// second call does nothing.
+    /// </summary>
+    public static void StringVectorTidy(std.ag* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+            DestroyStrings((std.e*) _Al, (std.e*) (*(int*) ((byte*) self + 8)), (std.bl*)self, _Tag);
+            delete(*(sbyte**) ((byte*) self + 4));
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    /// <summary>
+    /// A vector keeps first at +4, last at +8 and end of storage at +12. A null first means no
+    /// storage and size 0. String elements are 28 bytes, so first 1000 and last 1084 give 3.
+    /// </summary>
+    public static uint StringVectorSize(std.ag* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S1 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) / 28));
+        return unchecked((uint)_S1);
+    }
+
+    /// <summary>
+    /// Only +4, +8 and +12 are set; the field at offset 0 is left as it is.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bn* PlayerVectorConstruct(std.bn* self)
+    {
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// Only the pointer array is freed. The Player objects it points to are not touched, since the
+    /// per-element destroy here does nothing.
+    /// </summary>
+    public static void PlayerVectorTidy(std.bn* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bp* HudVectorConstruct(std.bp* self)
+    {
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// As with players, only the pointer array is released and the HUDdisplay objects stay as they
+    /// are.
+    /// </summary>
+    public static void HudVectorTidy(std.bp* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.e* StringConstruct(std.e* self)
+    {
+        (*(int*) ((byte*) self + 24)) = 15;
+        (*(int*) ((byte*) self + 20)) = 0;
+        (*(sbyte*) ((byte*) self + 4)) = 0;
+        return self;
+    }
+
+    public static std.e* StringAssignCString(std.e* self, sbyte* _Ptr)
+    {
+        uint _N = strlen(_Ptr);
+        return ux(self, _Ptr, _N);
+    }
+
+    /// <summary>
+    /// Capacity below 16 means the characters sit inline at +4. From 16 up, the same four bytes
+    /// hold the address of heap storage. Every accessor makes this same test, and reading the wrong
+    /// form gives a wrong pointer.
+    /// </summary>
+    public static sbyte* StringCStr(std.e* self)
+    {
+        sbyte* _Temp;
+        if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) < 16)
+        {
+            _Temp = (sbyte*) ((byte*) self + 4);
+        }
+        else
+        {
+            _Temp = (*(sbyte**) ((byte*) self + 4));
+        }
+        return _Temp;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bq* StringValConstruct(std.bq* self, std.av* _Al)
+    {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.av* CharAllocatorConstruct(std.av* self)
+    {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.av* CharAllocatorConstruct(std.av* self, std.av* _Other)
+    {
+        return self;
+    }
+
+    /// <summary>
+    /// Unlike IosSetstate this replaces the state rather than ORing into it. Value 4 is still
+    /// forced in when there is no stream buffer.
+    /// </summary>
+    public static void IosClear(std.bb* self, int _State, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Except)
+    {
+        if ((*(int*) ((byte*) self + 40)) == 0)
+        {
+            IosBaseClear((std.ios_base*)self, (_State | 4), _Except);
+        }
+        else
+        {
+            IosBaseClear((std.ios_base*)self, _State, _Except);
+        }
+        return;
+    }
+
+    public static sbyte IosFill(std.bb* self)
+    {
+        return (*(sbyte*) ((byte*) self + 48));
+    }
+
+    /// <summary>
+    /// The mutex sits at +4. Each lock must be matched by StreambufUnlock on the same buffer.
+    /// </summary>
+    public static void StreambufLock(std.bc* self)
+    {
+        MutexLock((std._Mutex*) ((byte*) self + 4));
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.ac* PositionConstruct(irr.core.ac* self, irr.core.ac* other)
+    {
+        (*(int*) self) = (*(int*) other);
+        (*(int*) ((byte*) self + 4)) = (*(int*) (((byte*) other) + 4));
+        return self;
+    }
+
+    /// <summary>
+    /// All three pointers are cleared first, so capacity 0 leaves an empty vector and returns false
+    /// with nothing allocated.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool StringVectorBuy(std.ag* self, uint _Capacity)
+    {
+        int _Ptr;
+        uint _Size;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        if (_Capacity == 0)
+        {
+            return false;
+        }
+        else
+        {
+            // Guards the multiplication below. Above uint.MaxValue / 28 (153391689) elements,
+            // _Capacity * 28 would wrap past 32 bits and a block too small would be bought.
+            if ((uint.MaxValue / 28) < _Capacity)
+            {
+                wr(self);
+            }
+            // last starts equal to first because no element is constructed yet; end marks the full
+            // byte size. Example: capacity 3 gives 84 bytes and end = first + 84.
+            _Size = (_Capacity * 28);
+            _Ptr = (int) @new(_Size);
+            (*(int*) ((byte*) self + 4)) = _Ptr;
+            (*(int*) ((byte*) self + 8)) = _Ptr;
+            (*(int*) ((byte*) self + 12)) = ((int)_Size + _Ptr);
+            return true;
+        }
+    }
+
+    public static void StringVectorRelease(std.ag* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+            DestroyStrings((std.e*) _Al, (std.e*) (*(int*) ((byte*) self + 8)), (std.bl*)self, _Tag);
+            delete(*(sbyte**) ((byte*) self + 4));
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.br* StringVectorValConstruct(std.br* self, std.bl* _Al)
+    {
+        return self;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool PlayerVectorBuy(std.bn* self, uint _Capacity)
+    {
+        int _Ptr;
+        uint _Size;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        if (_Capacity == 0)
+        {
+            return false;
+        }
+        else
+        {
+            if ((uint.MaxValue / 4) < _Capacity)
+            {
+                wx(self);
+            }
+            _Size = (_Capacity * 4);
+            _Ptr = (int) @new(_Size);
+            (*(int*) ((byte*) self + 4)) = _Ptr;
+            (*(int*) ((byte*) self + 8)) = _Ptr;
+            (*(int*) ((byte*) self + 12)) = ((int)_Size + _Ptr);
+            return true;
+        }
+    }
+
+    public static void PlayerVectorRelease(std.bn* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bs* PlayerVectorValConstruct(std.bs* self, std.bm* _Al)
+    {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bm* PlayerAllocatorConstruct(std.bm* self)
+    {
+        return self;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool HudVectorBuy(std.bp* self, uint _Capacity)
+    {
+        int _Ptr;
+        uint _Size;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        if (_Capacity == 0)
+        {
+            return false;
+        }
+        else
+        {
+            if ((uint.MaxValue / 4) < _Capacity)
+            {
+                xc(self);
+            }
+            _Size = (_Capacity * 4);
+            _Ptr = (int) @new(_Size);
+            (*(int*) ((byte*) self + 4)) = _Ptr;
+            (*(int*) ((byte*) self + 8)) = _Ptr;
+            (*(int*) ((byte*) self + 12)) = ((int)_Size + _Ptr);
+            return true;
+        }
+    }
+
+    public static void HudVectorRelease(std.bp* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bt* HudVectorValConstruct(std.bt* self, std.bo* _Al)
+    {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bo* HudAllocatorConstruct(std.bo* self)
+    {
+        return self;
+    }
+
+    /// <summary>
+    /// The sentry's result is the byte at +4.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool SentryOk(std.o.sentry* self)
+    {
+        return (((*(byte*) ((byte*) self + 4)) != 0) ? true : false);
+    }
+
+    /// <summary>
+    /// The failed flag in byte 0 starts cleared, and the stream buffer pointer is kept at +4.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.az* OstreambufIteratorConstruct(std.az* self, std.bc* _Sb)
+    {
+        (*(sbyte*) self) = 0;
+        (*(int*) ((byte*) self + 4)) = (int) _Sb;
+        return self;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool OstreambufIteratorFailed(std.az* self)
+    {
+        return (((*(byte*) self) != 0) ? true : false);
+    }
+
+    /// <summary>
+    /// True only when _Ptr lies in [start, start + length) of the current characters. The
+    /// terminating zero and the spare capacity count as outside. Example: start 1000 and length 5
+    /// make 1000..1004 inside and 1005 outside.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool StringInside(std.e* self, sbyte* _Ptr)
+    {
+        std.e* _Active;
+        int _First;
+        // Same inline-or-heap test as StringCStr. In the heap case the four bytes at +4 are read
+        // as the start address.
+        uint _Tmplocal = unchecked((uint)(*(int*) ((byte*) self + 24)));
+        if ((_Tmplocal) < 16)
+        {
+            _Active = (std.e*) ((byte*) self + 4);
+            _First = (int) _Active;
+        }
+        else
+        {
+            _Active = (std.e*) ((byte*) self + 4);
+            _First = (*(int*) _Active);
+        }
+        if (!(((uint) _Ptr) < unchecked((uint) _First)))
+        {
+            if (!(unchecked((uint)((*(int*) ((byte*) self + 20)) + _First)) <= ((uint) _Ptr)))
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    public static sbyte* StringMyptr(std.e* self)
+    {
+        sbyte* _Temp;
+        if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) < 16)
+        {
+            _Temp = (sbyte*) ((byte*) self + 4);
+        }
+        else
+        {
+            _Temp = (*(sbyte**) ((byte*) self + 4));
+        }
+        return _Temp;
+    }
+
+    public static void CharAllocatorDeallocate(std.av* self, sbyte* _Ptr, uint _Count)
+    {
+        delete(_Ptr);
+        return;
+    }
+
+    /// <summary>
+    /// The tied stream pointer lives at +44.
+    /// </summary>
+    public static std.o* IosTie(std.bb* self)
+    {
+        return (std.o*) (*(int*) ((byte*) self + 44));
+    }
+
+    public static void StreambufUnlock(std.bc* self)
+    {
+        MutexUnlock((std._Mutex*) ((byte*) self + 4));
+        return;
+    }
+
+    public static uint StringVectorMaxSize(std.ag* self)
+    {
+        // 153391689 is uint.MaxValue / 28 rounded down, the largest count of 28-byte strings whose
+        // byte size fits in 32 bits.
+        return 153391689u;
+    }
+
+    public static void StringVectorDestroyRange(std.ag* self, std.e* _First, std.e* _Last)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        DestroyStrings(_First, _Last, (std.bl*)self, _Tag);
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bl* StringAllocatorCopy(std.bl* self, std.bl* _Other)
+    {
+        return self;
+    }
+
+    public static void StringAllocatorDeallocate(std.bl* self, std.e* _Ptr, uint _Count)
+    {
+        delete(_Ptr);
+        return;
+    }
+
+    /// <summary>
+    /// 28 bytes per string. _Count must stay at or below 153391689, or the byte size wraps and the
+    /// block is too small.
+    /// </summary>
+    public static std.e* StringAllocatorAllocate(std.bl* self, uint _Count)
+    {
+        return (std.e*) @new((_Count * 28));
+    }
+
+    public static uint PlayerVectorMaxSize(std.bn* self)
+    {
+        // 1073741823 is uint.MaxValue / 4 rounded down, the largest count of 4-byte pointers whose
+        // byte size fits in 32 bits.
+        return 1073741823u;
+    }
+
+    public static void PlayerVectorDestroyRange(std.bn* self, Player** _First, Player** _Last)
+    {
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bm* PlayerAllocatorConstruct(std.bm* self, std.bm* _Other)
+    {
+        return self;
+    }
+
+    public static void PlayerAllocatorDeallocate(std.bm* self, Player** _Ptr, uint _Count)
+    {
+        delete(_Ptr);
+        return;
+    }
+
+    public static Player** PlayerAllocatorAllocate(std.bm* self, uint _Count)
+    {
+        return (Player**) @new((_Count << 2));
+    }
+
+    public static uint HudVectorMaxSize(std.bp* self)
+    {
+        return 1073741823u;
+    }
+
+    public static void HudVectorDestroyRange(std.bp* self, HUDdisplay** _First, HUDdisplay** _Last)
+    {
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bo* HudAllocatorConstruct(std.bo* self, std.bo* _Other)
+    {
+        return self;
+    }
+
+    public static void HudAllocatorDeallocate(std.bo* self, HUDdisplay** _Ptr, uint _Count)
+    {
+        delete(_Ptr);
+        return;
+    }
+
+    public static HUDdisplay** HudAllocatorAllocate(std.bo* self, uint _Count)
+    {
+        return (HUDdisplay**) @new((_Count << 2));
+    }
+
+    /// <summary>
+    /// Builds a printf-style floating format in _Fmt, in this order: '%', an optional '+' (flag
+    /// 32), an optional '#' (flag 16), then ".*" so the precision is taken from an argument, the
+    /// length character _Spec (0 means none), the conversion letter and a terminating zero. At most
+    /// 8 bytes are written.
+    /// </summary>
+    public static sbyte* NumPutFloatFormat(std.ba* self, sbyte* _Fmt, sbyte _Spec, int _Flags)
+    {
+        (*_Fmt) = 37;
+        sbyte* _Next = (((sbyte*)_Fmt) + 1);
+        if ((_Flags & 32) != 0)
+        {
+            (*_Next) = 43;
+            _Next = (((sbyte*)_Next) + 1);
+        }
+        if ((_Flags & 16) != 0)
+        {
+            (*_Next) = 35;
+            _Next = (((sbyte*)_Next) + 1);
+        }
+        (*_Next) = 46;
+        _Next = (((sbyte*)_Next) + 1);
+        (*_Next) = 42;
+        _Next = (((sbyte*)_Next) + 1);
+        if (_Spec != 0)
+        {
+            (*_Next) = _Spec;
+            _Next = (((sbyte*)_Next) + 1);
+        }
+        // The two bits under mask 12288 pick the letter. 8192 alone gives 'f' and 4096 alone gives
+        // 'e'. Neither, or both together (12288), give 'g'. Example: flags 32|8192 with _Spec 0
+        // give "%+.*f".
+        sbyte _Tmplocal = ((((_Flags & 12288)) == 8192) ? (sbyte)102 : ((((_Flags & 12288)) == 4096) ? (sbyte)101 : (sbyte)103));
+        (*_Next) = _Tmplocal;
+        (*(((sbyte*)_Next) + 1)) = 0;
+        return _Fmt;
+    }
+
+    /// <summary>
+    /// Builds a printf-style integer format in _Fmt, in this order: '%', an optional '+' (flag 32),
+    /// an optional '#' (flag 8), the length prefix, the conversion letter and a terminating zero.
+    /// At most 8 bytes are written, so _Fmt needs room for 8.
+    /// </summary>
+    public static sbyte* NumPutIntFormat(std.ba* self, sbyte* _Fmt, sbyte* _Spec, int _Flags)
+    {
+        (*_Fmt) = 37;
+        sbyte* _Next = (((sbyte*)_Fmt) + 1);
+        if ((_Flags & 32) != 0)
+        {
+            (*_Next) = 43;
+            _Next = (((sbyte*)_Next) + 1);
+        }
+        if ((_Flags & 8) != 0)
+        {
+            (*_Next) = 35;
+            _Next = (((sbyte*)_Next) + 1);
+        }
+        sbyte __tmp = (*_Spec);
+        // A leading 'L' in _Spec stands for the 64-bit length and is written as the three
+        // characters "I64", the prefix the Microsoft C runtime printf accepts. Any other first
+        // character is copied as it is. Example: _Spec "Ld" with no flags gives "%I64d".
+        if (__tmp == 76)
+        {
+            (*_Next) = 73;
+            _Next = (((sbyte*)_Next) + 1);
+            (*_Next) = 54;
+            _Next = (((sbyte*)_Next) + 1);
+            (*_Next) = 52;
+            _Next = (((sbyte*)_Next) + 1);
+        }
+        else
+        {
+            (*_Next) = __tmp;
+            _Next = (((sbyte*)_Next) + 1);
+        }
+        // The conversion letter depends on the bits under mask 3584. The value 1024 gives 'o'. The
+        // value 2048 gives 'x' or 'X': flag value 4, shifted left by 3, lands on bit 32, the
+        // lower-case bit of the letter, and the complement clears that bit to give 'X'. Any other
+        // value keeps the second character of _Spec. Example: _Spec "ld" with flags 2048 and value
+        // 4 clear gives "%lx".
+        sbyte _Tmplocal = (((((_Flags & 3584)) == 1024) ? (sbyte)111 : ((((_Flags & 3584)) == 2048) ? (sbyte)((~(_Flags << 3) & 32) | 88) : (*(sbyte*) (((sbyte*) _Spec) + 1)))));
+        (*_Next) = _Tmplocal;
+        (*(((sbyte*)_Next) + 1)) = 0;
+        return _Fmt;
+    }
+
+    public static std.e* StringVectorIteratorGet(std.ag.const_iterator* self)
+    {
+        return (std.e*) (*(int*) self);
+    }
+
+    public static sbyte NumpunctDecimalPoint(std.bu* self)
+    {
+        return (*(sbyte*) ((byte*) self + 12));
+    }
+
+    public static sbyte NumpunctThousandsSep(std.bu* self)
+    {
+        return (*(sbyte*) ((byte*) self + 13));
+    }
+
+    /// <summary>
+    /// result is treated as raw memory and set up here, so it must not already hold a live string;
+    /// if it did, that string's heap buffer would be lost.
+    /// </summary>
+    public static std.e* NumpunctGrouping(std.bu* self, std.e* result)
+    {
+        sbyte* _First;
+        uint _N;
+        _First = (*(sbyte**) ((byte*) self + 8));
+        (*(int*) ((byte*) result + 24)) = 15;
+        (*(int*) ((byte*) result + 20)) = 0;
+        (*(sbyte*) ((byte*) result + 4)) = 0;
+        _N = strlen(_First);
+        ux(result, _First, _N);
+        return result;
+    }
+
+    /// <summary>
+    /// Same as NumpunctGrouping, but the source text comes from +16.
+    /// </summary>
+    public static std.e* NumpunctFalseName(std.bu* self, std.e* result)
+    {
+        sbyte* _First;
+        uint _N;
+        _First = (*(sbyte**) ((byte*) self + 16));
+        (*(int*) ((byte*) result + 24)) = 15;
+        (*(int*) ((byte*) result + 20)) = 0;
+        (*(sbyte*) ((byte*) result + 4)) = 0;
+        _N = strlen(_First);
+        ux(result, _First, _N);
+        return result;
+    }
+
+    /// <summary>
+    /// Same as NumpunctGrouping, but the source text comes from +20.
+    /// </summary>
+    public static std.e* NumpunctTrueName(std.bu* self, std.e* result)
+    {
+        sbyte* _First;
+        uint _N;
+        _First = (*(sbyte**) ((byte*) self + 20));
+        (*(int*) ((byte*) result + 24)) = 15;
+        (*(int*) ((byte*) result + 20)) = 0;
+        (*(sbyte*) ((byte*) result + 4)) = 0;
+        _N = strlen(_First);
+        ux(result, _First, _N);
+        return result;
+    }
+
+    public static uint StringMaxSize(std.e* self)
+    {
+        return unchecked(4294967294U);
+    }
+
+    public static uint StringAllocatorMaxSize(std.bl* self)
+    {
+        return 153391689u;
+    }
+
+    public static uint PlayerAllocatorMaxSize(std.bm* self)
+    {
+        return 1073741823u;
+    }
+
+    public static uint HudAllocatorMaxSize(std.bo* self)
+    {
+        return 1073741823u;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.ag.const_iterator* StringVectorIteratorConstruct(std.ag.const_iterator* self, std.e* _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    /// <summary>
+    /// Grouping (+8), false name (+16) and true name (+20) are released with FreeMemory. The
+    /// decimal point and separator at +12 and +13 are single chars held inline and need no release.
+    /// </summary>
+    public static void NumpunctTidy(std.bu* self)
+    {
+        FreeMemory((*(sbyte**) ((byte*) self + 8)));
+        FreeMemory((*(sbyte**) ((byte*) self + 16)));
+        FreeMemory((*(sbyte**) ((byte*) self + 20)));
+        return;
+    }
+
+    public static sbyte* CharAllocatorAllocate(std.av* self, uint _Count)
+    {
+        return (sbyte*) @new(_Count);
+    }
+
+    public static uint CharAllocatorMaxSize(std.av* self)
+    {
+        return uint.MaxValue;
+    }
+
+    public static std.ag.const_iterator* StringVectorBegin(std.ag* self, std.ag.const_iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 4));
+        return result;
+    }
+
+    public static std.ag.const_iterator* StringVectorEnd(std.ag* self, std.ag.const_iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 8));
+        return result;
+    }
+
+    public static void DestroyStrings(std.e* _First, std.e* _Last, std.bl* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        DestroyStrings(_First, _Last, _Al, _Tag);
+        return;
+    }
+
+    public static std.e* AllocateStrings(uint _Count, std.e* _Hint)
+    {
+        return (std.e*) @new((_Count * 28));
+    }
+
+    public static void DestroyPlayers(Player** _First, Player** _Last, std.bm* _Al)
+    {
+        return;
+    }
+
+    public static Player** AllocatePlayers(uint _Count, Player** _Hint)
+    {
+        return (Player**) @new((_Count << 2));
+    }
+
+    public static void DestroyHuds(HUDdisplay** _First, HUDdisplay** _Last, std.bo* _Al)
+    {
+        return;
+    }
+
+    public static HUDdisplay** AllocateHuds(uint _Count, HUDdisplay** _Hint)
+    {
+        return (HUDdisplay**) @new((_Count << 2));
+    }
+
+    public static std.e* StringVectorUCopy(std.ag* self, std.ag.const_iterator _First, std.ag.const_iterator _Last, std.e* _Ptr)
+    {
+        return UninitializedCopyStrings(_First, _Last, _Ptr, (std.bl*)self);
+    }
+
+    public static sbyte* AllocateChars(uint _Count, sbyte* _Hint)
+    {
+        return (sbyte*) @new(_Count);
+    }
+
+    /// <summary>
+    /// Creates the facet lazily, only when the caller passes a slot that still holds null. A null
+    /// _Ppf, or a slot already set, leaves everything as it is.
+    /// </summary>
+    public static uint NumPutGetCategory(std.locale.facet** _Ppf)
+    {
+        if (_Ppf != null && (*(int*) _Ppf) == 0)
+        {
+            // 16 bytes are obtained and constructed by ze. If the allocation yields null, null is
+            // stored in the slot.
+            std.ba* _Ptr = (std.ba*) @new(16);
+            bool __Newmap = false;
+            std.ba* _Ptr_1;
+            try
+            {
+                if (_Ptr != null)
+                {
+                    _Ptr_1 = ze(_Ptr, 0);
+                }
+                else
+                {
+                    _Ptr_1 = null;
+                }
+                __Newmap = true;
+            }
+            finally
+            {
+                // If ze throws, __Newmap stays false and the raw block is freed so it does not
+                // leak. On success the slot owns the facet.
+                if (!__Newmap)
+                {
+                    delete(_Ptr);
+                }
+            }
+            (*(int*) _Ppf) = (int) _Ptr_1;
+        }
+        // The result is 4 whether or not a facet was created.
+        return 4;
+    }
+
+    public static std._Nonscalar_ptr_iterator_tag StringPtrCategory(std.e** _Left, std.e** _Right)
+    {
+        std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
+        return _Result;
+    }
+
+    /// <summary>
+    /// Walks elements 28 bytes apart, freeing each heap buffer and resetting each element to the
+    /// empty inline state. Equal bounds do nothing. The distance between the bounds must be a whole
+    /// multiple of 28, or the loop never meets _Last.
+    /// </summary>
+    public static void DestroyStrings(std.e* _First, std.e* _Last, std.bl* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    {
+        while (_First != _Last)
+        {
+            if ((unchecked((uint)(*(int*) ((byte*) _First + 24)))) >= 16)
+            {
+                delete(*(sbyte**) ((byte*) _First + 4));
+            }
+            (*(int*) ((byte*) _First + 24)) = 15;
+            (*(int*) ((byte*) _First + 20)) = 0;
+            (*(sbyte*) ((byte*) _First + 4)) = 0;
+            _First = (std.e*) ((byte*) _First + 28);
+        }
+        return;
+    }
+
+    public static std._Scalar_ptr_iterator_tag PlayerPtrCategory(Player** _Left, Player** _Right)
+    {
+        std._Scalar_ptr_iterator_tag _Result = default(std._Scalar_ptr_iterator_tag);
+        return _Result;
+    }
+
+    public static void DestroyPlayers(Player** _First, Player** _Last, std.bm* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        return;
+    }
+
+    public static std._Scalar_ptr_iterator_tag HudPtrCategory(HUDdisplay** _Left, HUDdisplay** _Right)
+    {
+        std._Scalar_ptr_iterator_tag _Result = default(std._Scalar_ptr_iterator_tag);
+        return _Result;
+    }
+
+    public static void DestroyHuds(HUDdisplay** _First, HUDdisplay** _Last, std.bo* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        return;
+    }
+
+    public static std.e* UninitializedCopyStrings(std.ag.const_iterator _First, std.ag.const_iterator _Last, std.e* _Dest, std.bl* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        return zp(_First, _Last, _Dest, _Al, _Tag);
+    }
+
+    /// <summary>
+    /// Returns a new copy of _Ptr, with its terminating zero, in memory from AllocateMemory.
+    /// Example: "abc" takes 4 bytes.
+    /// </summary>
+    public static sbyte* CopyCString(sbyte* _Ptr, sbyte* _Unused, _Cvtvec* _Cvt)
+    {
+        uint _Size;
+        // The +1 carries the terminator over; because _N is at least 1, the copy loop always runs
+        // at least once.
+        uint _N = strlen(_Ptr) + 1;
+        sbyte* _Ans_2 = (sbyte*) AllocateMemory(_N);
+        sbyte* _Ans = _Ans_2;
+        if (0 < _N)
+        {
+            _Size = _N;
+            do
+            {
+                (*_Ans) = (*_Ptr);
+                _Ans = (((sbyte*)_Ans) + 1);
+                _Ptr = (((sbyte*)_Ptr) + 1);
+                _Size = _Size - 1;
+            }
+            while (_Size > 0);
+        }
+        return _Ans_2;
+    }
+
+    public static void StringAllocatorConstructElement(std.bl* self, std.e* _Ptr, std.e* _Val)
+    {
+        ConstructString(_Ptr, _Val);
+        return;
+    }
+
+    public static void StringAllocatorDestroyElement(std.bl* self, std.e* _Ptr)
+    {
+        if ((unchecked((uint)(*(int*) ((byte*) _Ptr + 24)))) >= 16)
+        {
+            delete(*(sbyte**) ((byte*) _Ptr + 4));
+        }
+        (*(int*) ((byte*) _Ptr + 24)) = 15;
+        (*(int*) ((byte*) _Ptr + 20)) = 0;
+        (*(sbyte*) ((byte*) _Ptr + 4)) = 0;
+        return;
+    }
+
+    public static std._Nonscalar_ptr_iterator_tag StringIteratorCategory(std.ag.const_iterator* _Left, std.e** _Right)
+    {
+        std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
+        return _Result;
+    }
+
+    /// <summary>
+    /// Copy-constructs a string in place at _Ptr; a null _Ptr constructs nothing. The empty inline
+    /// state is set before ux runs.
+    /// </summary>
+    public static void ConstructString(std.e* _Ptr, std.e* _Val)
+    {
+        std.e* _Guard = _Ptr;
+        bool __Newmap = false;
+        try
+        {
+            if (_Ptr != null)
+            {
+                (*(int*) ((byte*) _Ptr + 24)) = 15;
+                (*(int*) ((byte*) _Ptr + 20)) = 0;
+                (*(sbyte*) ((byte*) _Ptr + 4)) = 0;
+                ux(_Ptr, _Val, 0, uint.MaxValue);
+            }
+            __Newmap = true;
+        }
+        finally
+        {
+            // On a throw from ux this runs the placement delete, which releases nothing, so the
+            // storage stays with whoever supplied _Ptr.
+            if (!__Newmap)
+            {
+                delete(_Guard, _Ptr);
+            }
+        }
+        return;
+    }
+
+    public static void DestroyString(std.e* _Ptr)
+    {
+        if ((unchecked((uint)(*(int*) ((byte*) _Ptr + 24)))) >= 16)
+        {
+            delete(*(sbyte**) ((byte*) _Ptr + 4));
+        }
+        (*(int*) ((byte*) _Ptr + 24)) = 15;
+        (*(int*) ((byte*) _Ptr + 20)) = 0;
+        (*(sbyte*) ((byte*) _Ptr + 4)) = 0;
+        return;
+    }
+
+    /// <summary>
+    /// Frees the character buffer and resets the string. Flag bit 1 then also releases the object's
+    /// own memory; without that bit the object stays where it is.
+    /// </summary>
+    public static void* StringDeletingDestructor(std.e* self, uint _Flags)
+    {
+        if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) >= 16)
+        {
+            delete(*(sbyte**) ((byte*) self + 4));
+        }
+        (*(int*) ((byte*) self + 24)) = 15;
+        (*(int*) ((byte*) self + 20)) = 0;
+        (*(sbyte*) ((byte*) self + 4)) = 0;
+        if ((_Flags & 1) != 0)
+        {
+            delete(self);
+        }
+        return (void*) self;
+    }
+
+    /// <summary>
+    /// One step is one 28-byte string element.
+    /// </summary>
+    public static std.ag.const_iterator* StringVectorIteratorIncrement(std.ag.const_iterator* self)
+    {
+        (*(int*) self) = (((*(int*) self) + 28));
+        return self;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool StringVectorIteratorNotEqual(std.ag.const_iterator* self, std.ag.const_iterator* _Right)
+    {
+        return ((((*(int*) self) == (*(int*) _Right))) ? false : true);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool StringVectorIteratorEqual(std.ag.const_iterator* self, std.ag.const_iterator* _Right)
+    {
+        return (((*(int*) self) == (*(int*) _Right)));
+    }
+
+    /// <summary>
+    /// Keeps the red, green and blue bytes (mask 16777215, 0x00FFFFFF) and puts a in the top byte.
+    /// The bits of a above 8 are shifted out. Example: 0xFF102040 with a 128 becomes 0x80102040.
+    /// </summary>
+    public static void ColorSetAlpha(irr.video.SColor* self, int a)
+    {
+        (*(int*) self) = (((*(int*) self) & 16777215) | (a << 24));
+        return;
+    }
+
+    /// <summary>
+    /// Four ints in the order x, y, x2, y2: the first corner at 0 and 4, the second at 8 and 12.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.aa* RectConstruct(irr.core.aa* self, int x, int y, int x2, int y2)
+    {
+        (*(int*) self) = x;
+        (*(int*) ((byte*) self + 4)) = y;
+        (*(int*) ((byte*) self + 8)) = x2;
+        (*(int*) ((byte*) self + 8 + 4)) = y2;
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.ac* PositionConstruct(irr.core.ac* self, int x, int y)
+    {
+        (*(int*) self) = x;
+        (*(int*) ((byte*) self + 4)) = y;
+        return self;
+    }
+
+    /// <summary>
+    /// Menu ids are offset by 500. 500 title, 501 help, 502 network game, 503 join game, 504 player
+    /// count, 505 options and 508 credits go to the menu object at the listed offset inside Guis.
+    /// </summary>
+    public static void GuisHandleMenu(Guis* self, short whichGuiMenu)
+    {
+        switch (((int)whichGuiMenu) - 500)
+        {
+            case 0:
+            {
+                abx((TitleMenu*) ((byte*) self + 140));
+                return;
+            }
+            case 1:
+            {
+                aam((HelpMenu*) ((byte*) self + 108));
+                return;
+            }
+            case 2:
+            {
+                abg((NetworkGameMenu*) ((byte*) self + 176));
+                return;
+            }
+            case 3:
+            {
+                aap((JoinGameMenu*) ((byte*) self + 16));
+                return;
+            }
+            case 4:
+            {
+                abj((NumPlayersMenu*) ((byte*) self + 52));
+                return;
+            }
+            case 5:
+            {
+                abq((OptionsMenu*) ((byte*) self + 84));
+                return;
+            }
+            // 506, 507 and every id outside 500..508 return without action.
+            case 6:
+            {
+                return;
+            }
+            case 7:
+            {
+                return;
+            }
+            case 8:
+            {
+                aab((CreditsMenu*) ((byte*) self + 124));
+                return;
+            }
+            default:
+            {
+                return;
+            }
+        }
+    }
+
+    public static void GuisUpdate(Guis* self)
+    {
+        return;
+    }
+
+    /// <summary>
+    /// Alpha at +12 is always set to 1 here, whatever r, g and b are.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.video.SColorf* ColorfConstruct(irr.video.SColorf* self, float r, float g, float b)
+    {
+        (*(float*) self) = r;
+        (*(float*) ((byte*) self + 4)) = g;
+        (*(float*) ((byte*) self + 8)) = b;
+        (*(float*) ((byte*) self + 12)) = 1;
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.cw* DimensionfConstruct(irr.core.cw* self, float width, float height)
+    {
+        (*(float*) self) = width;
+        (*(float*) ((byte*) self + 4)) = height;
+        return self;
+    }
+
+    /// <summary>
+    /// Writes character 10, the line feed, then passes the stream to ug.
+    /// </summary>
+    public static std.o* WriteEndLine(std.o* _Ostr)
+    {
+        acj(_Ostr, 10);
+        ug(_Ostr);
+        return _Ostr;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.t* VectorConstruct(irr.core.t* self)
+    {
+        (*(float*) self) = 0;
+        (*(float*) ((byte*) self + 4)) = 0;
+        (*(float*) ((byte*) self + 8)) = 0;
+        return self;
+    }
+
+    public static irr.core.t* VectorCopyAssign(irr.core.t* self, irr.core.t* other)
+    {
+        (*(float*) self) = (*(float*) other);
+        (*(float*) ((byte*) self + 4)) = (*(float*) (((byte*) other) + 4));
+        (*(float*) ((byte*) self + 8)) = (*(float*) (((byte*) other) + 8));
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dd* PointVectorConstruct(std.dd* self)
+    {
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return self;
+    }
+
+    public static void PointVectorTidy(std.dd* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    /// <summary>
+    /// Assignment takes one of three paths. The new size fits in the current size, fits in the
+    /// capacity, or needs a new block. Self-assignment returns at once. Elements are 12-byte points
+    /// of three floats.
+    /// </summary>
+    public static std.dd* PointVectorAssign(std.dd* self, std.dd* _Right)
+    {
+        if (self != _Right)
+        {
+            uint _RightFirst = unchecked((uint)(*(int*) ((byte*) _Right + 4)));
+            int _RightLast = 0;
+            int _NewSize = 0;
+            if (_RightFirst != 0)
+            {
+                _RightLast = (*(int*) ((byte*) _Right + 8));
+                _NewSize = (_RightLast - (int)_RightFirst) / 12;
+            }
+            // An empty source releases this vector's storage entirely; the old capacity is not
+            // kept.
+            if (_NewSize == 0)
+            {
+                uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+                if (_Al != 0)
+                {
+                    delete((void*) _Al);
+                }
+                (*(int*) ((byte*) self + 4)) = 0;
+                (*(int*) ((byte*) self + 8)) = 0;
+                (*(int*) ((byte*) self + 12)) = 0;
+            }
+            else
+            {
+                uint _First = unchecked((uint)(*(int*) ((byte*) self + 4)));
+                int __Oldsize = ((_First == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_First) / 12));
+                std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+                // The new size is no larger than the current size, so existing elements are
+                // assigned over and last moves to first + newSize * 12. Example: 5 held and 2
+                // assigned give last = first + 24.
+                if (unchecked((uint)_NewSize) <= unchecked((uint)__Oldsize))
+                {
+                    CopyPointRange((irr.core.t*) _RightFirst, (irr.core.t*) _RightLast, (irr.core.t*) _First, _Tag);
+                    uint _Ptr_3 = unchecked((uint)(*(int*) ((byte*) _Right + 4)));
+                    int _S4 = ((_Ptr_3 == 0) ? 0 : (((*(int*) ((byte*) _Right + 8)) - (int)_Ptr_3) / 12));
+                    (*(int*) ((byte*) self + 8)) = ((_S4 * 12) + (*(int*) ((byte*) self + 4)));
+                }
+                else
+                {
+                    int __Oldcapacity = ((_First == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_First) / 12));
+                    // The vector grows within its capacity. The part that overlaps existing
+                    // elements is assigned, and the rest is constructed past the old last by aeu,
+                    // whose result becomes the new last. Example: 2 held, capacity 4 and 3
+                    // assigned give 2 assigned and 1 constructed.
+                    if (unchecked((uint)_NewSize) <= unchecked((uint)__Oldcapacity))
+                    {
+                        irr.core.t* _Mid = (irr.core.t*) ((PointVectorSize(self) * 12) + _RightFirst);
+                        CopyPointRange((irr.core.t*) _RightFirst, _Mid, (irr.core.t*) _First, _Tag);
+                        (*(int*) ((byte*) self + 8)) = (int) aeu(_Mid, (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 8)), (std.dh*)self, _Tag);
+                    }
+                    else
+                    {
+                        // The capacity is too small, so the old block is released and a block
+                        // sized exactly for the source is bought and filled. Buy clears the
+                        // pointers first, so the released address does not stay in the vector.
+                        if (_First != 0)
+                        {
+                            delete((void*) _First);
+                        }
+                        if (PointVectorBuy(self, PointVectorSize(_Right)))
+                        {
+                            (*(int*) ((byte*) self + 8)) = (int) aeu((irr.core.t*) (*(int*) ((byte*) _Right + 4)), (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 4)), (std.dh*)self, _Tag);
+                        }
+                    }
+                }
+            }
+        }
+        return self;
+    }
+
+    public static std.dd.iterator* PointVectorBegin(std.dd* self, std.dd.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 4));
+        return result;
+    }
+
+    public static uint PointVectorSize(std.dd* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S9 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) / 12));
+        return unchecked((uint)_S9);
+    }
+
+    /// <summary>
+    /// Empty array: the data pointer, allocated count and used count are all 0. Byte 12 set to 1
+    /// makes the array free its buffer when destroyed.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.df* PointArrayConstruct(irr.core.df* self)
+    {
+        (*(int*) self) = 0;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(sbyte*) ((byte*) self + 12)) = 1;
+        (*(sbyte*) ((byte*) self + 13)) = 1;
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.df* PointArrayConstruct(irr.core.df* self, irr.core.df* other)
+    {
+        (*(int*) self) = 0;
+        adn(self, other);
+        return self;
+    }
+
+    public static void PointArrayDestroy(irr.core.df* self)
+    {
+        // The buffer is freed only when byte 12 is nonzero; an array that does not own its data
+        // leaves it alone.
+        if ((*(byte*) ((byte*) self + 12)) != 0)
+        {
+            FreeMemory((*(void**) self));
+        }
+        return;
+    }
+
+    /// <summary>
+    /// 12 bytes per element, so index 2 is at data + 24. index is not checked against the used
+    /// count at +8.
+    /// </summary>
+    public static irr.core.t* PointArrayAt(irr.core.df* self, uint index)
+    {
+        return (irr.core.t*) (((int)(index * 12)) + (*(int*) self));
+    }
+
+    public static uint PointArraySize(irr.core.df* self)
+    {
+        return unchecked((uint)(*(int*) ((byte*) self + 8)));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dd.iterator* PointVectorIteratorConstruct(std.dd.iterator* self)
+    {
+        (*(int*) self) = 0;
+        return self;
+    }
+
+    public static uint PointVectorCapacity(std.dd* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S10 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_Ptr) / 12));
+        return unchecked((uint)_S10);
+    }
+
+    public static std.dd.const_iterator* PointVectorBegin(std.dd* self, std.dd.const_iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 4));
+        return result;
+    }
+
+    public static std.dd.iterator* PointVectorEnd(std.dd* self, std.dd.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 8));
+        return result;
+    }
+
+    public static std.dd.const_iterator* PointVectorEnd(std.dd* self, std.dd.const_iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 8));
+        return result;
+    }
+
+    public static void PointVectorRelease(std.dd* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool PointVectorBuy(std.dd* self, uint _Capacity)
+    {
+        int _Ptr;
+        uint _Size;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        if (_Capacity == 0)
+        {
+            return false;
+        }
+        else
+        {
+            if ((uint.MaxValue / 12) < _Capacity)
+            {
+                adu(self);
+            }
+            _Size = (_Capacity * 12);
+            _Ptr = (int) @new(_Size);
+            (*(int*) ((byte*) self + 4)) = _Ptr;
+            (*(int*) ((byte*) self + 8)) = _Ptr;
+            (*(int*) ((byte*) self + 12)) = ((int)_Size + _Ptr);
+            return true;
+        }
+    }
+
+    public static void PointVectorDestroyRange(std.dd* self, irr.core.t* _First, irr.core.t* _Last)
+    {
+        return;
+    }
+
+    public static void PointVectorFree(std.dd* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    public static irr.core.t* PointVectorUFill(std.dd* self, irr.core.t* _Ptr, uint _Count, irr.core.t* _Val)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        aep(_Ptr, _Count, _Val, (std.dh*)self, _Tag);
+        // Returns the address just past the last filled element. Example: _Count 3 gives _Ptr +
+        // 36.
+        return (irr.core.t*) (((byte*) _Ptr) + ((int)(_Count * 12)));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.di* PointVectorValConstruct(std.di* self, std.dh* _Al)
+    {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dh* PointAllocatorConstruct(std.dh* self)
+    {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dh* PointAllocatorConstruct(std.dh* self, std.dh* _Other)
+    {
+        return self;
+    }
+
+    public static void PointAllocatorDeallocate(std.dh* self, irr.core.t* _Ptr, uint _Count)
+    {
+        delete(_Ptr);
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dd.iterator* PointVectorIteratorConstruct(std.dd.iterator* self, irr.core.t* _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    public static irr.core.t* PointVectorIteratorGet(std.dd.iterator* self)
+    {
+        return (irr.core.t*) (*(int*) self);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dd.const_iterator* PointVectorConstIteratorConstruct(std.dd.const_iterator* self)
+    {
+        (*(int*) self) = 0;
+        return self;
+    }
+
+    public static uint PointVectorMaxSize(std.dd* self)
+    {
+        // uint.MaxValue / 12 is 357913941, the largest count of 12-byte points whose byte size
+        // fits in 32 bits.
+        return uint.MaxValue / 12u;
+    }
+
+    public static irr.core.t* PointAllocatorAllocate(std.dh* self, uint _Count)
+    {
+        return (irr.core.t*) @new((_Count * 12));
+    }
+
+    /// <summary>
+    /// 12 bytes per step: _Off 3 moves 36 bytes, and a negative _Off moves back.
+    /// </summary>
+    public static std.dd.iterator* PointVectorIteratorAdvance(std.dd.iterator* self, int _Off)
+    {
+        (*(int*) self) = ((*(int*) self) + (_Off * 12));
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dd.const_iterator* PointVectorConstIteratorConstruct(std.dd.const_iterator* self, irr.core.t* _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    public static irr.core.t* PointVectorConstIteratorGet(std.dd.const_iterator* self)
+    {
+        return (irr.core.t*) (*(int*) self);
+    }
+
+    /// <summary>
+    /// The byte difference is divided by 12, so 36 bytes give 3.
+    /// </summary>
+    public static int PointVectorConstIteratorDistance(std.dd.const_iterator* self, std.dd.const_iterator* _Right)
+    {
+        return ((*(int*) self) - (*(int*) _Right)) / 12;
+    }
+
+    public static uint PointAllocatorMaxSize(std.dh* self)
+    {
+        return uint.MaxValue / 12u;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool PointVectorConstIteratorNotEqual(std.dd.const_iterator* self, std.dd.const_iterator* _Right)
+    {
+        return ((((*(int*) self) == (*(int*) _Right))) ? false : true);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool PointVectorConstIteratorEqual(std.dd.const_iterator* self, std.dd.const_iterator* _Right)
+    {
+        return (((*(int*) self) == (*(int*) _Right)));
+    }
+
+    public static irr.core.t* PointVectorUCopy(std.dd* self, std.dd.const_iterator _First, std.dd.const_iterator _Last, irr.core.t* _Ptr)
+    {
+        return UninitializedCopyPointIterators(_First, _Last, _Ptr, (std.dh*)self);
+    }
+
+    public static irr.core.t* CopyPoints(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        return CopyPointRange(_First, _Last, _Dest, _Tag);
+    }
+
+    public static irr.core.t* PointVectorUCopyRange(std.dd* self, irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Ptr)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        return aeu(_First, _Last, _Ptr, (std.dh*)self, _Tag);
+    }
+
+    public static void DestroyPoints(irr.core.t* _First, irr.core.t* _Last, std.dh* _Al)
+    {
+        return;
+    }
+
+    /// <summary>
+    /// Copies the point *_Val into every 12-byte element of [_First, _Last); equal bounds do
+    /// nothing.
+    /// </summary>
+    public static void FillPoints(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Val)
+    {
+        if (_First != _Last)
+        {
+            irr.core.t* _Ptr = (irr.core.t*)(((byte*) _Val) + 4);
+            irr.core.t* _Ptr_1 = (irr.core.t*)(((byte*) _Val) + 8);
+            do
+            {
+                (*(float*) _First) = (*(float*) _Val);
+                (*(float*) ((byte*) _First + 4)) = (*(float*) _Ptr);
+                (*(float*) ((byte*) _First + 8)) = (*(float*) _Ptr_1);
+                _First = (irr.core.t*)(((byte*) _First) + 12);
+            }
+            while (_First != _Last);
+        }
+        return;
+    }
+
+    public static irr.core.t* CopyPointsBackward(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        return CopyPointRangeBackward(_First, _Last, _Dest, _Tag);
+    }
+
+    public static void UninitializedFillPoints(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.dh* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        aep(_First, _Count, _Val, _Al, _Tag);
+        return;
+    }
+
+    public static irr.core.t* AllocatePoints(uint _Count, irr.core.t* _Hint)
+    {
+        return (irr.core.t*) @new((_Count * 12));
+    }
+
+    public static irr.core.t* UninitializedCopyPointIterators(std.dd.const_iterator _First, std.dd.const_iterator _Last, irr.core.t* _Dest, std.dh* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        return aet(_First, _Last, _Dest, _Al, _Tag);
+    }
+
+    public static std._Nonscalar_ptr_iterator_tag PointPtrCategory(irr.core.t** _Left, irr.core.t** _Right)
+    {
+        std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
+        return _Result;
+    }
+
+    /// <summary>
+    /// Copies forward, which is correct for overlap only when _Dest is at or below _First. Returns
+    /// one past the last point written.
+    /// </summary>
+    public static irr.core.t* CopyPointRange(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std._Nonscalar_ptr_iterator_tag _Tag)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                (*(float*) _Dest) = (*(float*) _First);
+                (*(float*) ((byte*) _Dest + 4)) = (*(float*) ((byte*) _First + 4));
+                (*(float*) ((byte*) _Dest + 8)) = (*(float*) ((byte*) _First + 8));
+                _Dest = (irr.core.t*)(((byte*) _Dest) + 12);
+                _First = (irr.core.t*)(((byte*) _First) + 12);
+            }
+            while (_First != _Last);
+        }
+        return _Dest;
+    }
+
+    public static irr.core.t* UninitializedCopyPoints(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.dh* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        return aeu(_First, _Last, _Dest, _Al, _Tag);
+    }
+
+    public static void DestroyPoints(irr.core.t* _First, irr.core.t* _Last, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    {
+        return;
+    }
+
+    /// <summary>
+    /// Copies from the back one 12-byte point at a time, so a target overlapping the source at a
+    /// higher address is read before it is overwritten. Returns the lowest address written.
+    /// </summary>
+    public static irr.core.t* CopyPointRangeBackward(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std._Nonscalar_ptr_iterator_tag _Tag)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                _Last = (irr.core.t*)(((byte*) _Last) + -12);
+                _Dest = (irr.core.t*)(((byte*) _Dest) + -12);
+                (*(float*) _Dest) = (*(float*) _Last);
+                (*(float*) ((byte*) _Dest + 4)) = (*(float*) ((byte*) _Last + 4));
+                (*(float*) ((byte*) _Dest + 8)) = (*(float*) ((byte*) _Last + 8));
+            }
+            while (_Last != _First);
+        }
+        return _Dest;
+    }
+
+    public static void PointAllocatorConstructElement(std.dh* self, irr.core.t* _Ptr, irr.core.t* _Val)
+    {
+        ConstructPoint(_Ptr, _Val);
+        return;
+    }
+
+    public static void PointAllocatorDestroyElement(std.dh* self, irr.core.t* _Ptr)
+    {
+        return;
+    }
+
+    public static std._Nonscalar_ptr_iterator_tag PointIteratorCategory(std.dd.const_iterator* _Left, irr.core.t** _Right)
+    {
+        std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
+        return _Result;
+    }
+
+    /// <summary>
+    /// Copies the three floats of *_Val into _Ptr; a null _Ptr writes nothing.
+    /// </summary>
+    public static void ConstructPoint(irr.core.t* _Ptr, irr.core.t* _Val)
+    {
+        irr.core.t* _Guard = _Ptr;
+        bool __Newmap = false;
+        try
+        {
+            if (_Ptr != null)
+            {
+                (*(float*) _Ptr) = (*(float*) _Val);
+                (*(float*) ((byte*) _Ptr + 4)) = (*(float*) ((byte*) _Val + 4));
+                (*(float*) ((byte*) _Ptr + 8)) = (*(float*) ((byte*) _Val + 8));
+            }
+            __Newmap = true;
+        }
+        finally
+        {
+            if (!__Newmap)
+            {
+                delete(_Guard, _Ptr);
+            }
+        }
+        return;
+    }
+
+    public static void DestroyPoint(irr.core.t* _Ptr)
+    {
+        return;
+    }
+
+    public static std.dd.const_iterator* PointVectorConstIteratorIncrement(std.dd.const_iterator* self)
+    {
+        (*(int*) self) = (((*(int*) self) + 12));
+        return self;
+    }
+
+    public static ushort HudGetIdentifier(HUDdisplay* self)
+    {
+        return (*(ushort*) ((byte*) self + 28));
+    }
+
+    /// <summary>
+    /// The target's fields are zeroed so it starts with no buffer before afp copies other into it.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.bd* WideStringCopy(irr.core.bd* self, irr.core.bd* other)
+    {
+        (*(int*) self) = 0;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        afp(self, other);
+        return self;
+    }
+
+    /// <summary>
+    /// Only the character buffer is freed. The fields still hold the old address, so the object
+    /// must not be used afterwards.
+    /// </summary>
+    public static void WideStringDestroy(irr.core.bd* self)
+    {
+        FreeMemory((*(void**) self));
+        return;
+    }
+
+    public static ushort* WideStringCStr(irr.core.bd* self)
+    {
+        return (ushort*) (*(int*) self);
+    }
+
+    /// <summary>
+    /// Pointer elements are 4 bytes, so first 1000 and last 1012 give 3; a null first gives 0.
+    /// </summary>
+    public static uint PlayerVectorSize(std.bn* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S11 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_S11);
+    }
+
+    public static uint PlayerVectorCapacity(std.bn* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S12 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_S12);
+    }
+
+    public static std.bn.iterator* PlayerVectorBegin(std.bn* self, std.bn.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 4));
+        return result;
+    }
+
+    public static std.bn.iterator* PlayerVectorEnd(std.bn* self, std.bn.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 8));
+        return result;
+    }
+
+    public static Player** PlayerVectorUFill(std.bn* self, Player** _Ptr, uint _Count, Player** _Val)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        UninitializedFillPlayersTagged(_Ptr, _Count, _Val, (std.bm*)self, _Tag);
+        return (Player**) (((byte*) _Ptr) + ((int)(_Count * 4)));
+    }
+
+    public static uint HudVectorCapacity(std.bp* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S13 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_S13);
+    }
+
+    public static std.bp.iterator* HudVectorBegin(std.bp* self, std.bp.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 4));
+        return result;
+    }
+
+    public static std.bp.iterator* HudVectorEnd(std.bp* self, std.bp.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 8));
+        return result;
+    }
+
+    public static uint HudVectorSize(std.bp* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S14 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_S14);
+    }
+
+    public static HUDdisplay** HudVectorUFill(std.bp* self, HUDdisplay** _Ptr, uint _Count, HUDdisplay** _Val)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        UninitializedFillHudsTagged(_Ptr, _Count, _Val, (std.bo*)self, _Tag);
+        return (HUDdisplay**) (((byte*) _Ptr) + ((int)(_Count * 4)));
+    }
+
+    public static Player** PlayerVectorIteratorGet(std.bn.iterator* self)
+    {
+        return (Player**) (*(int*) self);
+    }
+
+    public static HUDdisplay** HudVectorIteratorGet(std.bp.iterator* self)
+    {
+        return (HUDdisplay**) (*(int*) self);
+    }
+
+    /// <summary>
+    /// 2 bytes per character, so index 3 is 6 bytes past the start. The caller must keep index
+    /// within the string.
+    /// </summary>
+    public static ushort* WideStringAt(irr.core.bd* self, int index)
+    {
+        return (ushort*) ((index * 2) + (*(int*) self));
+    }
+
+    /// <summary>
+    /// Returns one less than the count stored at +8; a stored count of 4 gives 3.
+    /// </summary>
+    public static int WideStringSize(irr.core.bd* self)
+    {
+        return (*(int*) ((byte*) self + 8)) + -1;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bn.iterator* PlayerVectorIteratorConstruct(std.bn.iterator* self, Player** _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    public static std.bn.iterator* PlayerVectorIteratorAdvance(std.bn.iterator* self, int _Off)
+    {
+        (*(int*) self) = ((*(int*) self) + (_Off << 2));
+        return self;
+    }
+
+    /// <summary>
+    /// Moves back 4 bytes per step: _Off 2 moves 8 bytes toward the start.
+    /// </summary>
+    public static std.bn.iterator* PlayerVectorIteratorRetreat(std.bn.iterator* self, int _Off)
+    {
+        (*(int*) self) = ((*(int*) self) + (_Off * -4));
+        return self;
+    }
+
+    public static Player** PlayerVectorConstIteratorGet(std.bn.const_iterator* self)
+    {
+        return (Player**) (*(int*) self);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bp.iterator* HudVectorIteratorConstruct(std.bp.iterator* self, HUDdisplay** _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    public static std.bp.iterator* HudVectorIteratorAdvance(std.bp.iterator* self, int _Off)
+    {
+        (*(int*) self) = ((*(int*) self) + (_Off << 2));
+        return self;
+    }
+
+    public static HUDdisplay** HudVectorConstIteratorGet(std.bp.const_iterator* self)
+    {
+        return (HUDdisplay**) (*(int*) self);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bn.const_iterator* PlayerVectorConstIteratorConstruct(std.bn.const_iterator* self, Player** _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    /// <summary>
+    /// Shifting by 2 divides the byte difference by 4, so 12 bytes give 3.
+    /// </summary>
+    public static int PlayerVectorConstIteratorDistance(std.bn.const_iterator* self, std.bn.const_iterator* _Right)
+    {
+        return (((*(int*) self) - (*(int*) _Right)) >> 2);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bp.const_iterator* HudVectorConstIteratorConstruct(std.bp.const_iterator* self, HUDdisplay** _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    public static int HudVectorConstIteratorDistance(std.bp.const_iterator* self, std.bp.const_iterator* _Right)
+    {
+        return (((*(int*) self) - (*(int*) _Right)) >> 2);
+    }
+
+    public static void UninitializedFillPlayers(Player** _First, uint _Count, Player** _Val, std.bm* _Al)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        UninitializedFillPlayersTagged(_First, _Count, _Val, _Al, _Tag);
+        return;
+    }
+
+    public static void UninitializedFillHuds(HUDdisplay** _First, uint _Count, HUDdisplay** _Val, std.bo* _Al)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        UninitializedFillHudsTagged(_First, _Count, _Val, _Al, _Tag);
+        return;
+    }
+
+    public static Player** PlayerVectorUCopy(std.bn* self, Player** _First, Player** _Last, Player** _Ptr)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyPlayerRange(_First, _Last, _Ptr, (std.bm*)self, _Tag);
+    }
+
+    /// <summary>
+    /// Writes *_Val into every slot of [_First, _Last). The range must step in whole 4-byte slots
+    /// to end exactly on _Last.
+    /// </summary>
+    public static void FillPlayers(Player** _First, Player** _Last, Player** _Val)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                (*(int*) _First) = (*(int*) _Val);
+                _First = (Player**) (((byte*) _First) + 4);
+            }
+            while (_First != _Last);
+        }
+        return;
+    }
+
+    public static Player** CopyPlayersBackward(Player** _First, Player** _Last, Player** _Dest)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyPlayerRangeBackward(_First, _Last, _Dest, _Tag);
+    }
+
+    public static HUDdisplay** HudVectorUCopy(std.bp* self, HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Ptr)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyHudRange(_First, _Last, _Ptr, (std.bo*)self, _Tag);
+    }
+
+    public static void FillHuds(HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Val)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                (*(int*) _First) = (*(int*) _Val);
+                _First = (HUDdisplay**) (((byte*) _First) + 4);
+            }
+            while (_First != _Last);
+        }
+        return;
+    }
+
+    public static HUDdisplay** CopyHudsBackward(HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Dest)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyHudRangeBackward(_First, _Last, _Dest, _Tag);
+    }
+
+    /// <summary>
+    /// Writes _Count copies of the pointer *_Val. The if is needed: a do/while body runs before its
+    /// test, so a zero count would otherwise be decremented to uint.MaxValue.
+    /// </summary>
+    public static void UninitializedFillPlayersTagged(Player** _First, uint _Count, Player** _Val, std.bm* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Count_1;
+        Player** _Ptr;
+        _Ptr = _First;
+        if (0 < _Count)
+        {
+            _Count_1 = _Count;
+            do
+            {
+                (*(int*) _Ptr) = (*(int*) _Val);
+                _Ptr = (Player**) (((byte*) _Ptr) + 4);
+                _Count_1 = _Count_1 - 1;
+            }
+            while (_Count_1 > 0);
+        }
+        return;
+    }
+
+    public static void UninitializedFillHudsTagged(HUDdisplay** _First, uint _Count, HUDdisplay** _Val, std.bo* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Count_2;
+        HUDdisplay** _Ptr;
+        _Ptr = _First;
+        if (0 < _Count)
+        {
+            _Count_2 = _Count;
+            do
+            {
+                (*(int*) _Ptr) = (*(int*) _Val);
+                _Ptr = (HUDdisplay**) (((byte*) _Ptr) + 4);
+                _Count_2 = _Count_2 - 1;
+            }
+            while (_Count_2 > 0);
+        }
+        return;
+    }
+
+    public static Player** UninitializedCopyPlayers(Player** _First, Player** _Last, Player** _Dest, std.bm* _Al)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyPlayerRange(_First, _Last, _Dest, _Al, _Tag);
+    }
+
+    /// <summary>
+    /// Here _Dest is the end of the target range. The block lands at [_Dest - size, _Dest) and the
+    /// start of that range is returned. Example: 3 elements and end E give [E - 12, E) and the
+    /// result E - 12.
+    /// </summary>
+    public static Player** CopyPlayerRangeBackward(Player** _First, Player** _Last, Player** _Dest, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
+        return (Player**) memmove(((byte*) _Dest) - _Size, _First, _Size);
+    }
+
+    public static HUDdisplay** UninitializedCopyHuds(HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Dest, std.bo* _Al)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyHudRange(_First, _Last, _Dest, _Al, _Tag);
+    }
+
+    public static HUDdisplay** CopyHudRangeBackward(HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Dest, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
+        return (HUDdisplay**) memmove(((byte*) _Dest) - _Size, _First, _Size);
+    }
+
+    public static void FillPlayersCount(Player** _First, uint _Count, Player** _Val)
+    {
+        Player** _Ptr;
+        _Ptr = _First;
+        if (0 < _Count)
+        {
+            uint _Count_1 = _Count;
+            do
+            {
+                (*(int*) _Ptr) = (*(int*) _Val);
+                _Ptr = (Player**) (((byte*) _Ptr) + 4);
+                _Count_1 = _Count_1 - 1;
+            }
+            while (_Count_1 > 0);
+        }
+        return;
+    }
+
+    public static void FillHudsCount(HUDdisplay** _First, uint _Count, HUDdisplay** _Val)
+    {
+        HUDdisplay** _Ptr;
+        _Ptr = _First;
+        if (0 < _Count)
+        {
+            uint _Count_2 = _Count;
+            do
+            {
+                (*(int*) _Ptr) = (*(int*) _Val);
+                _Ptr = (HUDdisplay**) (((byte*) _Ptr) + 4);
+                _Count_2 = _Count_2 - 1;
+            }
+            while (_Count_2 > 0);
+        }
+        return;
+    }
+
+    /// <summary>
+    /// The byte distance is rounded down to whole 4-byte elements, and memmove allows the ranges to
+    /// overlap. Returns one past the last element written. Example: 3 elements give 12 bytes and
+    /// _Dest + 12.
+    /// </summary>
+    public static Player** CopyPlayerRange(Player** _First, Player** _Last, Player** _Dest, std.bm* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
+        return (Player**) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
+    }
+
+    public static HUDdisplay** CopyHudRange(HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Dest, std.bo* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
+        return (HUDdisplay**) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
+    }
+
+    public static std._Scalar_ptr_iterator_tag UIntPtrCategory(uint* _Left, uint* _Right)
+    {
+        std._Scalar_ptr_iterator_tag _Result = default(std._Scalar_ptr_iterator_tag);
+        return _Result;
+    }
+
+    public static void HudSetPlayer(HUDdisplay* self, Player* pPlayer)
+    {
+        aie(pPlayer);
+        return;
+    }
+
+    public static void HudRefresh(HUDdisplay* self)
+    {
+        return;
+    }
+
+    public static void HudReset(HUDdisplay* self)
+    {
+        return;
+    }
+
+    public static void WideStringAssign(irr.core.bd* self, irr.core.bd* other)
+    {
+        afq(self, other);
+        return;
+    }
+
+    public static void UIntVectorRelease(std.dy* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    public static std.bk.iterator* CameraVectorBegin(std.bk* self, std.bk.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 4));
+        return result;
+    }
+
+    public static irr.scene.ICameraSceneNode** CameraVectorIteratorGet(std.bk.iterator* self)
+    {
+        return (irr.scene.ICameraSceneNode**) (*(int*) self);
+    }
+
+    public static void UIntVectorTidy(std.dy* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bk.iterator* CameraVectorIteratorConstruct(std.bk.iterator* self, irr.scene.ICameraSceneNode** _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    public static std.bk.iterator* CameraVectorIteratorAdvance(std.bk.iterator* self, int _Off)
+    {
+        (*(int*) self) = ((*(int*) self) + (_Off << 2));
+        return self;
+    }
+
+    public static irr.scene.ICameraSceneNode** CameraVectorConstIteratorGet(std.bk.const_iterator* self)
+    {
+        return (irr.scene.ICameraSceneNode**) (*(int*) self);
+    }
+
+    public static void UIntVectorDestroyRange(std.dy* self, uint* _First, uint* _Last)
+    {
+        return;
+    }
+
+    public static void UIntAllocatorDeallocate(std.dz* self, uint* _Ptr, uint _Count)
+    {
+        delete(_Ptr);
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bk.const_iterator* CameraVectorConstIteratorConstruct(std.bk.const_iterator* self, irr.scene.ICameraSceneNode** _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    /// <summary>
+    /// The three fields are zeroed so agy starts from an object with no buffer.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.bd* WideStringConstruct(irr.core.bd* self, ushort* c)
+    {
+        (*(int*) self) = 0;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        agy(self, c);
+        return self;
+    }
+
+    public static void DestroyUInts(uint* _First, uint* _Last, std.dz* _Al)
+    {
+        return;
+    }
+
+    public static void DestroyUInts(uint* _First, uint* _Last, std.dz* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        return;
+    }
+
+    /// <summary>
+    /// Sets the changed-room flag at byte 102 that PlayerHasChangedRoom reads.
+    /// </summary>
+    public static void PlayerEnterRoom(Player* self, int roomNumber)
+    {
+        (*(sbyte*) ((byte*) self + 102)) = 1;
+        return;
+    }
+
+    /// <summary>
+    /// result is treated as raw memory and zeroed before the name at +48 is copied into it.
+    /// </summary>
+    public static irr.core.bd* PlayerGetName(Player* self, irr.core.bd* result)
+    {
+        (*(int*) result) = 0;
+        (*(int*) ((byte*) result + 4)) = 0;
+        (*(int*) ((byte*) result + 8)) = 0;
+        afp(result, (irr.core.bd*) ((byte*) self + 48));
+        return result;
+    }
+
+    public static int PlayerGetNumber(Player* self)
+    {
+        return (*(int*) ((byte*) self + 60));
+    }
+
+    /// <summary>
+    /// The room number is a 16-bit value at +80.
+    /// </summary>
+    public static short PlayerGetRoomNumber(Player* self)
+    {
+        return (*(short*) ((byte*) self + 80));
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool PlayerHasChangedRoom(Player* self)
+    {
+        return (((*(byte*) ((byte*) self + 102)) != 0) ? true : false);
+    }
+
+    /// <summary>
+    /// Exact comparison of all three components with no tolerance. NaN in any component makes the
+    /// result false, and 0 equals -0.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool VectorEquals(irr.core.t* self, irr.core.t* other)
+    {
+        return ((*(float*) other) == (*(float*) self)) && ((*(float*) ((byte*) other + 4)) == (*(float*) ((byte*) self + 4))) && ((*(float*) ((byte*) other + 8)) == (*(float*) ((byte*) self + 8)));
+    }
+
+    /// <summary>
+    /// Layout: an int at offset 0, then from +4 an embedded vector of 32-bit words whose first,
+    /// last and end fields fall at +8, +12 and +16 of this object.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dx* BoolVectorConstruct(std.dx* self)
+    {
+        (*(int*) self) = 0;
+        std.dx* _Myptr = (std.dx*)(((byte*) self) + 4);
+        (*(int*) ((byte*) _Myptr + 4)) = 0;
+        (*(int*) ((byte*) _Myptr + 8)) = 0;
+        (*(int*) ((byte*) _Myptr + 12)) = 0;
+        return self;
+    }
+
+    public static std.dx.iterator* BoolVectorBegin(std.dx* self, std.dx.iterator* result)
+    {
+        // +8 is the first word of the embedded word vector; the iterator starts at bit 0 of that
+        // word.
+        int _S2 = (*(int*) ((byte*) self + 8));
+        (*(int*) result) = 0;
+        (*(int*) ((byte*) result + 4)) = _S2;
+        return result;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dy* UIntVectorConstruct(std.dy* self)
+    {
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return self;
+    }
+
+    public static uint* BoolReferenceGetWord(std.dx.reference* self)
+    {
+        return (uint*) (*(int*) ((byte*) self + 4));
+    }
+
+    /// <summary>
+    /// Mask for the referenced bit within its word. Example: index 3 gives 8.
+    /// </summary>
+    public static uint BoolReferenceMask(std.dx.reference* self)
+    {
+        return (((uint)1)<<(*(int*) self));
+    }
+
+    public static std.dy.iterator* UIntVectorBegin(std.dy* self, std.dy.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 4));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool UIntVectorBuy(std.dy* self, uint _Capacity)
+    {
+        int _Ptr;
+        uint _Size;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        if (_Capacity == 0)
+        {
+            return false;
+        }
+        else
+        {
+            if ((uint.MaxValue / 4) < _Capacity)
+            {
+                ake(self);
+            }
+            _Size = (_Capacity * 4);
+            _Ptr = (int) @new(_Size);
+            (*(int*) ((byte*) self + 4)) = _Ptr;
+            (*(int*) ((byte*) self + 8)) = _Ptr;
+            (*(int*) ((byte*) self + 12)) = ((int)_Size + _Ptr);
+            return true;
+        }
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.eb* UIntVectorValConstruct(std.eb* self, std.dz* _Al)
+    {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dz* UIntAllocatorConstruct(std.dz* self)
+    {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dx.iterator* BoolVectorIteratorConstruct(std.dx.iterator* self, uint* _Ptr)
+    {
+        (*(int*) self) = 0;
+        (*(int*) ((byte*) self + 4)) = (int) _Ptr;
+        return self;
+    }
+
+    public static std.dx.iterator* BoolVectorIteratorAdvance(std.dx.iterator* self, int _Off)
+    {
+        // An iterator is a bit index 0..31 at offset 0 plus a word pointer at +4. _Off is added to
+        // the bit index and the sum is split: whole words move the pointer 4 bytes each, and the
+        // remainder becomes the new index. Example: bit 30 with _Off 5 gives 35, so pointer + 4
+        // and bit 3.
+        uint _Num = unchecked((uint)((_Off + (*(int*) self))));
+        (*(int*) ((byte*) self + 4)) = (((*(int*) ((byte*) self + 4)) + (((int)(((_Num >> 5)) * 4)))));
+        (*(int*) self) = (((int)_Num) & 31);
+        return self;
+    }
+
+    public static uint UIntVectorMaxSize(std.dy* self)
+    {
+        return 1073741823u;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dz* UIntAllocatorConstruct(std.dz* self, std.dz* _Other)
+    {
+        return self;
+    }
+
+    public static uint* UIntAllocatorAllocate(std.dz* self, uint _Count)
+    {
+        return (uint*) @new((_Count << 2));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dx.const_iterator* BoolVectorConstIteratorConstruct(std.dx.const_iterator* self, uint* _Ptr)
+    {
+        (*(int*) self) = 0;
+        (*(int*) ((byte*) self + 4)) = (int) _Ptr;
+        return self;
+    }
+
+    public static std.dx.const_iterator* BoolVectorConstIteratorAdvance(std.dx.const_iterator* self, int _Off)
+    {
+        uint _Num = unchecked((uint)((_Off + (*(int*) self))));
+        (*(int*) ((byte*) self + 4)) = (((*(int*) ((byte*) self + 4)) + (((int)(((_Num >> 5)) * 4)))));
+        (*(int*) self) = (((int)_Num) & 31);
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dy.iterator* UIntVectorIteratorConstruct(std.dy.iterator* self, uint* _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    public static uint UIntAllocatorMaxSize(std.dz* self)
+    {
+        return 1073741823u;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dx._Vb_iter_base* BoolIteratorBaseConstruct(std.dx._Vb_iter_base* self, uint* _Ptr)
+    {
+        (*(int*) self) = 0;
+        (*(int*) ((byte*) self + 4)) = (int) _Ptr;
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dy.const_iterator* UIntVectorConstIteratorConstruct(std.dy.const_iterator* self, uint* _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    public static uint* AllocateUInts(uint _Count, uint* _Hint)
+    {
+        return (uint*) @new((_Count << 2));
+    }
+
+    /// <summary>
+    /// Copies the int at offset 0, then assigns the embedded word vector at +4; both parts are
+    /// copied together.
+    /// </summary>
+    public static std.dx* BoolVectorAssign(std.dx* self, std.dx* other)
+    {
+        (*(int*) self) = (*(int*) other);
+        UIntVectorAssign((std.dy*)(((byte*) self) + 4), (std.dy*)(((byte*) other) + 4));
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dx* BoolVectorConstruct(std.dx* self, std.dx* other)
+    {
+        (*(int*) self) = (*(int*) other);
+        ajr((std.dy*)(((byte*) self) + 4), (std.dy*)(((byte*) other) + 4));
+        return self;
+    }
+
+    /// <summary>
+    /// Room fields: code at +20, active flag at +21, number at +22.
+    /// </summary>
+    public static sbyte RoomGetCode(Room* self)
+    {
+        return (*(sbyte*) ((byte*) self + 20));
+    }
+
+    public static ushort RoomGetNumber(Room* self)
+    {
+        return (*(ushort*) ((byte*) self + 22));
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool RoomIsActive(Room* self)
+    {
+        return (((*(byte*) ((byte*) self + 21)) != 0) ? true : false);
+    }
+
+    /// <summary>
+    /// Same three-path assignment as PointVectorAssign, for 4-byte elements, where size = byte
+    /// distance &gt;&gt; 2. Self-assignment returns at once.
+    /// </summary>
+    public static std.dy* UIntVectorAssign(std.dy* self, std.dy* _Right)
+    {
+        if (self != _Right)
+        {
+            uint _RightFirst = unchecked((uint)(*(int*) ((byte*) _Right + 4)));
+            int _RightLast = 0;
+            int _NewSize = 0;
+            if (_RightFirst != 0)
+            {
+                _RightLast = (*(int*) ((byte*) _Right + 8));
+                _NewSize = (_RightLast - (int)_RightFirst) >> 2;
+            }
+            // An empty source releases all storage rather than keeping the capacity.
+            if (_NewSize == 0)
+            {
+                uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+                if (_Al != 0)
+                {
+                    delete((void*) _Al);
+                }
+                (*(int*) ((byte*) self + 4)) = 0;
+                (*(int*) ((byte*) self + 8)) = 0;
+                (*(int*) ((byte*) self + 12)) = 0;
+            }
+            else
+            {
+                uint _First = unchecked((uint)(*(int*) ((byte*) self + 4)));
+                int __Oldsize = ((_First == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_First) >> 2));
+                std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+                // The new size fits within the current size: elements are overwritten and last
+                // becomes first + newSize * 4. Example: 6 held and 2 assigned give last = first +
+                // 8.
+                if (unchecked((uint)_NewSize) <= unchecked((uint)__Oldsize))
+                {
+                    CopyUIntRange((uint*) _RightFirst, (uint*) _RightLast, (uint*) _First, _Tag);
+                    uint _Ptr_3 = unchecked((uint)(*(int*) ((byte*) _Right + 4)));
+                    int _S5 = ((_Ptr_3 == 0) ? 0 : (((*(int*) ((byte*) _Right + 8)) - (int)_Ptr_3) >> 2));
+                    (*(int*) ((byte*) self + 8)) = ((_S5 * 4) + (*(int*) ((byte*) self + 4)));
+                }
+                else
+                {
+                    int __Oldcapacity = ((_First == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_First) >> 2));
+                    // The new size fits the capacity: the overlapping part is overwritten and the
+                    // remainder is copied past the old last.
+                    if (unchecked((uint)_NewSize) <= unchecked((uint)__Oldcapacity))
+                    {
+                        uint* _Mid = (uint*) ((UIntVectorSize(self) * 4) + _RightFirst);
+                        CopyUIntRange((uint*) _RightFirst, _Mid, (uint*) _First, _Tag);
+                        (*(int*) ((byte*) self + 8)) = (int) CopyUIntRangeTagged(_Mid, (uint*) (*(int*) ((byte*) _Right + 8)), (uint*) (*(int*) ((byte*) self + 8)), (std.dz*)self, _Tag);
+                    }
+                    else
+                    {
+                        // The new size needs a new block: the old one is released before a block
+                        // sized to the source is bought.
+                        if (_First != 0)
+                        {
+                            delete((void*) _First);
+                        }
+                        if (UIntVectorBuy(self, UIntVectorSize(_Right)))
+                        {
+                            (*(int*) ((byte*) self + 8)) = (int) CopyUIntRangeTagged((uint*) (*(int*) ((byte*) _Right + 4)), (uint*) (*(int*) ((byte*) _Right + 8)), (uint*) (*(int*) ((byte*) self + 4)), (std.dz*)self, _Tag);
+                        }
+                    }
+                }
+            }
+        }
+        return self;
+    }
+
+    public static uint UIntVectorCapacity(std.dy* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S10 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2));
+        return unchecked((uint)_S10);
+    }
+
+    public static std.dy.const_iterator* UIntVectorBegin(std.dy* self, std.dy.const_iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 4));
+        return result;
+    }
+
+    public static std.dy.const_iterator* UIntVectorEnd(std.dy* self, std.dy.const_iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 8));
+        return result;
+    }
+
+    public static uint UIntVectorSize(std.dy* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S11 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2));
+        return unchecked((uint)_S11);
+    }
+
+    public static void UIntVectorFree(std.dy* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    public static uint* UIntVectorUCopy(std.dy* self, std.dy.const_iterator _First, std.dy.const_iterator _Last, uint* _Ptr)
+    {
+        return UninitializedCopyUIntIterators(_First, _Last, _Ptr, (std.dz*)self);
+    }
+
+    public static uint* CopyUInts(uint* _First, uint* _Last, uint* _Dest)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyUIntRange(_First, _Last, _Dest, _Tag);
+    }
+
+    public static uint* UIntVectorUCopyRange(std.dy* self, uint* _First, uint* _Last, uint* _Ptr)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyUIntRangeTagged(_First, _Last, _Ptr, (std.dz*)self, _Tag);
+    }
+
+    public static uint* UninitializedCopyUIntIterators(std.dy.const_iterator _First, std.dy.const_iterator _Last, uint* _Dest, std.dz* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
+        return alg(_First, _Last, _Dest, _Al, _Tag);
+    }
+
+    public static uint* CopyUIntRange(uint* _First, uint* _Last, uint* _Dest, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
+        return (uint*) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
+    }
+
+    public static uint* UninitializedCopyUInts(uint* _First, uint* _Last, uint* _Dest, std.dz* _Al)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyUIntRangeTagged(_First, _Last, _Dest, _Al, _Tag);
+    }
+
+    public static std._Nonscalar_ptr_iterator_tag UIntIteratorCategory(std.dy.const_iterator* _Left, uint** _Right)
+    {
+        std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
+        return _Result;
+    }
+
+    public static uint* CopyUIntRangeTagged(uint* _First, uint* _Last, uint* _Dest, std.dz* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
+        return (uint*) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
+    }
+
+    /// <summary>
+    /// A null _Ptr constructs nothing.
+    /// </summary>
+    public static void UIntAllocatorConstructElement(std.dz* self, uint* _Ptr, uint* _Val)
+    {
+        if (_Ptr != null)
+        {
+            (*(int*) _Ptr) = (*(int*) _Val);
+        }
+        return;
+    }
+
+    public static void UIntAllocatorDestroyElement(std.dz* self, uint* _Ptr)
+    {
+        return;
+    }
+
+    public static uint* UIntVectorConstIteratorGet(std.dy.const_iterator* self)
+    {
+        return (uint*) (*(int*) self);
+    }
+
+    public static std.dy.const_iterator* UIntVectorConstIteratorIncrement(std.dy.const_iterator* self)
+    {
+        (*(int*) self) = (((*(int*) self) + 4));
+        return self;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool UIntVectorConstIteratorNotEqual(std.dy.const_iterator* self, std.dy.const_iterator* _Right)
+    {
+        return ((((*(int*) self) == (*(int*) _Right))) ? false : true);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool UIntVectorConstIteratorEqual(std.dy.const_iterator* self, std.dy.const_iterator* _Right)
+    {
+        return (((*(int*) self) == (*(int*) _Right)));
+    }
+
+    public static void ConstructUInt(uint* _Ptr, uint* _Val)
+    {
+        if (_Ptr != null)
+        {
+            (*(int*) _Ptr) = (*(int*) _Val);
+        }
+        return;
+    }
+
+    public static void DestroyUInt(uint* _Ptr)
+    {
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.ef* RoomVectorConstruct(std.ef* self)
+    {
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// Only the pointer array is freed; the Room objects are not touched.
+    /// </summary>
+    public static void RoomVectorTidy(std.ef* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    public static uint RoomVectorCapacity(std.ef* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S12 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_S12);
+    }
+
+    public static std.ef.iterator* RoomVectorEnd(std.ef* self, std.ef.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 8));
+        return result;
+    }
+
+    public static uint RoomVectorSize(std.ef* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S13 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_S13);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool RoomVectorBuy(std.ef* self, uint _Capacity)
+    {
+        int _Ptr;
+        uint _Size;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        if (_Capacity == 0)
+        {
+            return false;
+        }
+        else
+        {
+            if ((uint.MaxValue / 4) < _Capacity)
+            {
+                amp(self);
+            }
+            _Size = (_Capacity * 4);
+            _Ptr = (int) @new(_Size);
+            (*(int*) ((byte*) self + 4)) = _Ptr;
+            (*(int*) ((byte*) self + 8)) = _Ptr;
+            (*(int*) ((byte*) self + 12)) = ((int)_Size + _Ptr);
+            return true;
+        }
+    }
+
+    public static void RoomVectorRelease(std.ef* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    public static Room** RoomVectorUFill(std.ef* self, Room** _Ptr, uint _Count, Room** _Val)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        UninitializedFillRoomsTagged(_Ptr, _Count, _Val, (std.ee*)self, _Tag);
+        return (Room**) (((byte*) _Ptr) + ((int)(_Count * 4)));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.eg* RoomVectorValConstruct(std.eg* self, std.ee* _Al)
+    {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.ee* RoomAllocatorConstruct(std.ee* self)
+    {
+        return self;
+    }
+
+    public static std.ef.iterator* RoomVectorBegin(std.ef* self, std.ef.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 4));
+        return result;
+    }
+
+    public static uint RoomVectorMaxSize(std.ef* self)
+    {
+        return 1073741823u;
+    }
+
+    public static void RoomVectorDestroyRange(std.ef* self, Room** _First, Room** _Last)
+    {
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.ee* RoomAllocatorConstruct(std.ee* self, std.ee* _Other)
+    {
+        return self;
+    }
+
+    public static void RoomAllocatorDeallocate(std.ee* self, Room** _Ptr, uint _Count)
+    {
+        delete(_Ptr);
+        return;
+    }
+
+    public static Room** RoomAllocatorAllocate(std.ee* self, uint _Count)
+    {
+        return (Room**) @new((_Count << 2));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.ef.iterator* RoomVectorIteratorConstruct(std.ef.iterator* self, Room** _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    public static uint RoomAllocatorMaxSize(std.ee* self)
+    {
+        return 1073741823u;
+    }
+
+    public static std.ef.iterator* RoomVectorIteratorAdvance(std.ef.iterator* self, int _Off)
+    {
+        (*(int*) self) = ((*(int*) self) + (_Off << 2));
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.ef.const_iterator* RoomVectorConstIteratorConstruct(std.ef.const_iterator* self, Room** _Ptr)
+    {
+        (*(int*) self) = (int) _Ptr;
+        return self;
+    }
+
+    public static int RoomVectorConstIteratorDistance(std.ef.const_iterator* self, std.ef.const_iterator* _Right)
+    {
+        return (((*(int*) self) - (*(int*) _Right)) >> 2);
+    }
+
+    /// <summary>
+    /// Same zeroing before agz, which takes narrow characters.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static irr.core.bd* WideStringConstructFromChars(irr.core.bd* self, sbyte* c)
+    {
+        (*(int*) self) = 0;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        agz(self, c);
+        return self;
+    }
+
+    public static void UninitializedFillRooms(Room** _First, uint _Count, Room** _Val, std.ee* _Al)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        UninitializedFillRoomsTagged(_First, _Count, _Val, _Al, _Tag);
+        return;
+    }
+
+    public static void DestroyRooms(Room** _First, Room** _Last, std.ee* _Al)
+    {
+        return;
+    }
+
+    public static Room** RoomVectorUCopy(std.ef* self, Room** _First, Room** _Last, Room** _Ptr)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyRoomRange(_First, _Last, _Ptr, (std.ee*)self, _Tag);
+    }
+
+    public static void FillRooms(Room** _First, Room** _Last, Room** _Val)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                (*(int*) _First) = (*(int*) _Val);
+                _First = (Room**) (((byte*) _First) + 4);
+            }
+            while (_First != _Last);
+        }
+        return;
+    }
+
+    public static Room** CopyRoomsBackward(Room** _First, Room** _Last, Room** _Dest)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyRoomRangeBackward(_First, _Last, _Dest, _Tag);
+    }
+
+    public static Room** AllocateRooms(uint _Count, Room** _Hint)
+    {
+        return (Room**) @new((_Count << 2));
+    }
+
+    public static std._Scalar_ptr_iterator_tag RoomPtrCategory(Room** _Left, Room** _Right)
+    {
+        std._Scalar_ptr_iterator_tag _Result = default(std._Scalar_ptr_iterator_tag);
+        return _Result;
+    }
+
+    public static void UninitializedFillRoomsTagged(Room** _First, uint _Count, Room** _Val, std.ee* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Count_1;
+        Room** _Ptr;
+        _Ptr = _First;
+        if (0 < _Count)
+        {
+            _Count_1 = _Count;
+            do
+            {
+                (*(int*) _Ptr) = (*(int*) _Val);
+                _Ptr = (Room**) (((byte*) _Ptr) + 4);
+                _Count_1 = _Count_1 - 1;
+            }
+            while (_Count_1 > 0);
+        }
+        return;
+    }
+
+    public static void DestroyRooms(Room** _First, Room** _Last, std.ee* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        return;
+    }
+
+    public static Room** UninitializedCopyRooms(Room** _First, Room** _Last, Room** _Dest, std.ee* _Al)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyRoomRange(_First, _Last, _Dest, _Al, _Tag);
+    }
+
+    public static Room** CopyRoomRangeBackward(Room** _First, Room** _Last, Room** _Dest, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
+        return (Room**) memmove(((byte*) _Dest) - _Size, _First, _Size);
+    }
+
+    public static void FillRoomsCount(Room** _First, uint _Count, Room** _Val)
+    {
+        Room** _Ptr;
+        _Ptr = _First;
+        if (0 < _Count)
+        {
+            uint _Count_2 = _Count;
+            do
+            {
+                (*(int*) _Ptr) = (*(int*) _Val);
+                _Ptr = (Room**) (((byte*) _Ptr) + 4);
+                _Count_2 = _Count_2 - 1;
+            }
+            while (_Count_2 > 0);
+        }
+        return;
+    }
+
+    public static Room** CopyRoomRange(Room** _First, Room** _Last, Room** _Dest, std.ee* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
+        return (Room**) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
+    }
+
+    /// <summary>
+    /// ant runs only while px is set; otherwise nothing happens.
+    /// </summary>
+    public static void RunCleanupIfNeeded()
+    {
+        if (px)
+        {
+            ant();
+        }
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.bk* CameraVectorConstruct(std.bk* self)
+    {
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// Only the pointer array is freed; the camera nodes are not touched.
+    /// </summary>
+    public static void CameraVectorTidy(std.bk* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    public static uint CameraVectorSize(std.bk* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S14 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_S14);
+    }
+
+    public static uint CameraVectorCapacity(std.bk* self)
+    {
+        uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        int _S15 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_S15);
+    }
+
+    public static std.bk.iterator* CameraVectorEnd(std.bk* self, std.bk.iterator* result)
+    {
+        (*(int*) result) = (*(int*) ((byte*) self + 8));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool CameraVectorBuy(std.bk* self, uint _Capacity)
+    {
+        int _Ptr;
+        uint _Size;
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        if (_Capacity == 0)
+        {
+            return false;
+        }
+        else
+        {
+            if ((uint.MaxValue / 4) < _Capacity)
+            {
+                aom(self);
+            }
+            _Size = (_Capacity * 4);
+            _Ptr = (int) @new(_Size);
+            (*(int*) ((byte*) self + 4)) = _Ptr;
+            (*(int*) ((byte*) self + 8)) = _Ptr;
+            (*(int*) ((byte*) self + 12)) = ((int)_Size + _Ptr);
+            return true;
+        }
+    }
+
+    public static void CameraVectorRelease(std.bk* self)
+    {
+        uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
+        if (_Al != 0)
+        {
+            delete((void*) _Al);
+        }
+        (*(int*) ((byte*) self + 4)) = 0;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return;
+    }
+
+    public static irr.scene.ICameraSceneNode** CameraVectorUFill(std.bk* self, irr.scene.ICameraSceneNode** _Ptr, uint _Count, irr.scene.ICameraSceneNode** _Val)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        UninitializedFillCamerasTagged(_Ptr, _Count, _Val, (std.ej*)self, _Tag);
+        return (irr.scene.ICameraSceneNode**) (((byte*) _Ptr) + ((int)(_Count * 4)));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.ek* CameraVectorValConstruct(std.ek* self, std.ej* _Al)
+    {
+        return self;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.ej* CameraAllocatorConstruct(std.ej* self)
+    {
+        return self;
+    }
+
+    public static uint CameraVectorMaxSize(std.bk* self)
+    {
+        return 1073741823u;
+    }
+
+    public static void CameraVectorDestroyRange(std.bk* self, irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last)
+    {
+        return;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.ej* CameraAllocatorConstruct(std.ej* self, std.ej* _Other)
+    {
+        return self;
+    }
+
+    public static void CameraAllocatorDeallocate(std.ej* self, irr.scene.ICameraSceneNode** _Ptr, uint _Count)
+    {
+        delete(_Ptr);
+        return;
+    }
+
+    public static irr.scene.ICameraSceneNode** CameraAllocatorAllocate(std.ej* self, uint _Count)
+    {
+        return (irr.scene.ICameraSceneNode**) @new((_Count << 2));
+    }
+
+    public static uint CameraAllocatorMaxSize(std.ej* self)
+    {
+        return 1073741823u;
+    }
+
+    public static int CameraVectorConstIteratorDistance(std.bk.const_iterator* self, std.bk.const_iterator* _Right)
+    {
+        return (((*(int*) self) - (*(int*) _Right)) >> 2);
+    }
+
+    public static void UninitializedFillCameras(irr.scene.ICameraSceneNode** _First, uint _Count, irr.scene.ICameraSceneNode** _Val, std.ej* _Al)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        UninitializedFillCamerasTagged(_First, _Count, _Val, _Al, _Tag);
+        return;
+    }
+
+    public static void DestroyCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, std.ej* _Al)
+    {
+        return;
+    }
+
+    public static irr.scene.ICameraSceneNode** CameraVectorUCopy(std.bk* self, irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Ptr)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyCameraRange(_First, _Last, _Ptr, (std.ej*)self, _Tag);
+    }
+
+    public static void FillCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Val)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                (*(int*) _First) = (*(int*) _Val);
+                _First = (irr.scene.ICameraSceneNode**) (((byte*) _First) + 4);
+            }
+            while (_First != _Last);
+        }
+        return;
+    }
+
+    public static irr.scene.ICameraSceneNode** CopyCamerasBackward(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Dest)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyCameraRangeBackward(_First, _Last, _Dest, _Tag);
+    }
+
+    public static irr.scene.ICameraSceneNode** AllocateCameras(uint _Count, irr.scene.ICameraSceneNode** _Hint)
+    {
+        return (irr.scene.ICameraSceneNode**) @new((_Count << 2));
+    }
+
+    public static std._Scalar_ptr_iterator_tag CameraPtrCategory(irr.scene.ICameraSceneNode** _Left, irr.scene.ICameraSceneNode** _Right)
+    {
+        std._Scalar_ptr_iterator_tag _Result = default(std._Scalar_ptr_iterator_tag);
+        return _Result;
+    }
+
+    public static void UninitializedFillCamerasTagged(irr.scene.ICameraSceneNode** _First, uint _Count, irr.scene.ICameraSceneNode** _Val, std.ej* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Count_1;
+        irr.scene.ICameraSceneNode** _Ptr;
+        _Ptr = _First;
+        if (0 < _Count)
+        {
+            _Count_1 = _Count;
+            do
+            {
+                (*(int*) _Ptr) = (*(int*) _Val);
+                _Ptr = (irr.scene.ICameraSceneNode**) (((byte*) _Ptr) + 4);
+                _Count_1 = _Count_1 - 1;
+            }
+            while (_Count_1 > 0);
+        }
+        return;
+    }
+
+    public static void DestroyCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, std.ej* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        return;
+    }
+
+    public static irr.scene.ICameraSceneNode** UninitializedCopyCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Dest, std.ej* _Al)
+    {
+        std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
+        return CopyCameraRange(_First, _Last, _Dest, _Al, _Tag);
+    }
+
+    public static irr.scene.ICameraSceneNode** CopyCameraRangeBackward(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Dest, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
+        return (irr.scene.ICameraSceneNode**) memmove(((byte*) _Dest) - _Size, _First, _Size);
+    }
+
+    public static void FillCamerasCount(irr.scene.ICameraSceneNode** _First, uint _Count, irr.scene.ICameraSceneNode** _Val)
+    {
+        irr.scene.ICameraSceneNode** _Ptr;
+        _Ptr = _First;
+        if (0 < _Count)
+        {
+            uint _Count_2 = _Count;
+            do
+            {
+                (*(int*) _Ptr) = (*(int*) _Val);
+                _Ptr = (irr.scene.ICameraSceneNode**) (((byte*) _Ptr) + 4);
+                _Count_2 = _Count_2 - 1;
+            }
+            while (_Count_2 > 0);
+        }
+        return;
+    }
+
+    public static irr.scene.ICameraSceneNode** CopyCameraRange(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Dest, std.ej* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    {
+        uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
+        return (irr.scene.ICameraSceneNode**) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
+    }
+
+    public static audiere.AudioDevice* OpenDevice(sbyte* name, sbyte* parameters)
+    {
+        return AdrOpenDevice(name, parameters);
+    }
+
+    public static audiere.SampleSource* OpenSampleSource(sbyte* filename, int file_format)
+    {
+        return AdrOpenSampleSource(filename, file_format);
+    }
+
+    /// <summary>
+    /// device and source are holder objects whose first field is the raw pointer. Those raw
+    /// pointers are what reaches AdrOpenSound, so both holders must be set.
+    /// </summary>
+    public static audiere.OutputStream* OpenSound(audiere.al* device, audiere.ak* source, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool streaming)
+    {
+        int __tmp = (*(int*) source);
+        return AdrOpenSound((audiere.AudioDevice*) (*(int*) device), (audiere.SampleSource*) __tmp, streaming);
+    }
+
+    public static audiere.SampleSource* SampleSourcePtrGet(audiere.ak* self)
+    {
+        return (audiere.SampleSource*) (*(int*) self);
+    }
+
+    /// <summary>
+    /// True when the holder's pointer is non-null.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool AudioDevicePtrIsSet(audiere.al* self)
+    {
+        return ((((*(int*) self) == 0)) ? false : true);
+    }
+
+    public static audiere.AudioDevice* AudioDevicePtrGet(audiere.al* self)
+    {
+        return (audiere.AudioDevice*) (*(int*) self);
+    }
+
+    public static audiere.OutputStream* OutputStreamPtrGet(audiere.am* self)
+    {
+        return (audiere.OutputStream*) (*(int*) self);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool OutputStreamPtrIsSet(audiere.am* self)
+    {
+        return ((((*(int*) self) == 0)) ? false : true);
+    }
+}
