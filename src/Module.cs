@@ -5,10 +5,12 @@ internal unsafe partial class Module
     /// through unchanged, and SuppressUnmanagedCodeSecurity skips the security stack walk on each
     /// call.
     /// </summary>
+    [System.Runtime.InteropServices.DllImport("libc")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern uint strlen(sbyte* p0);
 
+    [System.Runtime.InteropServices.DllImport("libc")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern void* memmove(void* p0, void* p1, uint p2);
@@ -26,26 +28,32 @@ internal unsafe partial class Module
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern std._Lockit* LockitConstruct(std._Lockit* p0, int p1);
 
+    [System.Runtime.InteropServices.DllImport("libc", EntryPoint = "free")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern void delete(void* p0);
 
+    [System.Runtime.InteropServices.DllImport("libc", EntryPoint = "free")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern void FreeMemory(void* p0);
 
+    [System.Runtime.InteropServices.DllImport("msvcp80")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern void IosBaseClear(std.ios_base* p0, int p1, bool p2);
 
+    [System.Runtime.InteropServices.DllImport("msvcp80")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern void MutexLock(std._Mutex* p0);
 
+    [System.Runtime.InteropServices.DllImport("msvcp80")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern void MutexUnlock(std._Mutex* p0);
 
+    [System.Runtime.InteropServices.DllImport("libc", EntryPoint = "malloc")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern void* @new(uint p0);
@@ -131,6 +139,7 @@ internal unsafe partial class Module
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern lconv* localeconv();
 
+    [System.Runtime.InteropServices.DllImport("libc", EntryPoint = "malloc")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern void* AllocateMemory(uint p0);
@@ -223,14 +232,17 @@ internal unsafe partial class Module
     /// These three entry points open the audio device, load a sample source from a file, and create
     /// an output stream on a device; a streaming flag chooses between streaming and preloading.
     /// </summary>
+    [System.Runtime.InteropServices.DllImport("audiere")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern audiere.AudioDevice* AdrOpenDevice(sbyte* p0, sbyte* p1);
 
+    [System.Runtime.InteropServices.DllImport("audiere")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern audiere.SampleSource* AdrOpenSampleSource(sbyte* p0, int p1);
 
+    [System.Runtime.InteropServices.DllImport("audiere")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern audiere.OutputStream* AdrOpenSound(audiere.AudioDevice* p0, audiere.SampleSource* p1, bool p2);
@@ -2671,7 +2683,7 @@ internal unsafe partial class Module
 
     public static void WideStringAssign(irr.core.bd* self, irr.core.bd* other)
     {
-        afq(self, other);
+        afp(self, other);
         return;
     }
 

@@ -1,0 +1,510 @@
+/// <summary>
+/// The members of Module that its own code calls and that the first part of the file left out:
+/// string assignment, vector length errors and element copies, the engine's point arrays and wide
+/// strings, the stream's put and flush, the menus, the player's side of the HUD, the lifetime
+/// objects and the start.
+/// </summary>
+internal unsafe partial class Module
+{
+    /// <summary>
+    /// Vtable slots of the stream buffer, as in the C++ runtime stand-in (stubs/msvcp80.c).
+    /// </summary>
+    public const int StreambufOverflowSlot = 3;
+
+    public const int StreambufSyncSlot = 14;
+
+    [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    public delegate int StreambufOverflow(std.bc* self, int _Meta);
+
+    [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    public delegate int StreambufSync(std.bc* self);
+
+    /// <summary>
+    /// Set once the lifetime objects below are set up; ant releases them and clears it.
+    /// </summary>
+    public static bool px;
+
+    public static Guis* TheGuis;
+
+    public static audiere.al SoundDevice;
+
+    public static audiere.ak SoundSource;
+
+    public static audiere.am SoundStream;
+
+    /// <summary>
+    /// Self takes the characters of _Right from _Roff, at most _Count of them. When self is _Right,
+    /// the pointer form finds them inside self and keeps that part in place.
+    /// </summary>
+    public static std.e* ux(std.e* self, std.e* _Right, uint _Roff, uint _Count)
+    {
+        uint _Num = StringSize(_Right) - _Roff;
+        if (_Count < _Num)
+        {
+            _Num = _Count;
+        }
+        return ux(self, (((sbyte*)StringCStr(_Right)) + _Roff), _Num);
+    }
+
+    /// <summary>
+    /// Self takes _Count characters from _Ptr. Up to 15 characters stay inline; more need a heap
+    /// block of capacity + 1 bytes, and a heap block that is replaced goes back through delete.
+    /// </summary>
+    public static std.e* ux(std.e* self, sbyte* _Ptr, uint _Count)
+    {
+        if (StringInside(self, _Ptr))
+        {
+            CharMove(StringMyptr(self), _Ptr, _Count);
+        }
+        else
+        {
+            uint _Capacity = unchecked((uint)(*(int*) ((byte*) self + 24)));
+            if (_Capacity < _Count)
+            {
+                sbyte* _Block = (sbyte*) @new(_Count + 1);
+                if (_Capacity >= 16)
+                {
+                    delete(*(sbyte**) ((byte*) self + 4));
+                }
+                (*(int*) ((byte*) self + 4)) = (int) _Block;
+                (*(int*) ((byte*) self + 24)) = (int)_Count;
+            }
+            CharMove(StringMyptr(self), _Ptr, _Count);
+        }
+        (*(int*) ((byte*) self + 20)) = (int)_Count;
+        (*(((sbyte*)StringMyptr(self)) + _Count)) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// The locale implementation at _Ptr gains one reference; a count at uint.MaxValue stays.
+    /// </summary>
+    public static void sg(int _Ptr)
+    {
+        if ((unchecked((uint)(*(int*) ((byte*) _Ptr + 4)))) < uint.MaxValue)
+        {
+            (*(int*) ((byte*) _Ptr + 4)) = ((*(int*) ((byte*) _Ptr + 4)) + 1);
+        }
+        return;
+    }
+
+    public static void wr(std.ag* self)
+    {
+        VectorLengthError();
+        return;
+    }
+
+    public static void wx(std.bn* self)
+    {
+        VectorLengthError();
+        return;
+    }
+
+    public static void xc(std.bp* self)
+    {
+        VectorLengthError();
+        return;
+    }
+
+    public static void adu(std.dd* self)
+    {
+        VectorLengthError();
+        return;
+    }
+
+    public static void ake(std.dy* self)
+    {
+        VectorLengthError();
+        return;
+    }
+
+    public static void amp(std.ef* self)
+    {
+        VectorLengthError();
+        return;
+    }
+
+    public static void aom(std.bk* self)
+    {
+        VectorLengthError();
+        return;
+    }
+
+    /// <summary>
+    /// The length error that all seven vectors throw when a count's byte size would not fit in 32
+    /// bits.
+    /// </summary>
+    public static void VectorLengthError()
+    {
+        throw new System.InvalidOperationException("vector<T> too long");
+    }
+
+    /// <summary>
+    /// The num_put facet in its 16 raw bytes: reference count _Refs at +4, the rest zero.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.ba* ze(std.ba* self, uint _Refs)
+    {
+        (*(int*) self) = 0;
+        (*(int*) ((byte*) self + 4)) = (int)_Refs;
+        (*(int*) ((byte*) self + 8)) = 0;
+        (*(int*) ((byte*) self + 12)) = 0;
+        return self;
+    }
+
+    /// <summary>
+    /// Copy-constructs each string of [_First, _Last) into raw storage at _Dest; returns the address
+    /// past the last one.
+    /// </summary>
+    public static std.e* zp(std.ag.const_iterator _First, std.ag.const_iterator _Last, std.e* _Dest, std.bl* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    {
+        while (StringVectorIteratorNotEqual(&_First, &_Last))
+        {
+            StringAllocatorConstructElement(_Al, _Dest, StringVectorIteratorGet(&_First));
+            _Dest = (std.e*) ((byte*) _Dest + 28);
+            StringVectorIteratorIncrement(&_First);
+        }
+        return _Dest;
+    }
+
+    public static irr.core.t* aeu(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    {
+        while (_First != _Last)
+        {
+            PointAllocatorConstructElement(_Al, _Dest, _First);
+            _Dest = (irr.core.t*)(((byte*) _Dest) + 12);
+            _First = (irr.core.t*)(((byte*) _First) + 12);
+        }
+        return _Dest;
+    }
+
+    public static irr.core.t* aet(std.dd.const_iterator _First, std.dd.const_iterator _Last, irr.core.t* _Dest, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    {
+        while (PointVectorConstIteratorNotEqual(&_First, &_Last))
+        {
+            PointAllocatorConstructElement(_Al, _Dest, PointVectorConstIteratorGet(&_First));
+            _Dest = (irr.core.t*)(((byte*) _Dest) + 12);
+            PointVectorConstIteratorIncrement(&_First);
+        }
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Constructs _Count copies of *_Val from _First on.
+    /// </summary>
+    public static void aep(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    {
+        for (; 0 < _Count; _Count = _Count - 1)
+        {
+            PointAllocatorConstructElement(_Al, _First, _Val);
+            _First = (irr.core.t*)(((byte*) _First) + 12);
+        }
+        return;
+    }
+
+    public static uint* alg(std.dy.const_iterator _First, std.dy.const_iterator _Last, uint* _Dest, std.dz* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    {
+        while (UIntVectorConstIteratorNotEqual(&_First, &_Last))
+        {
+            UIntAllocatorConstructElement(_Al, _Dest, UIntVectorConstIteratorGet(&_First));
+            _Dest = (uint*) (((byte*) _Dest) + 4);
+            UIntVectorConstIteratorIncrement(&_First);
+        }
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Copy-constructs a word vector: a block of _Right's size is bought and filled, and last is
+    /// the end of the copy. An empty _Right buys nothing and leaves self empty.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    public static std.dy* ajr(std.dy* self, std.dy* _Right)
+    {
+        if (UIntVectorBuy(self, UIntVectorSize(_Right)))
+        {
+            std.dy.const_iterator _First;
+            std.dy.const_iterator _Last;
+            UIntVectorBegin(_Right, &_First);
+            UIntVectorEnd(_Right, &_Last);
+            (*(int*) ((byte*) self + 8)) = (int) UIntVectorUCopy(self, _First, _Last, (uint*) (*(int*) ((byte*) self + 4)));
+        }
+        return self;
+    }
+
+    /// <summary>
+    /// Point-array assignment: self's data is freed, other's counts and flag bytes are taken, and
+    /// new data of the allocated size holds copies of other's used points.
+    /// </summary>
+    public static irr.core.df* adn(irr.core.df* self, irr.core.df* other)
+    {
+        if ((*(int*) self) != 0)
+        {
+            FreeMemory((*(void**) self));
+        }
+        uint _Allocated = unchecked((uint)(*(int*) ((byte*) other + 4)));
+        (*(int*) self) = ((_Allocated == 0) ? 0 : (int) AllocateMemory(_Allocated * 12));
+        (*(int*) ((byte*) self + 4)) = (int)_Allocated;
+        (*(int*) ((byte*) self + 8)) = (*(int*) ((byte*) other + 8));
+        (*(sbyte*) ((byte*) self + 12)) = (*(sbyte*) ((byte*) other + 12));
+        (*(sbyte*) ((byte*) self + 13)) = (*(sbyte*) ((byte*) other + 13));
+        CopyPoints(PointArrayAt(other, 0), PointArrayAt(other, PointArraySize(other)), PointArrayAt(self, 0));
+        return self;
+    }
+
+    /// <summary>
+    /// Wide-string assignment: the old array is freed and a new one holds other's used characters,
+    /// terminator included. Assigning a string to itself changes nothing.
+    /// </summary>
+    public static irr.core.bd* afp(irr.core.bd* self, irr.core.bd* other)
+    {
+        if (self != other)
+        {
+            FreeMemory((*(void**) self));
+            int _Used = (*(int*) ((byte*) other + 8));
+            (*(int*) ((byte*) self + 4)) = _Used;
+            (*(int*) ((byte*) self + 8)) = _Used;
+            (*(int*) self) = (int) AllocateMemory((uint) (_Used * 2));
+            for (int _Index = 0; _Index < _Used; ++_Index)
+            {
+                (*WideStringAt(self, _Index)) = (*WideStringAt(other, _Index));
+            }
+        }
+        return self;
+    }
+
+    /// <summary>
+    /// Wide string from a zero-ended wide string; null gives the empty string, and self's own array
+    /// changes nothing. The old array is freed after the new one is filled.
+    /// </summary>
+    public static irr.core.bd* agy(irr.core.bd* self, ushort* c)
+    {
+        if (c != null && (int) c == (*(int*) self))
+        {
+            return self;
+        }
+        int _Length = 0;
+        while (c != null && c[_Length] != 0)
+        {
+            ++_Length;
+        }
+        ushort* _Old = WideStringCStr(self);
+        ushort* _Array = (ushort*) AllocateMemory((uint) ((_Length + 1) * 2));
+        for (int _Index = 0; _Index < _Length; ++_Index)
+        {
+            _Array[_Index] = c[_Index];
+        }
+        _Array[_Length] = 0;
+        (*(int*) self) = (int) _Array;
+        (*(int*) ((byte*) self + 4)) = _Length + 1;
+        (*(int*) ((byte*) self + 8)) = _Length + 1;
+        FreeMemory(_Old);
+        return self;
+    }
+
+    /// <summary>
+    /// As agy, from narrow characters: each char, taken as 0..255, becomes one wide char.
+    /// </summary>
+    public static irr.core.bd* agz(irr.core.bd* self, sbyte* c)
+    {
+        if (c != null && (int) c == (*(int*) self))
+        {
+            return self;
+        }
+        int _Length = ((c == null) ? 0 : (int) strlen(c));
+        ushort* _Old = WideStringCStr(self);
+        ushort* _Array = (ushort*) AllocateMemory((uint) ((_Length + 1) * 2));
+        for (int _Index = 0; _Index < _Length; ++_Index)
+        {
+            _Array[_Index] = (byte) c[_Index];
+        }
+        _Array[_Length] = 0;
+        (*(int*) self) = (int) _Array;
+        (*(int*) ((byte*) self + 4)) = _Length + 1;
+        (*(int*) ((byte*) self + 8)) = _Length + 1;
+        FreeMemory(_Old);
+        return self;
+    }
+
+    /// <summary>
+    /// The player's side of HudSetPlayer: the HUD takes the room change, so the changed-room flag
+    /// at +102 that PlayerEnterRoom set is cleared.
+    /// </summary>
+    public static void aie(Player* self)
+    {
+        (*(sbyte*) ((byte*) self + 102)) = 0;
+        return;
+    }
+
+    /// <summary>
+    /// The engine's GUI is not rebuilt: showing a menu writes its name to the console as one line.
+    /// </summary>
+    public static void abx(TitleMenu* self)
+    {
+        System.Console.WriteLine("Title");
+        return;
+    }
+
+    public static void aam(HelpMenu* self)
+    {
+        System.Console.WriteLine("Help");
+        return;
+    }
+
+    public static void abg(NetworkGameMenu* self)
+    {
+        System.Console.WriteLine("Network game");
+        return;
+    }
+
+    public static void aap(JoinGameMenu* self)
+    {
+        System.Console.WriteLine("Join game");
+        return;
+    }
+
+    public static void abj(NumPlayersMenu* self)
+    {
+        System.Console.WriteLine("Number of players");
+        return;
+    }
+
+    public static void abq(OptionsMenu* self)
+    {
+        System.Console.WriteLine("Options");
+        return;
+    }
+
+    public static void aab(CreditsMenu* self)
+    {
+        System.Console.WriteLine("Credits");
+        return;
+    }
+
+    /// <summary>
+    /// ostream put. The basic_ios lies at the offset that the second entry of the ostream's
+    /// virtual-base table gives. The sentry locks the buffer, flushes the tied stream and is ok
+    /// when the stream is good; the char then goes into the put area while it has room, else
+    /// through overflow. An end-of-file result, or a sentry that is not ok, adds badbit.
+    /// </summary>
+    public static std.o* acj(std.o* self, sbyte _Ch)
+    {
+        std.bb* _Ios = (std.bb*) ((byte*) self + (*(int*) ((*(int*) self) + 4)));
+        std.o.sentry _Ok;
+        (*(int*) (&_Ok)) = (int) self;
+        StreambufLock(IosRdbuf(_Ios));
+        if (IosTie(_Ios) != null)
+        {
+            ug(IosTie(_Ios));
+        }
+        (*(byte*) ((byte*) (&_Ok) + 4)) = (byte) (IosGood((std.ios_base*)_Ios) ? 1 : 0);
+        int _State = 4;
+        if (SentryOk(&_Ok))
+        {
+            std.bc* _Sb = IosRdbuf(_Ios);
+            int* _Next = (*(int**) ((byte*) _Sb + 36));
+            int* _Avail = (*(int**) ((byte*) _Sb + 52));
+            if ((*_Next) != 0 && 0 < (*_Avail))
+            {
+                (*_Avail) = (*_Avail) - 1;
+                (*(sbyte*) (*_Next)) = _Ch;
+                (*_Next) = (*_Next) + 1;
+                _State = 0;
+            }
+            else
+            {
+                System.IntPtr _Fn = (System.IntPtr) (*(int*) ((*(int*) _Sb) + (StreambufOverflowSlot * 4)));
+                StreambufOverflow _Overflow = System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<StreambufOverflow>(_Fn);
+                int _Meta = _Overflow(_Sb, CharToInt(&_Ch));
+                _State = ((_Meta == EndOfFile()) ? 4 : 0);
+            }
+        }
+        IosSetstate(_Ios, _State, false);
+        StreambufUnlock(IosRdbuf(_Ios));
+        return self;
+    }
+
+    /// <summary>
+    /// ostream flush: with a buffer and a stream that has not failed, the buffer's sync runs, and
+    /// its -1 adds badbit.
+    /// </summary>
+    public static std.o* ug(std.o* self)
+    {
+        std.bb* _Ios = (std.bb*) ((byte*) self + (*(int*) ((*(int*) self) + 4)));
+        std.bc* _Sb = IosRdbuf(_Ios);
+        if (_Sb != null && !IosFail((std.ios_base*)_Ios))
+        {
+            System.IntPtr _Fn = (System.IntPtr) (*(int*) ((*(int*) _Sb) + (StreambufSyncSlot * 4)));
+            StreambufSync _Sync = System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer<StreambufSync>(_Fn);
+            if (_Sync(_Sb) == -1)
+            {
+                IosSetstate(_Ios, 4, false);
+            }
+        }
+        return self;
+    }
+
+    /// <summary>
+    /// Releases the lifetime objects: the three sound holders are cleared, the Guis block is freed,
+    /// and px is cleared.
+    /// </summary>
+    public static void ant()
+    {
+        fixed (audiere.am* _Stream = &SoundStream)
+        {
+            OutputStreamPtrClear(_Stream);
+        }
+        fixed (audiere.ak* _Source = &SoundSource)
+        {
+            (*(int*) _Source) = 0;
+        }
+        fixed (audiere.al* _Device = &SoundDevice)
+        {
+            (*(int*) _Device) = 0;
+        }
+        delete(TheGuis);
+        TheGuis = null;
+        px = false;
+        return;
+    }
+
+    /// <summary>
+    /// The start, in place of the native entry: the Guis and the title menu, the sound device and,
+    /// when args[0] names a file, its sample source and sound. Each line of standard input is a menu
+    /// id, in place of the engine's GUI events, until the input ends.
+    /// </summary>
+    public static int Main(string[] args)
+    {
+        TheGuis = (Guis*) @new(212);
+        GuisHandleMenu(TheGuis, 500);
+        sbyte _Default = 0;
+        fixed (audiere.al* _Device = &SoundDevice)
+        fixed (audiere.ak* _Source = &SoundSource)
+        fixed (audiere.am* _Stream = &SoundStream)
+        {
+            (*(int*) _Device) = (int) OpenDevice(&_Default, &_Default);
+            if (args.Length > 0)
+            {
+                System.IntPtr _Name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(args[0]);
+                (*(int*) _Source) = (int) OpenSampleSource((sbyte*) _Name, 0);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(_Name);
+                if (SampleSourcePtrGet(_Source) == null)
+                {
+                    System.Console.Error.WriteLine("Cannot open sound file " + args[0]);
+                }
+                (*(int*) _Stream) = (int) OpenSound(_Device, _Source, false);
+            }
+        }
+        px = true;
+        string _Line;
+        while ((_Line = System.Console.ReadLine()) != null)
+        {
+            short _Id;
+            if (short.TryParse(_Line, out _Id))
+            {
+                GuisHandleMenu(TheGuis, _Id);
+            }
+        }
+        RunCleanupIfNeeded();
+        return 0;
+    }
+}
