@@ -1,0 +1,211 @@
+using System;
+using static Check;
+using static Module;
+
+/// <summary>Lists of pointers, points, words and bits, and the length error they share.</summary>
+internal static unsafe class VectorTests
+{
+    private static int First(void* vector) => *(int*) ((byte*) vector + 4);
+
+    private static int Last(void* vector) => *(int*) ((byte*) vector + 8);
+
+    public static void EveryListRefusesACountWhoseByteSizePasses32Bits()
+    {
+        std.ag* strings = Raw<std.ag>(16); std.bn* players = Raw<std.bn>(16); std.bp* huds = Raw<std.bp>(16);
+        std.dd* points = Raw<std.dd>(16); std.dy* words = Raw<std.dy>(16); std.ef* rooms = Raw<std.ef>(16);
+        std.bk* cameras = Raw<std.bk>(16);
+        const string message = "vector<T> too long";
+        Throws<InvalidOperationException>(() => StringVectorBuy(strings, uint.MaxValue / 28 + 1), message);
+        Throws<InvalidOperationException>(() => PlayerVectorBuy(players, uint.MaxValue / 4 + 1), message);
+        Throws<InvalidOperationException>(() => HudVectorBuy(huds, uint.MaxValue / 4 + 1), message);
+        Throws<InvalidOperationException>(() => PointVectorBuy(points, uint.MaxValue / 12 + 1), message);
+        Throws<InvalidOperationException>(() => UIntVectorBuy(words, uint.MaxValue / 4 + 1), message);
+        Throws<InvalidOperationException>(() => RoomVectorBuy(rooms, uint.MaxValue / 4 + 1), message);
+        Throws<InvalidOperationException>(() => CameraVectorBuy(cameras, uint.MaxValue / 4 + 1), message);
+        True(!PlayerVectorBuy(players, 0) && PlayerVectorSize(players) == 0, "a zero count buys nothing");
+    }
+
+    public static void PlayerListBuyFillCopyAndStep()
+    {
+        std.bn list, copy;
+        std.bn.iterator it;
+        std.bn.const_iterator a, b;
+        var player = Raw<Player>(104);
+        PlayerVectorBuy(&list, 4);
+        *(int*) ((byte*) &list + 8) = (int) PlayerVectorUFill(&list, (Player**) First(&list), 3, &player);
+        Equal(3u, PlayerVectorSize(&list), "size");
+        Equal(4u, PlayerVectorCapacity(&list), "capacity");
+        PlayerVectorBuy(&copy, 3);
+        var end = PlayerVectorUCopy(&copy, (Player**) First(&list), (Player**) Last(&list), (Player**) First(&copy));
+        Equal(First(&copy) + 12, (int) end, "copy end");
+        Equal((int) player, *(int*) (First(&copy) + 8), "copied pointer");
+        PlayerVectorIteratorAdvance(PlayerVectorBegin(&list, &it), 3);
+        PlayerVectorIteratorRetreat(&it, 1);
+        Equal(First(&list) + 8, (int) PlayerVectorIteratorGet(&it), "advance 3, retreat 1");
+        PlayerVectorConstIteratorConstruct(&a, (Player**) Last(&list));
+        PlayerVectorConstIteratorConstruct(&b, (Player**) First(&list));
+        Equal(3, PlayerVectorConstIteratorDistance(&a, &b), "distance");
+        PlayerVectorTidy(&list);
+        Equal(0u, PlayerVectorSize(&list), "tidied");
+    }
+
+    public static void HudListBuyFillCopyAndStep()
+    {
+        std.bp list, copy;
+        std.bp.iterator it;
+        var hud = Raw<HUDdisplay>(32);
+        HudVectorBuy(&list, 2);
+        *(int*) ((byte*) &list + 8) = (int) HudVectorUFill(&list, (HUDdisplay**) First(&list), 2, &hud);
+        Equal(2u, HudVectorSize(&list), "size");
+        HudVectorBuy(&copy, 2);
+        HudVectorUCopy(&copy, (HUDdisplay**) First(&list), (HUDdisplay**) Last(&list), (HUDdisplay**) First(&copy));
+        Equal((int) hud, *(int*) (First(&copy) + 4), "copied pointer");
+        HudVectorIteratorAdvance(HudVectorBegin(&list, &it), 2);
+        True(HudVectorIteratorGet(&it) == HudVectorIteratorGet(HudVectorEnd(&list, &it)), "two steps reach the end");
+    }
+
+    public static void RoomListBuyFillCopyAndStep()
+    {
+        std.ef list, copy;
+        std.ef.iterator it;
+        var room = Raw<Room>(24);
+        RoomVectorBuy(&list, 3);
+        *(int*) ((byte*) &list + 8) = (int) RoomVectorUFill(&list, (Room**) First(&list), 3, &room);
+        Equal(3u, RoomVectorSize(&list), "size");
+        RoomVectorBuy(&copy, 3);
+        var end = RoomVectorUCopy(&copy, (Room**) First(&list), (Room**) Last(&list), (Room**) First(&copy));
+        Equal(First(&copy) + 12, (int) end, "copy end");
+        RoomVectorIteratorAdvance(RoomVectorBegin(&list, &it), 3);
+        Equal(Last(&list), *(int*) &it, "three steps reach the end");
+    }
+
+    public static void CameraListBuyFillCopyAndStep()
+    {
+        std.bk list, copy;
+        std.bk.iterator it;
+        var camera = Raw<irr.scene.ICameraSceneNode>(4);
+        CameraVectorBuy(&list, 2);
+        *(int*) ((byte*) &list + 8) = (int) CameraVectorUFill(&list, (irr.scene.ICameraSceneNode**) First(&list), 2, &camera);
+        Equal(2u, CameraVectorSize(&list), "size");
+        CameraVectorBuy(&copy, 2);
+        CameraVectorUCopy(&copy, (irr.scene.ICameraSceneNode**) First(&list), (irr.scene.ICameraSceneNode**) Last(&list), (irr.scene.ICameraSceneNode**) First(&copy));
+        Equal((int) camera, *(int*) First(&copy), "copied pointer");
+        CameraVectorIteratorAdvance(CameraVectorBegin(&list, &it), 1);
+        Equal(First(&list) + 4, (int) CameraVectorIteratorGet(&it), "one step");
+    }
+
+    private static void Points(std.dd* list, uint capacity, params float[] xs)
+    {
+        PointVectorBuy(list, capacity);
+        var p = (float*) First(list);
+        foreach (var x in xs)
+        {
+            *p++ = x; *p++ = x + 1; *p++ = x + 2;
+        }
+        *(int*) ((byte*) list + 8) = (int) p;
+    }
+
+    private static float X(std.dd* list, int index) => *(float*) (First(list) + index * 12);
+
+    public static void PointListAssignShrinksGrowsWithinCapacityOrBuysANewBlock()
+    {
+        std.dd self, right, empty;
+        Points(&self, 5, 1, 2, 3, 4, 5);
+        Points(&right, 3, 7, 8, 9);
+        int block = First(&self);
+        PointVectorAssign(&self, &right);
+        Equal(3u, PointVectorSize(&self), "shrink size");
+        Equal(block, First(&self), "shrink keeps the block");
+        Equal(9f, X(&self, 2), "shrink value");
+        Points(&self, 4, 1, 2);
+        block = First(&self);
+        PointVectorAssign(&self, &right);
+        Equal(3u, PointVectorSize(&self), "grow size");
+        Equal(block, First(&self), "growth within capacity keeps the block");
+        Equal(8f, X(&self, 1), "assigned part");
+        Equal(11f, *(float*) (First(&self) + 32), "constructed part");
+        Points(&self, 1, 1);
+        PointVectorAssign(&self, &right);
+        Equal(3u, PointVectorCapacity(&self), "new block sized to the source");
+        Equal(9f, X(&self, 2), "new block value");
+        PointVectorConstruct(&empty);
+        PointVectorAssign(&self, &empty);
+        True(First(&self) == 0 && Last(&self) == 0 && *(int*) ((byte*) &self + 12) == 0, "an empty source releases all");
+    }
+
+    public static void PointListFillAndCopyFromIterators()
+    {
+        std.dd list, copy;
+        std.dd.const_iterator first, last;
+        irr.core.t value;
+        VectorConstruct(&value, 1, 2, 3);
+        PointVectorBuy(&list, 3);
+        var end = PointVectorUFill(&list, (irr.core.t*) First(&list), 3, &value);
+        Equal(First(&list) + 36, (int) end, "fill end");
+        *(int*) ((byte*) &list + 8) = (int) end;
+        PointVectorBuy(&copy, 3);
+        end = PointVectorUCopy(&copy, *PointVectorBegin(&list, &first), *PointVectorEnd(&list, &last), (irr.core.t*) First(&copy));
+        Equal(First(&copy) + 36, (int) end, "copy end");
+        True(VectorEquals((irr.core.t*) (First(&copy) + 24), &value), "copied point");
+    }
+
+    private static void Words(std.dy* list, uint capacity, params uint[] words)
+    {
+        UIntVectorBuy(list, capacity);
+        var p = (uint*) First(list);
+        foreach (var w in words)
+            *p++ = w;
+        *(int*) ((byte*) list + 8) = (int) p;
+    }
+
+    public static void WordListAssignTakesEachPath()
+    {
+        std.dy self, right, empty;
+        Words(&right, 3, 7, 8, 9);
+        foreach (var capacity in new uint[] { 4, 1 })
+        {
+            Words(&self, capacity, 1);
+            UIntVectorAssign(&self, &right);
+            Equal(3u, UIntVectorSize(&self), $"size from capacity {capacity}");
+            Equal(9u, ((uint*) First(&self))[2], $"last word from capacity {capacity}");
+        }
+        Words(&right, 1, 5);
+        UIntVectorAssign(&self, &right);
+        Equal(1u, UIntVectorSize(&self), "shrink");
+        Equal(5u, *(uint*) First(&self), "shrink value");
+        UIntVectorConstruct(&empty);
+        UIntVectorAssign(&self, &empty);
+        Equal(0, First(&self), "an empty source releases all");
+    }
+
+    public static void BitListCopyConstructsItsWords()
+    {
+        std.dx bits, copy, none, copyOfNone;
+        BoolVectorConstruct(&bits);
+        *(int*) &bits = 40;
+        Words((std.dy*) ((byte*) &bits + 4), 2, 0xF0, 0x0F);
+        BoolVectorConstruct(&copy, &bits);
+        Equal(40, *(int*) &copy, "bit count");
+        var words = (std.dy*) ((byte*) &copy + 4);
+        Equal(2u, UIntVectorSize(words), "word count");
+        True(First(words) != First((byte*) &bits + 4), "own block");
+        Equal(0x0Fu, ((uint*) First(words))[1], "second word");
+        BoolVectorConstruct(&none);
+        BoolVectorConstruct(&copyOfNone, &none);
+        Equal(0, First((byte*) &copyOfNone + 4), "an empty source leaves the copy empty");
+    }
+
+    public static void BitIteratorAdvanceCrossesAWord()
+    {
+        std.dx bits;
+        std.dx.iterator it;
+        BoolVectorConstruct(&bits);
+        Words((std.dy*) ((byte*) &bits + 4), 2, 0, 0);
+        BoolVectorBegin(&bits, &it);
+        BoolVectorIteratorAdvance(&it, 30);
+        BoolVectorIteratorAdvance(&it, 5);
+        Equal(3, *(int*) &it, "bit");
+        Equal(First((byte*) &bits + 4) + 4, *(int*) ((byte*) &it + 4), "word");
+        Equal(8u, BoolReferenceMask((std.dx.reference*) &it), "mask");
+    }
+}
