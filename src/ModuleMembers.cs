@@ -287,18 +287,12 @@ internal unsafe partial class Module
         {
             ++_Length;
         }
-        ushort* _Old = WideStringCStr(self);
         ushort* _Array = (ushort*) AllocateMemory((uint) ((_Length + 1) * 2));
         for (int _Index = 0; _Index < _Length; ++_Index)
         {
             _Array[_Index] = c[_Index];
         }
-        _Array[_Length] = 0;
-        (*(int*) self) = (int) _Array;
-        (*(int*) ((byte*) self + 4)) = _Length + 1;
-        (*(int*) ((byte*) self + 8)) = _Length + 1;
-        FreeMemory(_Old);
-        return self;
+        return WideStringTake(self, _Array, _Length);
     }
 
     /// <summary>
@@ -311,17 +305,25 @@ internal unsafe partial class Module
             return self;
         }
         int _Length = ((c == null) ? 0 : (int) strlen(c));
-        ushort* _Old = WideStringCStr(self);
         ushort* _Array = (ushort*) AllocateMemory((uint) ((_Length + 1) * 2));
         for (int _Index = 0; _Index < _Length; ++_Index)
         {
             _Array[_Index] = (byte) c[_Index];
         }
+        return WideStringTake(self, _Array, _Length);
+    }
+
+    /// <summary>
+    /// Self takes _Array, _Length characters long and with room for the terminator that is set
+    /// here; allocated = used = _Length + 1, and the old array is freed.
+    /// </summary>
+    public static irr.core.bd* WideStringTake(irr.core.bd* self, ushort* _Array, int _Length)
+    {
         _Array[_Length] = 0;
+        FreeMemory((*(void**) self));
         (*(int*) self) = (int) _Array;
         (*(int*) ((byte*) self + 4)) = _Length + 1;
         (*(int*) ((byte*) self + 8)) = _Length + 1;
-        FreeMemory(_Old);
         return self;
     }
 
