@@ -391,9 +391,10 @@ internal unsafe partial class Module
     public static std.o* acj(std.o* self, sbyte _Ch)
     {
         std.bb* _Ios = (std.bb*) ((byte*) self + (*(int*) ((*(int*) self) + 4)));
+        std.bc* _Sb = IosRdbuf(_Ios);
         std.o.sentry _Ok;
         (*(int*) (&_Ok)) = (int) self;
-        StreambufLock(IosRdbuf(_Ios));
+        StreambufLock(_Sb);
         if (IosTie(_Ios) != null)
         {
             ug(IosTie(_Ios));
@@ -402,7 +403,6 @@ internal unsafe partial class Module
         int _State = 4;
         if (SentryOk(&_Ok))
         {
-            std.bc* _Sb = IosRdbuf(_Ios);
             int* _Next = (*(int**) ((byte*) _Sb + 36));
             int* _Avail = (*(int**) ((byte*) _Sb + 52));
             if ((*_Next) != 0 && 0 < (*_Avail))
@@ -421,7 +421,7 @@ internal unsafe partial class Module
             }
         }
         IosSetstate(_Ios, _State, false);
-        StreambufUnlock(IosRdbuf(_Ios));
+        StreambufUnlock(_Sb);
         return self;
     }
 
