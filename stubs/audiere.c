@@ -4,6 +4,7 @@
  * RIFF/WAVE header; AdrOpenSound binds a stream to a device and a source.
  * Built 32-bit: gcc -m32 -shared -fPIC -o libaudiere.so audiere.c
  */
+#define _FILE_OFFSET_BITS 64
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -52,7 +53,7 @@ static int read_wav(FILE *f, struct source *s)
             s->data_length = size;
             return have_fmt;
         }
-        if (fseek(f, size + (size & 1), SEEK_CUR))
+        if (fseeko(f, (off_t) size + (size & 1), SEEK_CUR))
             return 0;
     }
 }

@@ -123,6 +123,8 @@ internal static unsafe class GameTests
         {
             game.StandardInput.Write(input);
             game.StandardInput.Close();
+            if (!game.WaitForExit(30000))
+                game.Kill();
             var errors = game.StandardError.ReadToEndAsync();
             var output = game.StandardOutput.ReadToEnd();
             game.WaitForExit();
@@ -134,6 +136,11 @@ internal static unsafe class GameTests
     {
         var wav = WriteWav();
         Equal(("Title\nHelp\nCredits\n", "", 0), Start(wav, "501\n506\nx\n508\n"), "with a sound file");
+        var bytes = File.ReadAllBytes(wav);
+        Array.Copy(new byte[] { (byte) 'L', (byte) 'I', (byte) 'S', (byte) 'T', 0xF8, 0xFF, 0xFF, 0xFF }, 0, bytes, 36, 8);
+        File.WriteAllBytes(wav, bytes);
+        var damaged = Start(wav, "");
+        True(damaged.code == 0 && damaged.errors.Contains("Cannot open sound file"), "a chunk that runs past the end is reported");
         File.Delete(wav);
         var missing = Start(wav, "505\n");
         Equal("Title\nOptions\n", missing.output, "without the sound file");
