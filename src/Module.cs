@@ -2784,10 +2784,12 @@ internal unsafe partial class Module
     }
 
     /// <summary>
-    /// Sets the changed-room flag at byte 102 that PlayerHasChangedRoom reads.
+    /// Keeps roomNumber at +80, where PlayerGetRoomNumber reads it, and sets the changed-room flag
+    /// at byte 102 that PlayerHasChangedRoom reads.
     /// </summary>
     public static void PlayerEnterRoom(Player* self, int roomNumber)
     {
+        (*(short*) ((byte*) self + 80)) = (short) roomNumber;
         (*(sbyte*) ((byte*) self + 102)) = 1;
         return;
     }

@@ -39,6 +39,7 @@ internal static unsafe class GameTests
         *((byte*) player + 102) = 0;
         PlayerEnterRoom(player, 3);
         True(PlayerHasChangedRoom(player), "entering a room is a change");
+        Equal((short) 3, PlayerGetRoomNumber(player), "the room entered");
         HudSetPlayer(hud, player);
         True(!PlayerHasChangedRoom(player), "the HUD took the change");
         irr.core.bd name;
