@@ -2940,8 +2940,8 @@ internal unsafe partial class Module
         // An iterator is a bit index 0..31 at offset 0 plus a word pointer at +4. _Off is added to
         // the bit index and the sum is split: whole words move the pointer 4 bytes each, and the
         // remainder becomes the new index. Example: bit 30 with _Off 5 gives 35, so pointer + 4
-        // and bit 3.
-        uint _Num = unchecked((uint)((_Off + (*(int*) self))));
+        // and bit 3; the signed shift takes a negative sum back: -2 gives pointer - 4 and bit 30.
+        int _Num = (_Off + (*(int*) self));
         (*(int*) ((byte*) self + 4)) = (((*(int*) ((byte*) self + 4)) + (((int)(((_Num >> 5)) * 4)))));
         (*(int*) self) = (((int)_Num) & 31);
         return self;
@@ -2973,7 +2973,7 @@ internal unsafe partial class Module
 
     public static std.dx.const_iterator* BoolVectorConstIteratorAdvance(std.dx.const_iterator* self, int _Off)
     {
-        uint _Num = unchecked((uint)((_Off + (*(int*) self))));
+        int _Num = (_Off + (*(int*) self));
         (*(int*) ((byte*) self + 4)) = (((*(int*) ((byte*) self + 4)) + (((int)(((_Num >> 5)) * 4)))));
         (*(int*) self) = (((int)_Num) & 31);
         return self;

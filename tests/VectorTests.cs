@@ -207,5 +207,8 @@ internal static unsafe class VectorTests
         Equal(3, *(int*) &it, "bit");
         Equal(First((byte*) &bits + 4) + 4, *(int*) ((byte*) &it + 4), "word");
         Equal(8u, BoolReferenceMask((std.dx.reference*) &it), "mask");
+        BoolVectorIteratorAdvance(&it, -5);
+        Equal(30, *(int*) &it, "bit after a step back");
+        Equal(First((byte*) &bits + 4), *(int*) ((byte*) &it + 4), "word after a step back");
     }
 }
