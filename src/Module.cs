@@ -359,7 +359,7 @@ internal unsafe partial class Module
     }
 
     /// <summary>
-    /// Both objects hold the same value afterwards, and sg is called with it once for this new
+    /// Both objects hold the same value afterwards, and LocaleImplIncref is called with it once for this new
     /// copy.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
@@ -367,7 +367,7 @@ internal unsafe partial class Module
     {
         int _Temp = (*(int*) _Right);
         (*(int*) self) = _Temp;
-        sg(_Temp);
+        LocaleImplIncref(_Temp);
         return self;
     }
 
@@ -449,7 +449,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Layout of a string object: capacity at +24, length at +20, and from +4 either a 16-byte
     /// inline buffer or a heap pointer. Capacity 15 with length 0 and a zero first byte is the
-    /// empty inline state. That state must be in place before ux is called on the object.
+    /// empty inline state. That state must be in place before StringAssign is called on the object.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     public static std.e* StringConstruct(std.e* self, std.e* _Right)
@@ -457,12 +457,12 @@ internal unsafe partial class Module
         (*(int*) ((byte*) self + 24)) = 15;
         (*(int*) ((byte*) self + 20)) = 0;
         (*(sbyte*) ((byte*) self + 4)) = 0;
-        ux(self, _Right, 0, uint.MaxValue);
+        StringAssign(self, _Right, 0, uint.MaxValue);
         return self;
     }
 
     /// <summary>
-    /// The same empty inline state is set first; the length from strlen then tells ux how many
+    /// The same empty inline state is set first; the length from strlen then tells StringAssign how many
     /// bytes of _Ptr to take.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
@@ -472,7 +472,7 @@ internal unsafe partial class Module
         (*(int*) ((byte*) self + 20)) = 0;
         (*(sbyte*) ((byte*) self + 4)) = 0;
         uint _S2Len = strlen(_Ptr);
-        ux(self, _Ptr, _S2Len);
+        StringAssign(self, _Ptr, _S2Len);
         return self;
     }
 
@@ -672,7 +672,7 @@ internal unsafe partial class Module
     public static std.e* StringAssignCString(std.e* self, sbyte* _Ptr)
     {
         uint _N = strlen(_Ptr);
-        return ux(self, _Ptr, _N);
+        return StringAssign(self, _Ptr, _N);
     }
 
     /// <summary>
@@ -773,7 +773,7 @@ internal unsafe partial class Module
             // _Capacity * 28 would wrap past 32 bits and a block too small would be bought.
             if ((uint.MaxValue / 28) < _Capacity)
             {
-                wr(self);
+                StringVectorLengthError(self);
             }
             // last starts equal to first because no element is constructed yet; end marks the full
             // byte size. Example: capacity 3 gives 84 bytes and end = first + 84.
@@ -823,7 +823,7 @@ internal unsafe partial class Module
         {
             if ((uint.MaxValue / 4) < _Capacity)
             {
-                wx(self);
+                PlayerVectorLengthError(self);
             }
             _Size = (_Capacity * 4);
             _Ptr = (int) @new(_Size);
@@ -875,7 +875,7 @@ internal unsafe partial class Module
         {
             if ((uint.MaxValue / 4) < _Capacity)
             {
-                xc(self);
+                HudVectorLengthError(self);
             }
             _Size = (_Capacity * 4);
             _Ptr = (int) @new(_Size);
@@ -1209,7 +1209,7 @@ internal unsafe partial class Module
         (*(int*) ((byte*) result + 20)) = 0;
         (*(sbyte*) ((byte*) result + 4)) = 0;
         _N = strlen(_First);
-        ux(result, _First, _N);
+        StringAssign(result, _First, _N);
         return result;
     }
 
@@ -1225,7 +1225,7 @@ internal unsafe partial class Module
         (*(int*) ((byte*) result + 20)) = 0;
         (*(sbyte*) ((byte*) result + 4)) = 0;
         _N = strlen(_First);
-        ux(result, _First, _N);
+        StringAssign(result, _First, _N);
         return result;
     }
 
@@ -1241,7 +1241,7 @@ internal unsafe partial class Module
         (*(int*) ((byte*) result + 20)) = 0;
         (*(sbyte*) ((byte*) result + 4)) = 0;
         _N = strlen(_First);
-        ux(result, _First, _N);
+        StringAssign(result, _First, _N);
         return result;
     }
 
@@ -1356,7 +1356,7 @@ internal unsafe partial class Module
     {
         if (_Ppf != null && (*(int*) _Ppf) == 0)
         {
-            // 16 bytes are obtained and constructed by ze. If the allocation yields null, null is
+            // 16 bytes are obtained and constructed by NumPutConstruct. If the allocation yields null, null is
             // stored in the slot.
             std.ba* _Ptr = (std.ba*) @new(16);
             bool __Newmap = false;
@@ -1365,7 +1365,7 @@ internal unsafe partial class Module
             {
                 if (_Ptr != null)
                 {
-                    _Ptr_1 = ze(_Ptr, 0);
+                    _Ptr_1 = NumPutConstruct(_Ptr, 0);
                 }
                 else
                 {
@@ -1375,7 +1375,7 @@ internal unsafe partial class Module
             }
             finally
             {
-                // If ze throws, __Newmap stays false and the raw block is freed so it does not
+                // If NumPutConstruct throws, __Newmap stays false and the raw block is freed so it does not
                 // leak. On success the slot owns the facet.
                 if (!__Newmap)
                 {
@@ -1440,7 +1440,7 @@ internal unsafe partial class Module
     public static std.e* UninitializedCopyStrings(std.ag.const_iterator _First, std.ag.const_iterator _Last, std.e* _Dest, std.bl* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        return zp(_First, _Last, _Dest, _Al, _Tag);
+        return UninitializedCopyStringsTagged(_First, _Last, _Dest, _Al, _Tag);
     }
 
     /// <summary>
@@ -1496,7 +1496,7 @@ internal unsafe partial class Module
 
     /// <summary>
     /// Copy-constructs a string in place at _Ptr; a null _Ptr constructs nothing. The empty inline
-    /// state is set before ux runs.
+    /// state is set before StringAssign runs.
     /// </summary>
     public static void ConstructString(std.e* _Ptr, std.e* _Val)
     {
@@ -1509,13 +1509,13 @@ internal unsafe partial class Module
                 (*(int*) ((byte*) _Ptr + 24)) = 15;
                 (*(int*) ((byte*) _Ptr + 20)) = 0;
                 (*(sbyte*) ((byte*) _Ptr + 4)) = 0;
-                ux(_Ptr, _Val, 0, uint.MaxValue);
+                StringAssign(_Ptr, _Val, 0, uint.MaxValue);
             }
             __Newmap = true;
         }
         finally
         {
-            // On a throw from ux this runs the placement delete, which releases nothing, so the
+            // On a throw from StringAssign this runs the placement delete, which releases nothing, so the
             // storage stays with whoever supplied _Ptr.
             if (!__Newmap)
             {
@@ -1619,32 +1619,32 @@ internal unsafe partial class Module
         {
             case 0:
             {
-                abx((TitleMenu*) ((byte*) self + 140));
+                TitleMenuShow((TitleMenu*) ((byte*) self + 140));
                 return;
             }
             case 1:
             {
-                aam((HelpMenu*) ((byte*) self + 108));
+                HelpMenuShow((HelpMenu*) ((byte*) self + 108));
                 return;
             }
             case 2:
             {
-                abg((NetworkGameMenu*) ((byte*) self + 176));
+                NetworkGameMenuShow((NetworkGameMenu*) ((byte*) self + 176));
                 return;
             }
             case 3:
             {
-                aap((JoinGameMenu*) ((byte*) self + 16));
+                JoinGameMenuShow((JoinGameMenu*) ((byte*) self + 16));
                 return;
             }
             case 4:
             {
-                abj((NumPlayersMenu*) ((byte*) self + 52));
+                NumPlayersMenuShow((NumPlayersMenu*) ((byte*) self + 52));
                 return;
             }
             case 5:
             {
-                abq((OptionsMenu*) ((byte*) self + 84));
+                OptionsMenuShow((OptionsMenu*) ((byte*) self + 84));
                 return;
             }
             // 506, 507 and every id outside 500..508 return without action.
@@ -1658,7 +1658,7 @@ internal unsafe partial class Module
             }
             case 8:
             {
-                aab((CreditsMenu*) ((byte*) self + 124));
+                CreditsMenuShow((CreditsMenu*) ((byte*) self + 124));
                 return;
             }
             default:
@@ -1695,12 +1695,12 @@ internal unsafe partial class Module
     }
 
     /// <summary>
-    /// Writes character 10, the line feed, then passes the stream to ug.
+    /// Writes character 10, the line feed, then passes the stream to OstreamFlush.
     /// </summary>
     public static std.o* WriteEndLine(std.o* _Ostr)
     {
-        acj(_Ostr, 10);
-        ug(_Ostr);
+        OstreamPut(_Ostr, 10);
+        OstreamFlush(_Ostr);
         return _Ostr;
     }
 
@@ -1792,14 +1792,14 @@ internal unsafe partial class Module
                 {
                     int __Oldcapacity = ((_First == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_First) / 12));
                     // The vector grows within its capacity. The part that overlaps existing
-                    // elements is assigned, and the rest is constructed past the old last by aeu,
+                    // elements is assigned, and the rest is constructed past the old last by UninitializedCopyPointsTagged,
                     // whose result becomes the new last. Example: 2 held, capacity 4 and 3
                     // assigned give 2 assigned and 1 constructed.
                     if (unchecked((uint)_NewSize) <= unchecked((uint)__Oldcapacity))
                     {
                         irr.core.t* _Mid = (irr.core.t*) ((PointVectorSize(self) * 12) + _RightFirst);
                         CopyPointRange((irr.core.t*) _RightFirst, _Mid, (irr.core.t*) _First, _Tag);
-                        (*(int*) ((byte*) self + 8)) = (int) aeu(_Mid, (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 8)), (std.dh*)self, _Tag);
+                        (*(int*) ((byte*) self + 8)) = (int) UninitializedCopyPointsTagged(_Mid, (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 8)), (std.dh*)self, _Tag);
                     }
                     else
                     {
@@ -1812,7 +1812,7 @@ internal unsafe partial class Module
                         }
                         if (PointVectorBuy(self, PointVectorSize(_Right)))
                         {
-                            (*(int*) ((byte*) self + 8)) = (int) aeu((irr.core.t*) (*(int*) ((byte*) _Right + 4)), (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 4)), (std.dh*)self, _Tag);
+                            (*(int*) ((byte*) self + 8)) = (int) UninitializedCopyPointsTagged((irr.core.t*) (*(int*) ((byte*) _Right + 4)), (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 4)), (std.dh*)self, _Tag);
                         }
                     }
                 }
@@ -1853,7 +1853,7 @@ internal unsafe partial class Module
     public static irr.core.df* PointArrayConstruct(irr.core.df* self, irr.core.df* other)
     {
         (*(int*) self) = 0;
-        adn(self, other);
+        PointArrayAssign(self, other);
         return self;
     }
 
@@ -1943,7 +1943,7 @@ internal unsafe partial class Module
         {
             if ((uint.MaxValue / 12) < _Capacity)
             {
-                adu(self);
+                PointVectorLengthError(self);
             }
             _Size = (_Capacity * 12);
             _Ptr = (int) @new(_Size);
@@ -1975,7 +1975,7 @@ internal unsafe partial class Module
     public static irr.core.t* PointVectorUFill(std.dd* self, irr.core.t* _Ptr, uint _Count, irr.core.t* _Val)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        aep(_Ptr, _Count, _Val, (std.dh*)self, _Tag);
+        UninitializedFillPointsTagged(_Ptr, _Count, _Val, (std.dh*)self, _Tag);
         // Returns the address just past the last filled element. Example: _Count 3 gives _Ptr +
         // 36.
         return (irr.core.t*) (((byte*) _Ptr) + ((int)(_Count * 12)));
@@ -2096,7 +2096,7 @@ internal unsafe partial class Module
     public static irr.core.t* PointVectorUCopyRange(std.dd* self, irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        return aeu(_First, _Last, _Ptr, (std.dh*)self, _Tag);
+        return UninitializedCopyPointsTagged(_First, _Last, _Ptr, (std.dh*)self, _Tag);
     }
 
     public static void DestroyPoints(irr.core.t* _First, irr.core.t* _Last, std.dh* _Al)
@@ -2135,7 +2135,7 @@ internal unsafe partial class Module
     public static void UninitializedFillPoints(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.dh* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        aep(_First, _Count, _Val, _Al, _Tag);
+        UninitializedFillPointsTagged(_First, _Count, _Val, _Al, _Tag);
         return;
     }
 
@@ -2147,7 +2147,7 @@ internal unsafe partial class Module
     public static irr.core.t* UninitializedCopyPointIterators(std.dd.const_iterator _First, std.dd.const_iterator _Last, irr.core.t* _Dest, std.dh* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        return aet(_First, _Last, _Dest, _Al, _Tag);
+        return UninitializedCopyPointIteratorsTagged(_First, _Last, _Dest, _Al, _Tag);
     }
 
     public static std._Nonscalar_ptr_iterator_tag PointPtrCategory(irr.core.t** _Left, irr.core.t** _Right)
@@ -2180,7 +2180,7 @@ internal unsafe partial class Module
     public static irr.core.t* UninitializedCopyPoints(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.dh* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        return aeu(_First, _Last, _Dest, _Al, _Tag);
+        return UninitializedCopyPointsTagged(_First, _Last, _Dest, _Al, _Tag);
     }
 
     public static void DestroyPoints(irr.core.t* _First, irr.core.t* _Last, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
@@ -2270,7 +2270,7 @@ internal unsafe partial class Module
     }
 
     /// <summary>
-    /// The target's fields are zeroed so it starts with no buffer before afp copies other into it.
+    /// The target's fields are zeroed so it starts with no buffer before WideStringCopyAssign copies other into it.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     public static irr.core.bd* WideStringCopy(irr.core.bd* self, irr.core.bd* other)
@@ -2278,7 +2278,7 @@ internal unsafe partial class Module
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = 0;
         (*(int*) ((byte*) self + 8)) = 0;
-        afp(self, other);
+        WideStringCopyAssign(self, other);
         return self;
     }
 
@@ -2667,7 +2667,7 @@ internal unsafe partial class Module
 
     public static void HudSetPlayer(HUDdisplay* self, Player* pPlayer)
     {
-        aie(pPlayer);
+        PlayerClearChangedRoom(pPlayer);
         return;
     }
 
@@ -2683,7 +2683,7 @@ internal unsafe partial class Module
 
     public static void WideStringAssign(irr.core.bd* self, irr.core.bd* other)
     {
-        afp(self, other);
+        WideStringCopyAssign(self, other);
         return;
     }
 
@@ -2761,7 +2761,7 @@ internal unsafe partial class Module
     }
 
     /// <summary>
-    /// The three fields are zeroed so agy starts from an object with no buffer.
+    /// The three fields are zeroed so WideStringAssignFromWideChars starts from an object with no buffer.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     public static irr.core.bd* WideStringConstruct(irr.core.bd* self, ushort* c)
@@ -2769,7 +2769,7 @@ internal unsafe partial class Module
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = 0;
         (*(int*) ((byte*) self + 8)) = 0;
-        agy(self, c);
+        WideStringAssignFromWideChars(self, c);
         return self;
     }
 
@@ -2802,7 +2802,7 @@ internal unsafe partial class Module
         (*(int*) result) = 0;
         (*(int*) ((byte*) result + 4)) = 0;
         (*(int*) ((byte*) result + 8)) = 0;
-        afp(result, (irr.core.bd*) ((byte*) self + 48));
+        WideStringCopyAssign(result, (irr.core.bd*) ((byte*) self + 48));
         return result;
     }
 
@@ -2904,7 +2904,7 @@ internal unsafe partial class Module
         {
             if ((uint.MaxValue / 4) < _Capacity)
             {
-                ake(self);
+                UIntVectorLengthError(self);
             }
             _Size = (_Capacity * 4);
             _Ptr = (int) @new(_Size);
@@ -3026,7 +3026,7 @@ internal unsafe partial class Module
     public static std.dx* BoolVectorConstruct(std.dx* self, std.dx* other)
     {
         (*(int*) self) = (*(int*) other);
-        ajr((std.dy*)(((byte*) self) + 4), (std.dy*)(((byte*) other) + 4));
+        UIntVectorConstruct((std.dy*)(((byte*) self) + 4), (std.dy*)(((byte*) other) + 4));
         return self;
     }
 
@@ -3181,7 +3181,7 @@ internal unsafe partial class Module
     public static uint* UninitializedCopyUIntIterators(std.dy.const_iterator _First, std.dy.const_iterator _Last, uint* _Dest, std.dz* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        return alg(_First, _Last, _Dest, _Al, _Tag);
+        return UninitializedCopyUIntIteratorsTagged(_First, _Last, _Dest, _Al, _Tag);
     }
 
     public static uint* CopyUIntRange(uint* _First, uint* _Last, uint* _Dest, std._Scalar_ptr_iterator_tag _Tag)
@@ -3323,7 +3323,7 @@ internal unsafe partial class Module
         {
             if ((uint.MaxValue / 4) < _Capacity)
             {
-                amp(self);
+                RoomVectorLengthError(self);
             }
             _Size = (_Capacity * 4);
             _Ptr = (int) @new(_Size);
@@ -3430,7 +3430,7 @@ internal unsafe partial class Module
     }
 
     /// <summary>
-    /// Same zeroing before agz, which takes narrow characters.
+    /// Same zeroing before WideStringAssignFromChars, which takes narrow characters.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     public static irr.core.bd* WideStringConstructFromChars(irr.core.bd* self, sbyte* c)
@@ -3438,7 +3438,7 @@ internal unsafe partial class Module
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = 0;
         (*(int*) ((byte*) self + 8)) = 0;
-        agz(self, c);
+        WideStringAssignFromChars(self, c);
         return self;
     }
 
@@ -3552,13 +3552,13 @@ internal unsafe partial class Module
     }
 
     /// <summary>
-    /// ant runs only while px is set; otherwise nothing happens.
+    /// RunCleanup runs only while CleanupNeeded is set; otherwise nothing happens.
     /// </summary>
     public static void RunCleanupIfNeeded()
     {
-        if (px)
+        if (CleanupNeeded)
         {
-            ant();
+            RunCleanup();
         }
         return;
     }
@@ -3624,7 +3624,7 @@ internal unsafe partial class Module
         {
             if ((uint.MaxValue / 4) < _Capacity)
             {
-                aom(self);
+                CameraVectorLengthError(self);
             }
             _Size = (_Capacity * 4);
             _Ptr = (int) @new(_Size);

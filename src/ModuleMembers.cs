@@ -20,9 +20,9 @@ internal unsafe partial class Module
     public delegate int StreambufSync(std.bc* self);
 
     /// <summary>
-    /// Set once the lifetime objects below are set up; ant releases them and clears it.
+    /// Set once the lifetime objects below are set up; RunCleanup releases them and clears it.
     /// </summary>
-    public static bool px;
+    public static bool CleanupNeeded;
 
     public static Guis* TheGuis;
 
@@ -36,21 +36,21 @@ internal unsafe partial class Module
     /// Self takes the characters of _Right from _Roff, at most _Count of them. When self is _Right,
     /// the pointer form finds them inside self and keeps that part in place.
     /// </summary>
-    public static std.e* ux(std.e* self, std.e* _Right, uint _Roff, uint _Count)
+    public static std.e* StringAssign(std.e* self, std.e* _Right, uint _Roff, uint _Count)
     {
         uint _Num = StringSize(_Right) - _Roff;
         if (_Count < _Num)
         {
             _Num = _Count;
         }
-        return ux(self, (((sbyte*)StringCStr(_Right)) + _Roff), _Num);
+        return StringAssign(self, (((sbyte*)StringCStr(_Right)) + _Roff), _Num);
     }
 
     /// <summary>
     /// Self takes _Count characters from _Ptr. Up to 15 characters stay inline; more need a heap
     /// block of capacity + 1 bytes, and a heap block that is replaced goes back through delete.
     /// </summary>
-    public static std.e* ux(std.e* self, sbyte* _Ptr, uint _Count)
+    public static std.e* StringAssign(std.e* self, sbyte* _Ptr, uint _Count)
     {
         if (StringInside(self, _Ptr))
         {
@@ -79,7 +79,7 @@ internal unsafe partial class Module
     /// <summary>
     /// The locale implementation at _Ptr gains one reference; a count at uint.MaxValue stays.
     /// </summary>
-    public static void sg(int _Ptr)
+    public static void LocaleImplIncref(int _Ptr)
     {
         if ((unchecked((uint)(*(int*) ((byte*) _Ptr + 4)))) < uint.MaxValue)
         {
@@ -88,43 +88,43 @@ internal unsafe partial class Module
         return;
     }
 
-    public static void wr(std.ag* self)
+    public static void StringVectorLengthError(std.ag* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void wx(std.bn* self)
+    public static void PlayerVectorLengthError(std.bn* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void xc(std.bp* self)
+    public static void HudVectorLengthError(std.bp* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void adu(std.dd* self)
+    public static void PointVectorLengthError(std.dd* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void ake(std.dy* self)
+    public static void UIntVectorLengthError(std.dy* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void amp(std.ef* self)
+    public static void RoomVectorLengthError(std.ef* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void aom(std.bk* self)
+    public static void CameraVectorLengthError(std.bk* self)
     {
         VectorLengthError();
         return;
@@ -143,7 +143,7 @@ internal unsafe partial class Module
     /// The num_put facet in its 16 raw bytes: reference count _Refs at +4, the rest zero.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ba* ze(std.ba* self, uint _Refs)
+    public static std.ba* NumPutConstruct(std.ba* self, uint _Refs)
     {
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = (int)_Refs;
@@ -156,7 +156,7 @@ internal unsafe partial class Module
     /// Copy-constructs each string of [_First, _Last) into raw storage at _Dest; returns the address
     /// past the last one.
     /// </summary>
-    public static std.e* zp(std.ag.const_iterator _First, std.ag.const_iterator _Last, std.e* _Dest, std.bl* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static std.e* UninitializedCopyStringsTagged(std.ag.const_iterator _First, std.ag.const_iterator _Last, std.e* _Dest, std.bl* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (StringVectorIteratorNotEqual(&_First, &_Last))
         {
@@ -167,7 +167,7 @@ internal unsafe partial class Module
         return _Dest;
     }
 
-    public static irr.core.t* aeu(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static irr.core.t* UninitializedCopyPointsTagged(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (_First != _Last)
         {
@@ -178,7 +178,7 @@ internal unsafe partial class Module
         return _Dest;
     }
 
-    public static irr.core.t* aet(std.dd.const_iterator _First, std.dd.const_iterator _Last, irr.core.t* _Dest, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static irr.core.t* UninitializedCopyPointIteratorsTagged(std.dd.const_iterator _First, std.dd.const_iterator _Last, irr.core.t* _Dest, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (PointVectorConstIteratorNotEqual(&_First, &_Last))
         {
@@ -192,7 +192,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Constructs _Count copies of *_Val from _First on.
     /// </summary>
-    public static void aep(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static void UninitializedFillPointsTagged(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         for (; 0 < _Count; _Count = _Count - 1)
         {
@@ -202,7 +202,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static uint* alg(std.dy.const_iterator _First, std.dy.const_iterator _Last, uint* _Dest, std.dz* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static uint* UninitializedCopyUIntIteratorsTagged(std.dy.const_iterator _First, std.dy.const_iterator _Last, uint* _Dest, std.dz* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (UIntVectorConstIteratorNotEqual(&_First, &_Last))
         {
@@ -218,7 +218,7 @@ internal unsafe partial class Module
     /// the end of the copy. An empty _Right buys nothing and leaves self empty.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dy* ajr(std.dy* self, std.dy* _Right)
+    public static std.dy* UIntVectorConstruct(std.dy* self, std.dy* _Right)
     {
         if (UIntVectorBuy(self, UIntVectorSize(_Right)))
         {
@@ -235,7 +235,7 @@ internal unsafe partial class Module
     /// Point-array assignment: self's data is freed, other's counts and flag bytes are taken, and
     /// new data of the allocated size holds copies of other's used points.
     /// </summary>
-    public static irr.core.df* adn(irr.core.df* self, irr.core.df* other)
+    public static irr.core.df* PointArrayAssign(irr.core.df* self, irr.core.df* other)
     {
         if ((*(int*) self) != 0)
         {
@@ -255,7 +255,7 @@ internal unsafe partial class Module
     /// Wide-string assignment: the old array is freed and a new one holds other's used characters,
     /// terminator included. Assigning a string to itself changes nothing.
     /// </summary>
-    public static irr.core.bd* afp(irr.core.bd* self, irr.core.bd* other)
+    public static irr.core.bd* WideStringCopyAssign(irr.core.bd* self, irr.core.bd* other)
     {
         if (self != other)
         {
@@ -276,7 +276,7 @@ internal unsafe partial class Module
     /// Wide string from a zero-ended wide string; null gives the empty string, and self's own array
     /// changes nothing. The old array is freed after the new one is filled.
     /// </summary>
-    public static irr.core.bd* agy(irr.core.bd* self, ushort* c)
+    public static irr.core.bd* WideStringAssignFromWideChars(irr.core.bd* self, ushort* c)
     {
         if (c != null && (int) c == (*(int*) self))
         {
@@ -296,9 +296,9 @@ internal unsafe partial class Module
     }
 
     /// <summary>
-    /// As agy, from narrow characters: each char, taken as 0..255, becomes one wide char.
+    /// As WideStringAssignFromWideChars, from narrow characters: each char, taken as 0..255, becomes one wide char.
     /// </summary>
-    public static irr.core.bd* agz(irr.core.bd* self, sbyte* c)
+    public static irr.core.bd* WideStringAssignFromChars(irr.core.bd* self, sbyte* c)
     {
         if (c != null && (int) c == (*(int*) self))
         {
@@ -331,7 +331,7 @@ internal unsafe partial class Module
     /// The player's side of HudSetPlayer: the HUD takes the room change, so the changed-room flag
     /// at +102 that PlayerEnterRoom set is cleared.
     /// </summary>
-    public static void aie(Player* self)
+    public static void PlayerClearChangedRoom(Player* self)
     {
         (*(sbyte*) ((byte*) self + 102)) = 0;
         return;
@@ -340,43 +340,43 @@ internal unsafe partial class Module
     /// <summary>
     /// The engine's GUI is not rebuilt: showing a menu writes its name to the console as one line.
     /// </summary>
-    public static void abx(TitleMenu* self)
+    public static void TitleMenuShow(TitleMenu* self)
     {
         System.Console.WriteLine("Title");
         return;
     }
 
-    public static void aam(HelpMenu* self)
+    public static void HelpMenuShow(HelpMenu* self)
     {
         System.Console.WriteLine("Help");
         return;
     }
 
-    public static void abg(NetworkGameMenu* self)
+    public static void NetworkGameMenuShow(NetworkGameMenu* self)
     {
         System.Console.WriteLine("Network game");
         return;
     }
 
-    public static void aap(JoinGameMenu* self)
+    public static void JoinGameMenuShow(JoinGameMenu* self)
     {
         System.Console.WriteLine("Join game");
         return;
     }
 
-    public static void abj(NumPlayersMenu* self)
+    public static void NumPlayersMenuShow(NumPlayersMenu* self)
     {
         System.Console.WriteLine("Number of players");
         return;
     }
 
-    public static void abq(OptionsMenu* self)
+    public static void OptionsMenuShow(OptionsMenu* self)
     {
         System.Console.WriteLine("Options");
         return;
     }
 
-    public static void aab(CreditsMenu* self)
+    public static void CreditsMenuShow(CreditsMenu* self)
     {
         System.Console.WriteLine("Credits");
         return;
@@ -388,7 +388,7 @@ internal unsafe partial class Module
     /// when the stream is good; the char then goes into the put area while it has room, else
     /// through overflow. An end-of-file result, or a sentry that is not ok, adds badbit.
     /// </summary>
-    public static std.o* acj(std.o* self, sbyte _Ch)
+    public static std.o* OstreamPut(std.o* self, sbyte _Ch)
     {
         std.bb* _Ios = (std.bb*) ((byte*) self + (*(int*) ((*(int*) self) + 4)));
         std.bc* _Sb = IosRdbuf(_Ios);
@@ -397,7 +397,7 @@ internal unsafe partial class Module
         StreambufLock(_Sb);
         if (IosTie(_Ios) != null)
         {
-            ug(IosTie(_Ios));
+            OstreamFlush(IosTie(_Ios));
         }
         (*(byte*) ((byte*) (&_Ok) + 4)) = (byte) (IosGood((std.ios_base*)_Ios) ? 1 : 0);
         int _State = 4;
@@ -429,7 +429,7 @@ internal unsafe partial class Module
     /// ostream flush: with a buffer and a stream that has not failed, the buffer's sync runs, and
     /// its -1 adds badbit.
     /// </summary>
-    public static std.o* ug(std.o* self)
+    public static std.o* OstreamFlush(std.o* self)
     {
         std.bb* _Ios = (std.bb*) ((byte*) self + (*(int*) ((*(int*) self) + 4)));
         std.bc* _Sb = IosRdbuf(_Ios);
@@ -447,9 +447,9 @@ internal unsafe partial class Module
 
     /// <summary>
     /// Releases the lifetime objects: the three sound holders are cleared, the Guis block is freed,
-    /// and px is cleared.
+    /// and CleanupNeeded is cleared.
     /// </summary>
-    public static void ant()
+    public static void RunCleanup()
     {
         fixed (audiere.am* _Stream = &SoundStream)
         {
@@ -465,7 +465,7 @@ internal unsafe partial class Module
         }
         delete(TheGuis);
         TheGuis = null;
-        px = false;
+        CleanupNeeded = false;
         return;
     }
 
@@ -496,7 +496,7 @@ internal unsafe partial class Module
                 (*(int*) _Stream) = (int) OpenSound(_Device, _Source, false);
             }
         }
-        px = true;
+        CleanupNeeded = true;
         string _Line;
         while ((_Line = System.Console.ReadLine()) != null)
         {

@@ -87,9 +87,9 @@ internal static unsafe class EngineTests
         Equal(0, WideStringSize(&s), "empty size");
         WideStringConstructFromChars(&s, C("abc"));
         var array = WideStringCStr(&s);
-        agy(&s, array);
+        WideStringAssignFromWideChars(&s, array);
         True(WideStringCStr(&s) == array && Text(&s) == "abc", "own array changes nothing");
-        agy(&s, null);
+        WideStringAssignFromWideChars(&s, null);
         Equal("", Text(&s), "null wide string");
     }
 }

@@ -102,9 +102,9 @@ internal static unsafe class GameTests
             TheGuis = Raw<Guis>(212);
             *(int*) stream = 1;
             *(int*) device = 1;
-            px = true;
+            CleanupNeeded = true;
             RunCleanupIfNeeded();
-            True(!px && TheGuis == null && !OutputStreamPtrIsSet(stream) && !AudioDevicePtrIsSet(device), "released");
+            True(!CleanupNeeded && TheGuis == null && !OutputStreamPtrIsSet(stream) && !AudioDevicePtrIsSet(device), "released");
             var guis = Raw<Guis>(212);
             TheGuis = guis;
             RunCleanupIfNeeded();

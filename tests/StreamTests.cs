@@ -89,13 +89,13 @@ internal static unsafe class StreamTests
         OnDevNull(1, () =>
         {
             for (int i = 0; i < 64; i++)
-                acj(Out, (sbyte) 'a');
-            acj(Out, (sbyte) 'b');
+                OstreamPut(Out, (sbyte) 'a');
+            OstreamPut(Out, (sbyte) 'b');
         });
         Equal(PutFirst + 1, PutNext, "overflow wrote the area out and put the char");
         Equal((sbyte) 'b', *(sbyte*) PutFirst, "char after overflow");
         True(IosGood((std.ios_base*) Ios), "state good");
-        OnDevNull(1, () => ug(Out));
+        OnDevNull(1, () => OstreamFlush(Out));
     }
 
     public static void RefusedOutputAddsBadbit()
@@ -103,22 +103,22 @@ internal static unsafe class StreamTests
         OnDevNull(0, () =>
         {
             for (int i = 0; i <= 64; i++)
-                acj(Out, (sbyte) 'a');
+                OstreamPut(Out, (sbyte) 'a');
             Equal(4, IosRdstate((std.ios_base*) Ios), "overflow's end of file");
         });
         OnDevNull(0, () =>
         {
-            ug(Out);
+            OstreamFlush(Out);
             Equal(4, IosRdstate((std.ios_base*) Ios), "sync's -1");
         });
-        OnDevNull(1, () => ug(Out));
+        OnDevNull(1, () => OstreamFlush(Out));
     }
 
     public static void FailedStreamWritesNothing()
     {
         IosClear(Ios, 2, false);
         int next = PutNext;
-        acj(Out, (sbyte) 'x');
+        OstreamPut(Out, (sbyte) 'x');
         Equal(next, PutNext, "nothing put");
         Equal(6, IosRdstate((std.ios_base*) Ios), "badbit added");
         IosClear(Ios, 0, false);

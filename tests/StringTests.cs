@@ -36,12 +36,12 @@ internal static unsafe class StringTests
     {
         std.e a, b;
         StringConstruct(&a, C("hello wide world"));
-        ux(&a, StringCStr(&a) + 6, 4);
+        StringAssign(&a, StringCStr(&a) + 6, 4);
         Equal("wide", Text(&a), "from own characters");
-        ux(&a, &a, 1, 2);
+        StringAssign(&a, &a, 1, 2);
         Equal("id", Text(&a), "self-assignment keeps the part");
         StringConstruct(&b, C("abcdef"));
-        ux(&a, &b, 2, 100);
+        StringAssign(&a, &b, 2, 100);
         Equal("cdef", Text(&a), "count past the end takes the rest");
     }
 
