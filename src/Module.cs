@@ -326,7 +326,7 @@ internal unsafe partial class Module
     /// </summary>
     public static sbyte* LogicErrorWhat(std.logic_error* self)
     {
-        return StringCStr((std.e*) ((byte*) self + 12));
+        return StringCStr((std.basic_string*) ((byte*) self + 12));
     }
 
     /// <summary>
@@ -452,7 +452,7 @@ internal unsafe partial class Module
     /// empty inline state. That state must be in place before StringAssign is called on the object.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.e* StringConstruct(std.e* self, std.e* _Right)
+    public static std.basic_string* StringConstruct(std.basic_string* self, std.basic_string* _Right)
     {
         (*(int*) ((byte*) self + 24)) = 15;
         (*(int*) ((byte*) self + 20)) = 0;
@@ -466,7 +466,7 @@ internal unsafe partial class Module
     /// bytes of _Ptr to take.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.e* StringConstruct(std.e* self, sbyte* _Ptr)
+    public static std.basic_string* StringConstruct(std.basic_string* self, sbyte* _Ptr)
     {
         (*(int*) ((byte*) self + 24)) = 15;
         (*(int*) ((byte*) self + 20)) = 0;
@@ -480,7 +480,7 @@ internal unsafe partial class Module
     /// Heap storage exists only when the capacity is 16 or more, so inline buffers never reach
     /// delete. The string ends in the empty inline state and can be rebuilt.
     /// </summary>
-    public static void StringTidy(std.e* self)
+    public static void StringTidy(std.basic_string* self)
     {
         if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) >= 16)
         {
@@ -492,7 +492,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static uint StringSize(std.e* self)
+    public static uint StringSize(std.basic_string* self)
     {
         return unchecked((uint)(*(int*) ((byte*) self + 20)));
     }
@@ -501,7 +501,7 @@ internal unsafe partial class Module
     /// A zero _State changes nothing and IosBaseClear is not called. Otherwise the new bits are
     /// ORed into the state at +8.
     /// </summary>
-    public static void IosSetstate(std.bb* self, int _State, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Except)
+    public static void IosSetstate(std.basic_ios* self, int _State, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Except)
     {
         if (_State != 0)
         {
@@ -525,9 +525,9 @@ internal unsafe partial class Module
     /// The stream buffer pointer lives at +40; a null there is what makes IosSetstate and IosClear
     /// add value 4.
     /// </summary>
-    public static std.bc* IosRdbuf(std.bb* self)
+    public static std.basic_streambuf* IosRdbuf(std.basic_ios* self)
     {
-        return (std.bc*) (*(int*) ((byte*) self + 40));
+        return (std.basic_streambuf*) (*(int*) ((byte*) self + 40));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -579,13 +579,13 @@ internal unsafe partial class Module
     /// buffer addresses are stored inside the block. Afterwards all three pointers are zero, so a
     /// second call does nothing.
     /// </summary>
-    public static void StringVectorTidy(std.ag* self)
+    public static void StringVectorTidy(std.vector_string* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
         {
             std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            DestroyStrings((std.e*) _Al, (std.e*) (*(int*) ((byte*) self + 8)), (std.bl*)self, _Tag);
+            DestroyStrings((std.basic_string*) _Al, (std.basic_string*) (*(int*) ((byte*) self + 8)), (std.allocator_string*)self, _Tag);
             delete(*(sbyte**) ((byte*) self + 4));
         }
         (*(int*) ((byte*) self + 4)) = 0;
@@ -598,7 +598,7 @@ internal unsafe partial class Module
     /// A vector keeps first at +4, last at +8 and end of storage at +12. A null first means no
     /// storage and size 0. String elements are 28 bytes, so first 1000 and last 1084 give 3.
     /// </summary>
-    public static uint StringVectorSize(std.ag* self)
+    public static uint StringVectorSize(std.vector_string* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S1 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) / 28));
@@ -609,7 +609,7 @@ internal unsafe partial class Module
     /// Only +4, +8 and +12 are set; the field at offset 0 is left as it is.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bn* PlayerVectorConstruct(std.bn* self)
+    public static std.vector_player* PlayerVectorConstruct(std.vector_player* self)
     {
         (*(int*) ((byte*) self + 4)) = 0;
         (*(int*) ((byte*) self + 8)) = 0;
@@ -621,7 +621,7 @@ internal unsafe partial class Module
     /// Only the pointer array is freed. The Player objects it points to are not touched, since the
     /// per-element destroy here does nothing.
     /// </summary>
-    public static void PlayerVectorTidy(std.bn* self)
+    public static void PlayerVectorTidy(std.vector_player* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -635,7 +635,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bp* HudVectorConstruct(std.bp* self)
+    public static std.vector_hud* HudVectorConstruct(std.vector_hud* self)
     {
         (*(int*) ((byte*) self + 4)) = 0;
         (*(int*) ((byte*) self + 8)) = 0;
@@ -647,7 +647,7 @@ internal unsafe partial class Module
     /// As with players, only the pointer array is released and the HUDdisplay objects stay as they
     /// are.
     /// </summary>
-    public static void HudVectorTidy(std.bp* self)
+    public static void HudVectorTidy(std.vector_hud* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -661,7 +661,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.e* StringConstruct(std.e* self)
+    public static std.basic_string* StringConstruct(std.basic_string* self)
     {
         (*(int*) ((byte*) self + 24)) = 15;
         (*(int*) ((byte*) self + 20)) = 0;
@@ -669,7 +669,7 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static std.e* StringAssignCString(std.e* self, sbyte* _Ptr)
+    public static std.basic_string* StringAssignCString(std.basic_string* self, sbyte* _Ptr)
     {
         uint _N = strlen(_Ptr);
         return StringAssign(self, _Ptr, _N);
@@ -680,7 +680,7 @@ internal unsafe partial class Module
     /// hold the address of heap storage. Every accessor makes this same test, and reading the wrong
     /// form gives a wrong pointer.
     /// </summary>
-    public static sbyte* StringCStr(std.e* self)
+    public static sbyte* StringCStr(std.basic_string* self)
     {
         sbyte* _Temp;
         if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) < 16)
@@ -695,19 +695,19 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bq* StringValConstruct(std.bq* self, std.av* _Al)
+    public static std._String_val* StringValConstruct(std._String_val* self, std.allocator_char* _Al)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.av* CharAllocatorConstruct(std.av* self)
+    public static std.allocator_char* CharAllocatorConstruct(std.allocator_char* self)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.av* CharAllocatorConstruct(std.av* self, std.av* _Other)
+    public static std.allocator_char* CharAllocatorConstruct(std.allocator_char* self, std.allocator_char* _Other)
     {
         return self;
     }
@@ -716,7 +716,7 @@ internal unsafe partial class Module
     /// Unlike IosSetstate this replaces the state rather than ORing into it. Value 4 is still
     /// forced in when there is no stream buffer.
     /// </summary>
-    public static void IosClear(std.bb* self, int _State, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Except)
+    public static void IosClear(std.basic_ios* self, int _State, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Except)
     {
         if ((*(int*) ((byte*) self + 40)) == 0)
         {
@@ -729,7 +729,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static sbyte IosFill(std.bb* self)
+    public static sbyte IosFill(std.basic_ios* self)
     {
         return (*(sbyte*) ((byte*) self + 48));
     }
@@ -737,7 +737,7 @@ internal unsafe partial class Module
     /// <summary>
     /// The mutex sits at +4. Each lock must be matched by StreambufUnlock on the same buffer.
     /// </summary>
-    public static void StreambufLock(std.bc* self)
+    public static void StreambufLock(std.basic_streambuf* self)
     {
         MutexLock((std._Mutex*) ((byte*) self + 4));
         return;
@@ -756,7 +756,7 @@ internal unsafe partial class Module
     /// with nothing allocated.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool StringVectorBuy(std.ag* self, uint _Capacity)
+    public static bool StringVectorBuy(std.vector_string* self, uint _Capacity)
     {
         int _Ptr;
         uint _Size;
@@ -786,13 +786,13 @@ internal unsafe partial class Module
         }
     }
 
-    public static void StringVectorRelease(std.ag* self)
+    public static void StringVectorRelease(std.vector_string* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
         {
             std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-            DestroyStrings((std.e*) _Al, (std.e*) (*(int*) ((byte*) self + 8)), (std.bl*)self, _Tag);
+            DestroyStrings((std.basic_string*) _Al, (std.basic_string*) (*(int*) ((byte*) self + 8)), (std.allocator_string*)self, _Tag);
             delete(*(sbyte**) ((byte*) self + 4));
         }
         (*(int*) ((byte*) self + 4)) = 0;
@@ -802,13 +802,13 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.br* StringVectorValConstruct(std.br* self, std.bl* _Al)
+    public static std._Vector_val_string* StringVectorValConstruct(std._Vector_val_string* self, std.allocator_string* _Al)
     {
         return self;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool PlayerVectorBuy(std.bn* self, uint _Capacity)
+    public static bool PlayerVectorBuy(std.vector_player* self, uint _Capacity)
     {
         int _Ptr;
         uint _Size;
@@ -834,7 +834,7 @@ internal unsafe partial class Module
         }
     }
 
-    public static void PlayerVectorRelease(std.bn* self)
+    public static void PlayerVectorRelease(std.vector_player* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -848,19 +848,19 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bs* PlayerVectorValConstruct(std.bs* self, std.bm* _Al)
+    public static std._Vector_val_player* PlayerVectorValConstruct(std._Vector_val_player* self, std.allocator_player* _Al)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bm* PlayerAllocatorConstruct(std.bm* self)
+    public static std.allocator_player* PlayerAllocatorConstruct(std.allocator_player* self)
     {
         return self;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool HudVectorBuy(std.bp* self, uint _Capacity)
+    public static bool HudVectorBuy(std.vector_hud* self, uint _Capacity)
     {
         int _Ptr;
         uint _Size;
@@ -886,7 +886,7 @@ internal unsafe partial class Module
         }
     }
 
-    public static void HudVectorRelease(std.bp* self)
+    public static void HudVectorRelease(std.vector_hud* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -900,13 +900,13 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bt* HudVectorValConstruct(std.bt* self, std.bo* _Al)
+    public static std._Vector_val_hud* HudVectorValConstruct(std._Vector_val_hud* self, std.allocator_hud* _Al)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bo* HudAllocatorConstruct(std.bo* self)
+    public static std.allocator_hud* HudAllocatorConstruct(std.allocator_hud* self)
     {
         return self;
     }
@@ -915,7 +915,7 @@ internal unsafe partial class Module
     /// The sentry's result is the byte at +4.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool SentryOk(std.o.sentry* self)
+    public static bool SentryOk(std.basic_ostream.sentry* self)
     {
         return (((*(byte*) ((byte*) self + 4)) != 0) ? true : false);
     }
@@ -924,7 +924,7 @@ internal unsafe partial class Module
     /// The failed flag in byte 0 starts cleared, and the stream buffer pointer is kept at +4.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.az* OstreambufIteratorConstruct(std.az* self, std.bc* _Sb)
+    public static std.ostreambuf_iterator* OstreambufIteratorConstruct(std.ostreambuf_iterator* self, std.basic_streambuf* _Sb)
     {
         (*(sbyte*) self) = 0;
         (*(int*) ((byte*) self + 4)) = (int) _Sb;
@@ -932,7 +932,7 @@ internal unsafe partial class Module
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool OstreambufIteratorFailed(std.az* self)
+    public static bool OstreambufIteratorFailed(std.ostreambuf_iterator* self)
     {
         return (((*(byte*) self) != 0) ? true : false);
     }
@@ -943,21 +943,21 @@ internal unsafe partial class Module
     /// make 1000..1004 inside and 1005 outside.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool StringInside(std.e* self, sbyte* _Ptr)
+    public static bool StringInside(std.basic_string* self, sbyte* _Ptr)
     {
-        std.e* _Active;
+        std.basic_string* _Active;
         int _First;
         // Same inline-or-heap test as StringCStr. In the heap case the four bytes at +4 are read
         // as the start address.
         uint _Tmplocal = unchecked((uint)(*(int*) ((byte*) self + 24)));
         if ((_Tmplocal) < 16)
         {
-            _Active = (std.e*) ((byte*) self + 4);
+            _Active = (std.basic_string*) ((byte*) self + 4);
             _First = (int) _Active;
         }
         else
         {
-            _Active = (std.e*) ((byte*) self + 4);
+            _Active = (std.basic_string*) ((byte*) self + 4);
             _First = (*(int*) _Active);
         }
         if (!(((uint) _Ptr) < unchecked((uint) _First)))
@@ -970,7 +970,7 @@ internal unsafe partial class Module
         return false;
     }
 
-    public static sbyte* StringMyptr(std.e* self)
+    public static sbyte* StringMyptr(std.basic_string* self)
     {
         sbyte* _Temp;
         if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) < 16)
@@ -984,7 +984,7 @@ internal unsafe partial class Module
         return _Temp;
     }
 
-    public static void CharAllocatorDeallocate(std.av* self, sbyte* _Ptr, uint _Count)
+    public static void CharAllocatorDeallocate(std.allocator_char* self, sbyte* _Ptr, uint _Count)
     {
         delete(_Ptr);
         return;
@@ -993,38 +993,38 @@ internal unsafe partial class Module
     /// <summary>
     /// The tied stream pointer lives at +44.
     /// </summary>
-    public static std.o* IosTie(std.bb* self)
+    public static std.basic_ostream* IosTie(std.basic_ios* self)
     {
-        return (std.o*) (*(int*) ((byte*) self + 44));
+        return (std.basic_ostream*) (*(int*) ((byte*) self + 44));
     }
 
-    public static void StreambufUnlock(std.bc* self)
+    public static void StreambufUnlock(std.basic_streambuf* self)
     {
         MutexUnlock((std._Mutex*) ((byte*) self + 4));
         return;
     }
 
-    public static uint StringVectorMaxSize(std.ag* self)
+    public static uint StringVectorMaxSize(std.vector_string* self)
     {
         // 153391689 is uint.MaxValue / 28 rounded down, the largest count of 28-byte strings whose
         // byte size fits in 32 bits.
         return 153391689u;
     }
 
-    public static void StringVectorDestroyRange(std.ag* self, std.e* _First, std.e* _Last)
+    public static void StringVectorDestroyRange(std.vector_string* self, std.basic_string* _First, std.basic_string* _Last)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        DestroyStrings(_First, _Last, (std.bl*)self, _Tag);
+        DestroyStrings(_First, _Last, (std.allocator_string*)self, _Tag);
         return;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bl* StringAllocatorCopy(std.bl* self, std.bl* _Other)
+    public static std.allocator_string* StringAllocatorCopy(std.allocator_string* self, std.allocator_string* _Other)
     {
         return self;
     }
 
-    public static void StringAllocatorDeallocate(std.bl* self, std.e* _Ptr, uint _Count)
+    public static void StringAllocatorDeallocate(std.allocator_string* self, std.basic_string* _Ptr, uint _Count)
     {
         delete(_Ptr);
         return;
@@ -1034,63 +1034,63 @@ internal unsafe partial class Module
     /// 28 bytes per string. _Count must stay at or below 153391689, or the byte size wraps and the
     /// block is too small.
     /// </summary>
-    public static std.e* StringAllocatorAllocate(std.bl* self, uint _Count)
+    public static std.basic_string* StringAllocatorAllocate(std.allocator_string* self, uint _Count)
     {
-        return (std.e*) @new((_Count * 28));
+        return (std.basic_string*) @new((_Count * 28));
     }
 
-    public static uint PlayerVectorMaxSize(std.bn* self)
+    public static uint PlayerVectorMaxSize(std.vector_player* self)
     {
         // 1073741823 is uint.MaxValue / 4 rounded down, the largest count of 4-byte pointers whose
         // byte size fits in 32 bits.
         return 1073741823u;
     }
 
-    public static void PlayerVectorDestroyRange(std.bn* self, Player** _First, Player** _Last)
+    public static void PlayerVectorDestroyRange(std.vector_player* self, Player** _First, Player** _Last)
     {
         return;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bm* PlayerAllocatorConstruct(std.bm* self, std.bm* _Other)
+    public static std.allocator_player* PlayerAllocatorConstruct(std.allocator_player* self, std.allocator_player* _Other)
     {
         return self;
     }
 
-    public static void PlayerAllocatorDeallocate(std.bm* self, Player** _Ptr, uint _Count)
+    public static void PlayerAllocatorDeallocate(std.allocator_player* self, Player** _Ptr, uint _Count)
     {
         delete(_Ptr);
         return;
     }
 
-    public static Player** PlayerAllocatorAllocate(std.bm* self, uint _Count)
+    public static Player** PlayerAllocatorAllocate(std.allocator_player* self, uint _Count)
     {
         return (Player**) @new((_Count << 2));
     }
 
-    public static uint HudVectorMaxSize(std.bp* self)
+    public static uint HudVectorMaxSize(std.vector_hud* self)
     {
         return 1073741823u;
     }
 
-    public static void HudVectorDestroyRange(std.bp* self, HUDdisplay** _First, HUDdisplay** _Last)
+    public static void HudVectorDestroyRange(std.vector_hud* self, HUDdisplay** _First, HUDdisplay** _Last)
     {
         return;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bo* HudAllocatorConstruct(std.bo* self, std.bo* _Other)
+    public static std.allocator_hud* HudAllocatorConstruct(std.allocator_hud* self, std.allocator_hud* _Other)
     {
         return self;
     }
 
-    public static void HudAllocatorDeallocate(std.bo* self, HUDdisplay** _Ptr, uint _Count)
+    public static void HudAllocatorDeallocate(std.allocator_hud* self, HUDdisplay** _Ptr, uint _Count)
     {
         delete(_Ptr);
         return;
     }
 
-    public static HUDdisplay** HudAllocatorAllocate(std.bo* self, uint _Count)
+    public static HUDdisplay** HudAllocatorAllocate(std.allocator_hud* self, uint _Count)
     {
         return (HUDdisplay**) @new((_Count << 2));
     }
@@ -1101,7 +1101,7 @@ internal unsafe partial class Module
     /// length character _Spec (0 means none), the conversion letter and a terminating zero. At most
     /// 8 bytes are written.
     /// </summary>
-    public static sbyte* NumPutFloatFormat(std.ba* self, sbyte* _Fmt, sbyte _Spec, int _Flags)
+    public static sbyte* NumPutFloatFormat(std.num_put* self, sbyte* _Fmt, sbyte _Spec, int _Flags)
     {
         (*_Fmt) = 37;
         sbyte* _Next = (((sbyte*)_Fmt) + 1);
@@ -1138,7 +1138,7 @@ internal unsafe partial class Module
     /// an optional '#' (flag 8), the length prefix, the conversion letter and a terminating zero.
     /// At most 8 bytes are written, so _Fmt needs room for 8.
     /// </summary>
-    public static sbyte* NumPutIntFormat(std.ba* self, sbyte* _Fmt, sbyte* _Spec, int _Flags)
+    public static sbyte* NumPutIntFormat(std.num_put* self, sbyte* _Fmt, sbyte* _Spec, int _Flags)
     {
         (*_Fmt) = 37;
         sbyte* _Next = (((sbyte*)_Fmt) + 1);
@@ -1181,17 +1181,17 @@ internal unsafe partial class Module
         return _Fmt;
     }
 
-    public static std.e* StringVectorIteratorGet(std.ag.const_iterator* self)
+    public static std.basic_string* StringVectorIteratorGet(std.vector_string.const_iterator* self)
     {
-        return (std.e*) (*(int*) self);
+        return (std.basic_string*) (*(int*) self);
     }
 
-    public static sbyte NumpunctDecimalPoint(std.bu* self)
+    public static sbyte NumpunctDecimalPoint(std.numpunct* self)
     {
         return (*(sbyte*) ((byte*) self + 12));
     }
 
-    public static sbyte NumpunctThousandsSep(std.bu* self)
+    public static sbyte NumpunctThousandsSep(std.numpunct* self)
     {
         return (*(sbyte*) ((byte*) self + 13));
     }
@@ -1200,7 +1200,7 @@ internal unsafe partial class Module
     /// result is treated as raw memory and set up here, so it must not already hold a live string;
     /// if it did, that string's heap buffer would be lost.
     /// </summary>
-    public static std.e* NumpunctGrouping(std.bu* self, std.e* result)
+    public static std.basic_string* NumpunctGrouping(std.numpunct* self, std.basic_string* result)
     {
         sbyte* _First;
         uint _N;
@@ -1216,7 +1216,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Same as NumpunctGrouping, but the source text comes from +16.
     /// </summary>
-    public static std.e* NumpunctFalseName(std.bu* self, std.e* result)
+    public static std.basic_string* NumpunctFalseName(std.numpunct* self, std.basic_string* result)
     {
         sbyte* _First;
         uint _N;
@@ -1232,7 +1232,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Same as NumpunctGrouping, but the source text comes from +20.
     /// </summary>
-    public static std.e* NumpunctTrueName(std.bu* self, std.e* result)
+    public static std.basic_string* NumpunctTrueName(std.numpunct* self, std.basic_string* result)
     {
         sbyte* _First;
         uint _N;
@@ -1245,28 +1245,28 @@ internal unsafe partial class Module
         return result;
     }
 
-    public static uint StringMaxSize(std.e* self)
+    public static uint StringMaxSize(std.basic_string* self)
     {
         return unchecked(4294967294U);
     }
 
-    public static uint StringAllocatorMaxSize(std.bl* self)
+    public static uint StringAllocatorMaxSize(std.allocator_string* self)
     {
         return 153391689u;
     }
 
-    public static uint PlayerAllocatorMaxSize(std.bm* self)
+    public static uint PlayerAllocatorMaxSize(std.allocator_player* self)
     {
         return 1073741823u;
     }
 
-    public static uint HudAllocatorMaxSize(std.bo* self)
+    public static uint HudAllocatorMaxSize(std.allocator_hud* self)
     {
         return 1073741823u;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ag.const_iterator* StringVectorIteratorConstruct(std.ag.const_iterator* self, std.e* _Ptr)
+    public static std.vector_string.const_iterator* StringVectorIteratorConstruct(std.vector_string.const_iterator* self, std.basic_string* _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
@@ -1276,7 +1276,7 @@ internal unsafe partial class Module
     /// Grouping (+8), false name (+16) and true name (+20) are released with FreeMemory. The
     /// decimal point and separator at +12 and +13 are single chars held inline and need no release.
     /// </summary>
-    public static void NumpunctTidy(std.bu* self)
+    public static void NumpunctTidy(std.numpunct* self)
     {
         FreeMemory((*(sbyte**) ((byte*) self + 8)));
         FreeMemory((*(sbyte**) ((byte*) self + 16)));
@@ -1284,41 +1284,41 @@ internal unsafe partial class Module
         return;
     }
 
-    public static sbyte* CharAllocatorAllocate(std.av* self, uint _Count)
+    public static sbyte* CharAllocatorAllocate(std.allocator_char* self, uint _Count)
     {
         return (sbyte*) @new(_Count);
     }
 
-    public static uint CharAllocatorMaxSize(std.av* self)
+    public static uint CharAllocatorMaxSize(std.allocator_char* self)
     {
         return uint.MaxValue;
     }
 
-    public static std.ag.const_iterator* StringVectorBegin(std.ag* self, std.ag.const_iterator* result)
+    public static std.vector_string.const_iterator* StringVectorBegin(std.vector_string* self, std.vector_string.const_iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 4));
         return result;
     }
 
-    public static std.ag.const_iterator* StringVectorEnd(std.ag* self, std.ag.const_iterator* result)
+    public static std.vector_string.const_iterator* StringVectorEnd(std.vector_string* self, std.vector_string.const_iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 8));
         return result;
     }
 
-    public static void DestroyStrings(std.e* _First, std.e* _Last, std.bl* _Al)
+    public static void DestroyStrings(std.basic_string* _First, std.basic_string* _Last, std.allocator_string* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         DestroyStrings(_First, _Last, _Al, _Tag);
         return;
     }
 
-    public static std.e* AllocateStrings(uint _Count, std.e* _Hint)
+    public static std.basic_string* AllocateStrings(uint _Count, std.basic_string* _Hint)
     {
-        return (std.e*) @new((_Count * 28));
+        return (std.basic_string*) @new((_Count * 28));
     }
 
-    public static void DestroyPlayers(Player** _First, Player** _Last, std.bm* _Al)
+    public static void DestroyPlayers(Player** _First, Player** _Last, std.allocator_player* _Al)
     {
         return;
     }
@@ -1328,7 +1328,7 @@ internal unsafe partial class Module
         return (Player**) @new((_Count << 2));
     }
 
-    public static void DestroyHuds(HUDdisplay** _First, HUDdisplay** _Last, std.bo* _Al)
+    public static void DestroyHuds(HUDdisplay** _First, HUDdisplay** _Last, std.allocator_hud* _Al)
     {
         return;
     }
@@ -1338,9 +1338,9 @@ internal unsafe partial class Module
         return (HUDdisplay**) @new((_Count << 2));
     }
 
-    public static std.e* StringVectorUCopy(std.ag* self, std.ag.const_iterator _First, std.ag.const_iterator _Last, std.e* _Ptr)
+    public static std.basic_string* StringVectorUCopy(std.vector_string* self, std.vector_string.const_iterator _First, std.vector_string.const_iterator _Last, std.basic_string* _Ptr)
     {
-        return UninitializedCopyStrings(_First, _Last, _Ptr, (std.bl*)self);
+        return UninitializedCopyStrings(_First, _Last, _Ptr, (std.allocator_string*)self);
     }
 
     public static sbyte* AllocateChars(uint _Count, sbyte* _Hint)
@@ -1358,9 +1358,9 @@ internal unsafe partial class Module
         {
             // 16 bytes are obtained and constructed by NumPutConstruct. If the allocation yields null, null is
             // stored in the slot.
-            std.ba* _Ptr = (std.ba*) @new(16);
+            std.num_put* _Ptr = (std.num_put*) @new(16);
             bool __Newmap = false;
-            std.ba* _Ptr_1;
+            std.num_put* _Ptr_1;
             try
             {
                 if (_Ptr != null)
@@ -1388,7 +1388,7 @@ internal unsafe partial class Module
         return 4;
     }
 
-    public static std._Nonscalar_ptr_iterator_tag StringPtrCategory(std.e** _Left, std.e** _Right)
+    public static std._Nonscalar_ptr_iterator_tag StringPtrCategory(std.basic_string** _Left, std.basic_string** _Right)
     {
         std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
         return _Result;
@@ -1399,7 +1399,7 @@ internal unsafe partial class Module
     /// empty inline state. Equal bounds do nothing. The distance between the bounds must be a whole
     /// multiple of 28, or the loop never meets _Last.
     /// </summary>
-    public static void DestroyStrings(std.e* _First, std.e* _Last, std.bl* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static void DestroyStrings(std.basic_string* _First, std.basic_string* _Last, std.allocator_string* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (_First != _Last)
         {
@@ -1410,7 +1410,7 @@ internal unsafe partial class Module
             (*(int*) ((byte*) _First + 24)) = 15;
             (*(int*) ((byte*) _First + 20)) = 0;
             (*(sbyte*) ((byte*) _First + 4)) = 0;
-            _First = (std.e*) ((byte*) _First + 28);
+            _First = (std.basic_string*) ((byte*) _First + 28);
         }
         return;
     }
@@ -1421,7 +1421,7 @@ internal unsafe partial class Module
         return _Result;
     }
 
-    public static void DestroyPlayers(Player** _First, Player** _Last, std.bm* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static void DestroyPlayers(Player** _First, Player** _Last, std.allocator_player* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         return;
     }
@@ -1432,12 +1432,12 @@ internal unsafe partial class Module
         return _Result;
     }
 
-    public static void DestroyHuds(HUDdisplay** _First, HUDdisplay** _Last, std.bo* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static void DestroyHuds(HUDdisplay** _First, HUDdisplay** _Last, std.allocator_hud* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         return;
     }
 
-    public static std.e* UninitializedCopyStrings(std.ag.const_iterator _First, std.ag.const_iterator _Last, std.e* _Dest, std.bl* _Al)
+    public static std.basic_string* UninitializedCopyStrings(std.vector_string.const_iterator _First, std.vector_string.const_iterator _Last, std.basic_string* _Dest, std.allocator_string* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyStringsTagged(_First, _Last, _Dest, _Al, _Tag);
@@ -1470,13 +1470,13 @@ internal unsafe partial class Module
         return _Ans_2;
     }
 
-    public static void StringAllocatorConstructElement(std.bl* self, std.e* _Ptr, std.e* _Val)
+    public static void StringAllocatorConstructElement(std.allocator_string* self, std.basic_string* _Ptr, std.basic_string* _Val)
     {
         ConstructString(_Ptr, _Val);
         return;
     }
 
-    public static void StringAllocatorDestroyElement(std.bl* self, std.e* _Ptr)
+    public static void StringAllocatorDestroyElement(std.allocator_string* self, std.basic_string* _Ptr)
     {
         if ((unchecked((uint)(*(int*) ((byte*) _Ptr + 24)))) >= 16)
         {
@@ -1488,7 +1488,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static std._Nonscalar_ptr_iterator_tag StringIteratorCategory(std.ag.const_iterator* _Left, std.e** _Right)
+    public static std._Nonscalar_ptr_iterator_tag StringIteratorCategory(std.vector_string.const_iterator* _Left, std.basic_string** _Right)
     {
         std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
         return _Result;
@@ -1498,9 +1498,9 @@ internal unsafe partial class Module
     /// Copy-constructs a string in place at _Ptr; a null _Ptr constructs nothing. The empty inline
     /// state is set before StringAssign runs.
     /// </summary>
-    public static void ConstructString(std.e* _Ptr, std.e* _Val)
+    public static void ConstructString(std.basic_string* _Ptr, std.basic_string* _Val)
     {
-        std.e* _Guard = _Ptr;
+        std.basic_string* _Guard = _Ptr;
         bool __Newmap = false;
         try
         {
@@ -1525,7 +1525,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static void DestroyString(std.e* _Ptr)
+    public static void DestroyString(std.basic_string* _Ptr)
     {
         if ((unchecked((uint)(*(int*) ((byte*) _Ptr + 24)))) >= 16)
         {
@@ -1541,7 +1541,7 @@ internal unsafe partial class Module
     /// Frees the character buffer and resets the string. Flag bit 1 then also releases the object's
     /// own memory; without that bit the object stays where it is.
     /// </summary>
-    public static void* StringDeletingDestructor(std.e* self, uint _Flags)
+    public static void* StringDeletingDestructor(std.basic_string* self, uint _Flags)
     {
         if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) >= 16)
         {
@@ -1560,20 +1560,20 @@ internal unsafe partial class Module
     /// <summary>
     /// One step is one 28-byte string element.
     /// </summary>
-    public static std.ag.const_iterator* StringVectorIteratorIncrement(std.ag.const_iterator* self)
+    public static std.vector_string.const_iterator* StringVectorIteratorIncrement(std.vector_string.const_iterator* self)
     {
         (*(int*) self) = (((*(int*) self) + 28));
         return self;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool StringVectorIteratorNotEqual(std.ag.const_iterator* self, std.ag.const_iterator* _Right)
+    public static bool StringVectorIteratorNotEqual(std.vector_string.const_iterator* self, std.vector_string.const_iterator* _Right)
     {
         return ((((*(int*) self) == (*(int*) _Right))) ? false : true);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool StringVectorIteratorEqual(std.ag.const_iterator* self, std.ag.const_iterator* _Right)
+    public static bool StringVectorIteratorEqual(std.vector_string.const_iterator* self, std.vector_string.const_iterator* _Right)
     {
         return (((*(int*) self) == (*(int*) _Right)));
     }
@@ -1697,7 +1697,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Writes character 10, the line feed, then passes the stream to OstreamFlush.
     /// </summary>
-    public static std.o* WriteEndLine(std.o* _Ostr)
+    public static std.basic_ostream* WriteEndLine(std.basic_ostream* _Ostr)
     {
         OstreamPut(_Ostr, 10);
         OstreamFlush(_Ostr);
@@ -1722,7 +1722,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dd* PointVectorConstruct(std.dd* self)
+    public static std.vector_point* PointVectorConstruct(std.vector_point* self)
     {
         (*(int*) ((byte*) self + 4)) = 0;
         (*(int*) ((byte*) self + 8)) = 0;
@@ -1730,7 +1730,7 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static void PointVectorTidy(std.dd* self)
+    public static void PointVectorTidy(std.vector_point* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -1748,7 +1748,7 @@ internal unsafe partial class Module
     /// capacity, or needs a new block. Self-assignment returns at once. Elements are 12-byte points
     /// of three floats.
     /// </summary>
-    public static std.dd* PointVectorAssign(std.dd* self, std.dd* _Right)
+    public static std.vector_point* PointVectorAssign(std.vector_point* self, std.vector_point* _Right)
     {
         if (self != _Right)
         {
@@ -1799,7 +1799,7 @@ internal unsafe partial class Module
                     {
                         irr.core.t* _Mid = (irr.core.t*) ((PointVectorSize(self) * 12) + _RightFirst);
                         CopyPointRange((irr.core.t*) _RightFirst, _Mid, (irr.core.t*) _First, _Tag);
-                        (*(int*) ((byte*) self + 8)) = (int) UninitializedCopyPointsTagged(_Mid, (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 8)), (std.dh*)self, _Tag);
+                        (*(int*) ((byte*) self + 8)) = (int) UninitializedCopyPointsTagged(_Mid, (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 8)), (std.allocator_point*)self, _Tag);
                     }
                     else
                     {
@@ -1812,7 +1812,7 @@ internal unsafe partial class Module
                         }
                         if (PointVectorBuy(self, PointVectorSize(_Right)))
                         {
-                            (*(int*) ((byte*) self + 8)) = (int) UninitializedCopyPointsTagged((irr.core.t*) (*(int*) ((byte*) _Right + 4)), (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 4)), (std.dh*)self, _Tag);
+                            (*(int*) ((byte*) self + 8)) = (int) UninitializedCopyPointsTagged((irr.core.t*) (*(int*) ((byte*) _Right + 4)), (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 4)), (std.allocator_point*)self, _Tag);
                         }
                     }
                 }
@@ -1821,13 +1821,13 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static std.dd.iterator* PointVectorBegin(std.dd* self, std.dd.iterator* result)
+    public static std.vector_point.iterator* PointVectorBegin(std.vector_point* self, std.vector_point.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 4));
         return result;
     }
 
-    public static uint PointVectorSize(std.dd* self)
+    public static uint PointVectorSize(std.vector_point* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S9 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) / 12));
@@ -1883,38 +1883,38 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dd.iterator* PointVectorIteratorConstruct(std.dd.iterator* self)
+    public static std.vector_point.iterator* PointVectorIteratorConstruct(std.vector_point.iterator* self)
     {
         (*(int*) self) = 0;
         return self;
     }
 
-    public static uint PointVectorCapacity(std.dd* self)
+    public static uint PointVectorCapacity(std.vector_point* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S10 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_Ptr) / 12));
         return unchecked((uint)_S10);
     }
 
-    public static std.dd.const_iterator* PointVectorBegin(std.dd* self, std.dd.const_iterator* result)
+    public static std.vector_point.const_iterator* PointVectorBegin(std.vector_point* self, std.vector_point.const_iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 4));
         return result;
     }
 
-    public static std.dd.iterator* PointVectorEnd(std.dd* self, std.dd.iterator* result)
+    public static std.vector_point.iterator* PointVectorEnd(std.vector_point* self, std.vector_point.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 8));
         return result;
     }
 
-    public static std.dd.const_iterator* PointVectorEnd(std.dd* self, std.dd.const_iterator* result)
+    public static std.vector_point.const_iterator* PointVectorEnd(std.vector_point* self, std.vector_point.const_iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 8));
         return result;
     }
 
-    public static void PointVectorRelease(std.dd* self)
+    public static void PointVectorRelease(std.vector_point* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -1928,7 +1928,7 @@ internal unsafe partial class Module
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool PointVectorBuy(std.dd* self, uint _Capacity)
+    public static bool PointVectorBuy(std.vector_point* self, uint _Capacity)
     {
         int _Ptr;
         uint _Size;
@@ -1954,12 +1954,12 @@ internal unsafe partial class Module
         }
     }
 
-    public static void PointVectorDestroyRange(std.dd* self, irr.core.t* _First, irr.core.t* _Last)
+    public static void PointVectorDestroyRange(std.vector_point* self, irr.core.t* _First, irr.core.t* _Last)
     {
         return;
     }
 
-    public static void PointVectorFree(std.dd* self)
+    public static void PointVectorFree(std.vector_point* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -1972,66 +1972,66 @@ internal unsafe partial class Module
         return;
     }
 
-    public static irr.core.t* PointVectorUFill(std.dd* self, irr.core.t* _Ptr, uint _Count, irr.core.t* _Val)
+    public static irr.core.t* PointVectorUFill(std.vector_point* self, irr.core.t* _Ptr, uint _Count, irr.core.t* _Val)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        UninitializedFillPointsTagged(_Ptr, _Count, _Val, (std.dh*)self, _Tag);
+        UninitializedFillPointsTagged(_Ptr, _Count, _Val, (std.allocator_point*)self, _Tag);
         // Returns the address just past the last filled element. Example: _Count 3 gives _Ptr +
         // 36.
         return (irr.core.t*) (((byte*) _Ptr) + ((int)(_Count * 12)));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.di* PointVectorValConstruct(std.di* self, std.dh* _Al)
+    public static std._Vector_val_point* PointVectorValConstruct(std._Vector_val_point* self, std.allocator_point* _Al)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dh* PointAllocatorConstruct(std.dh* self)
+    public static std.allocator_point* PointAllocatorConstruct(std.allocator_point* self)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dh* PointAllocatorConstruct(std.dh* self, std.dh* _Other)
+    public static std.allocator_point* PointAllocatorConstruct(std.allocator_point* self, std.allocator_point* _Other)
     {
         return self;
     }
 
-    public static void PointAllocatorDeallocate(std.dh* self, irr.core.t* _Ptr, uint _Count)
+    public static void PointAllocatorDeallocate(std.allocator_point* self, irr.core.t* _Ptr, uint _Count)
     {
         delete(_Ptr);
         return;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dd.iterator* PointVectorIteratorConstruct(std.dd.iterator* self, irr.core.t* _Ptr)
+    public static std.vector_point.iterator* PointVectorIteratorConstruct(std.vector_point.iterator* self, irr.core.t* _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static irr.core.t* PointVectorIteratorGet(std.dd.iterator* self)
+    public static irr.core.t* PointVectorIteratorGet(std.vector_point.iterator* self)
     {
         return (irr.core.t*) (*(int*) self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dd.const_iterator* PointVectorConstIteratorConstruct(std.dd.const_iterator* self)
+    public static std.vector_point.const_iterator* PointVectorConstIteratorConstruct(std.vector_point.const_iterator* self)
     {
         (*(int*) self) = 0;
         return self;
     }
 
-    public static uint PointVectorMaxSize(std.dd* self)
+    public static uint PointVectorMaxSize(std.vector_point* self)
     {
         // uint.MaxValue / 12 is 357913941, the largest count of 12-byte points whose byte size
         // fits in 32 bits.
         return uint.MaxValue / 12u;
     }
 
-    public static irr.core.t* PointAllocatorAllocate(std.dh* self, uint _Count)
+    public static irr.core.t* PointAllocatorAllocate(std.allocator_point* self, uint _Count)
     {
         return (irr.core.t*) @new((_Count * 12));
     }
@@ -2039,20 +2039,20 @@ internal unsafe partial class Module
     /// <summary>
     /// 12 bytes per step: _Off 3 moves 36 bytes, and a negative _Off moves back.
     /// </summary>
-    public static std.dd.iterator* PointVectorIteratorAdvance(std.dd.iterator* self, int _Off)
+    public static std.vector_point.iterator* PointVectorIteratorAdvance(std.vector_point.iterator* self, int _Off)
     {
         (*(int*) self) = ((*(int*) self) + (_Off * 12));
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dd.const_iterator* PointVectorConstIteratorConstruct(std.dd.const_iterator* self, irr.core.t* _Ptr)
+    public static std.vector_point.const_iterator* PointVectorConstIteratorConstruct(std.vector_point.const_iterator* self, irr.core.t* _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static irr.core.t* PointVectorConstIteratorGet(std.dd.const_iterator* self)
+    public static irr.core.t* PointVectorConstIteratorGet(std.vector_point.const_iterator* self)
     {
         return (irr.core.t*) (*(int*) self);
     }
@@ -2060,31 +2060,31 @@ internal unsafe partial class Module
     /// <summary>
     /// The byte difference is divided by 12, so 36 bytes give 3.
     /// </summary>
-    public static int PointVectorConstIteratorDistance(std.dd.const_iterator* self, std.dd.const_iterator* _Right)
+    public static int PointVectorConstIteratorDistance(std.vector_point.const_iterator* self, std.vector_point.const_iterator* _Right)
     {
         return ((*(int*) self) - (*(int*) _Right)) / 12;
     }
 
-    public static uint PointAllocatorMaxSize(std.dh* self)
+    public static uint PointAllocatorMaxSize(std.allocator_point* self)
     {
         return uint.MaxValue / 12u;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool PointVectorConstIteratorNotEqual(std.dd.const_iterator* self, std.dd.const_iterator* _Right)
+    public static bool PointVectorConstIteratorNotEqual(std.vector_point.const_iterator* self, std.vector_point.const_iterator* _Right)
     {
         return ((((*(int*) self) == (*(int*) _Right))) ? false : true);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool PointVectorConstIteratorEqual(std.dd.const_iterator* self, std.dd.const_iterator* _Right)
+    public static bool PointVectorConstIteratorEqual(std.vector_point.const_iterator* self, std.vector_point.const_iterator* _Right)
     {
         return (((*(int*) self) == (*(int*) _Right)));
     }
 
-    public static irr.core.t* PointVectorUCopy(std.dd* self, std.dd.const_iterator _First, std.dd.const_iterator _Last, irr.core.t* _Ptr)
+    public static irr.core.t* PointVectorUCopy(std.vector_point* self, std.vector_point.const_iterator _First, std.vector_point.const_iterator _Last, irr.core.t* _Ptr)
     {
-        return UninitializedCopyPointIterators(_First, _Last, _Ptr, (std.dh*)self);
+        return UninitializedCopyPointIterators(_First, _Last, _Ptr, (std.allocator_point*)self);
     }
 
     public static irr.core.t* CopyPoints(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest)
@@ -2093,13 +2093,13 @@ internal unsafe partial class Module
         return CopyPointRange(_First, _Last, _Dest, _Tag);
     }
 
-    public static irr.core.t* PointVectorUCopyRange(std.dd* self, irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Ptr)
+    public static irr.core.t* PointVectorUCopyRange(std.vector_point* self, irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
-        return UninitializedCopyPointsTagged(_First, _Last, _Ptr, (std.dh*)self, _Tag);
+        return UninitializedCopyPointsTagged(_First, _Last, _Ptr, (std.allocator_point*)self, _Tag);
     }
 
-    public static void DestroyPoints(irr.core.t* _First, irr.core.t* _Last, std.dh* _Al)
+    public static void DestroyPoints(irr.core.t* _First, irr.core.t* _Last, std.allocator_point* _Al)
     {
         return;
     }
@@ -2132,7 +2132,7 @@ internal unsafe partial class Module
         return CopyPointRangeBackward(_First, _Last, _Dest, _Tag);
     }
 
-    public static void UninitializedFillPoints(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.dh* _Al)
+    public static void UninitializedFillPoints(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.allocator_point* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         UninitializedFillPointsTagged(_First, _Count, _Val, _Al, _Tag);
@@ -2144,7 +2144,7 @@ internal unsafe partial class Module
         return (irr.core.t*) @new((_Count * 12));
     }
 
-    public static irr.core.t* UninitializedCopyPointIterators(std.dd.const_iterator _First, std.dd.const_iterator _Last, irr.core.t* _Dest, std.dh* _Al)
+    public static irr.core.t* UninitializedCopyPointIterators(std.vector_point.const_iterator _First, std.vector_point.const_iterator _Last, irr.core.t* _Dest, std.allocator_point* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyPointIteratorsTagged(_First, _Last, _Dest, _Al, _Tag);
@@ -2177,13 +2177,13 @@ internal unsafe partial class Module
         return _Dest;
     }
 
-    public static irr.core.t* UninitializedCopyPoints(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.dh* _Al)
+    public static irr.core.t* UninitializedCopyPoints(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.allocator_point* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyPointsTagged(_First, _Last, _Dest, _Al, _Tag);
     }
 
-    public static void DestroyPoints(irr.core.t* _First, irr.core.t* _Last, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static void DestroyPoints(irr.core.t* _First, irr.core.t* _Last, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         return;
     }
@@ -2209,18 +2209,18 @@ internal unsafe partial class Module
         return _Dest;
     }
 
-    public static void PointAllocatorConstructElement(std.dh* self, irr.core.t* _Ptr, irr.core.t* _Val)
+    public static void PointAllocatorConstructElement(std.allocator_point* self, irr.core.t* _Ptr, irr.core.t* _Val)
     {
         ConstructPoint(_Ptr, _Val);
         return;
     }
 
-    public static void PointAllocatorDestroyElement(std.dh* self, irr.core.t* _Ptr)
+    public static void PointAllocatorDestroyElement(std.allocator_point* self, irr.core.t* _Ptr)
     {
         return;
     }
 
-    public static std._Nonscalar_ptr_iterator_tag PointIteratorCategory(std.dd.const_iterator* _Left, irr.core.t** _Right)
+    public static std._Nonscalar_ptr_iterator_tag PointIteratorCategory(std.vector_point.const_iterator* _Left, irr.core.t** _Right)
     {
         std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
         return _Result;
@@ -2258,7 +2258,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static std.dd.const_iterator* PointVectorConstIteratorIncrement(std.dd.const_iterator* self)
+    public static std.vector_point.const_iterator* PointVectorConstIteratorIncrement(std.vector_point.const_iterator* self)
     {
         (*(int*) self) = (((*(int*) self) + 12));
         return self;
@@ -2300,78 +2300,78 @@ internal unsafe partial class Module
     /// <summary>
     /// Pointer elements are 4 bytes, so first 1000 and last 1012 give 3; a null first gives 0.
     /// </summary>
-    public static uint PlayerVectorSize(std.bn* self)
+    public static uint PlayerVectorSize(std.vector_player* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S11 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
         return unchecked((uint)_S11);
     }
 
-    public static uint PlayerVectorCapacity(std.bn* self)
+    public static uint PlayerVectorCapacity(std.vector_player* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S12 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
         return unchecked((uint)_S12);
     }
 
-    public static std.bn.iterator* PlayerVectorBegin(std.bn* self, std.bn.iterator* result)
+    public static std.vector_player.iterator* PlayerVectorBegin(std.vector_player* self, std.vector_player.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 4));
         return result;
     }
 
-    public static std.bn.iterator* PlayerVectorEnd(std.bn* self, std.bn.iterator* result)
+    public static std.vector_player.iterator* PlayerVectorEnd(std.vector_player* self, std.vector_player.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 8));
         return result;
     }
 
-    public static Player** PlayerVectorUFill(std.bn* self, Player** _Ptr, uint _Count, Player** _Val)
+    public static Player** PlayerVectorUFill(std.vector_player* self, Player** _Ptr, uint _Count, Player** _Val)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
-        UninitializedFillPlayersTagged(_Ptr, _Count, _Val, (std.bm*)self, _Tag);
+        UninitializedFillPlayersTagged(_Ptr, _Count, _Val, (std.allocator_player*)self, _Tag);
         return (Player**) (((byte*) _Ptr) + ((int)(_Count * 4)));
     }
 
-    public static uint HudVectorCapacity(std.bp* self)
+    public static uint HudVectorCapacity(std.vector_hud* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S13 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
         return unchecked((uint)_S13);
     }
 
-    public static std.bp.iterator* HudVectorBegin(std.bp* self, std.bp.iterator* result)
+    public static std.vector_hud.iterator* HudVectorBegin(std.vector_hud* self, std.vector_hud.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 4));
         return result;
     }
 
-    public static std.bp.iterator* HudVectorEnd(std.bp* self, std.bp.iterator* result)
+    public static std.vector_hud.iterator* HudVectorEnd(std.vector_hud* self, std.vector_hud.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 8));
         return result;
     }
 
-    public static uint HudVectorSize(std.bp* self)
+    public static uint HudVectorSize(std.vector_hud* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S14 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
         return unchecked((uint)_S14);
     }
 
-    public static HUDdisplay** HudVectorUFill(std.bp* self, HUDdisplay** _Ptr, uint _Count, HUDdisplay** _Val)
+    public static HUDdisplay** HudVectorUFill(std.vector_hud* self, HUDdisplay** _Ptr, uint _Count, HUDdisplay** _Val)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
-        UninitializedFillHudsTagged(_Ptr, _Count, _Val, (std.bo*)self, _Tag);
+        UninitializedFillHudsTagged(_Ptr, _Count, _Val, (std.allocator_hud*)self, _Tag);
         return (HUDdisplay**) (((byte*) _Ptr) + ((int)(_Count * 4)));
     }
 
-    public static Player** PlayerVectorIteratorGet(std.bn.iterator* self)
+    public static Player** PlayerVectorIteratorGet(std.vector_player.iterator* self)
     {
         return (Player**) (*(int*) self);
     }
 
-    public static HUDdisplay** HudVectorIteratorGet(std.bp.iterator* self)
+    public static HUDdisplay** HudVectorIteratorGet(std.vector_hud.iterator* self)
     {
         return (HUDdisplay**) (*(int*) self);
     }
@@ -2394,13 +2394,13 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bn.iterator* PlayerVectorIteratorConstruct(std.bn.iterator* self, Player** _Ptr)
+    public static std.vector_player.iterator* PlayerVectorIteratorConstruct(std.vector_player.iterator* self, Player** _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static std.bn.iterator* PlayerVectorIteratorAdvance(std.bn.iterator* self, int _Off)
+    public static std.vector_player.iterator* PlayerVectorIteratorAdvance(std.vector_player.iterator* self, int _Off)
     {
         (*(int*) self) = ((*(int*) self) + (_Off << 2));
         return self;
@@ -2409,37 +2409,37 @@ internal unsafe partial class Module
     /// <summary>
     /// Moves back 4 bytes per step: _Off 2 moves 8 bytes toward the start.
     /// </summary>
-    public static std.bn.iterator* PlayerVectorIteratorRetreat(std.bn.iterator* self, int _Off)
+    public static std.vector_player.iterator* PlayerVectorIteratorRetreat(std.vector_player.iterator* self, int _Off)
     {
         (*(int*) self) = ((*(int*) self) + (_Off * -4));
         return self;
     }
 
-    public static Player** PlayerVectorConstIteratorGet(std.bn.const_iterator* self)
+    public static Player** PlayerVectorConstIteratorGet(std.vector_player.const_iterator* self)
     {
         return (Player**) (*(int*) self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bp.iterator* HudVectorIteratorConstruct(std.bp.iterator* self, HUDdisplay** _Ptr)
+    public static std.vector_hud.iterator* HudVectorIteratorConstruct(std.vector_hud.iterator* self, HUDdisplay** _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static std.bp.iterator* HudVectorIteratorAdvance(std.bp.iterator* self, int _Off)
+    public static std.vector_hud.iterator* HudVectorIteratorAdvance(std.vector_hud.iterator* self, int _Off)
     {
         (*(int*) self) = ((*(int*) self) + (_Off << 2));
         return self;
     }
 
-    public static HUDdisplay** HudVectorConstIteratorGet(std.bp.const_iterator* self)
+    public static HUDdisplay** HudVectorConstIteratorGet(std.vector_hud.const_iterator* self)
     {
         return (HUDdisplay**) (*(int*) self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bn.const_iterator* PlayerVectorConstIteratorConstruct(std.bn.const_iterator* self, Player** _Ptr)
+    public static std.vector_player.const_iterator* PlayerVectorConstIteratorConstruct(std.vector_player.const_iterator* self, Player** _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
@@ -2448,41 +2448,41 @@ internal unsafe partial class Module
     /// <summary>
     /// Shifting by 2 divides the byte difference by 4, so 12 bytes give 3.
     /// </summary>
-    public static int PlayerVectorConstIteratorDistance(std.bn.const_iterator* self, std.bn.const_iterator* _Right)
+    public static int PlayerVectorConstIteratorDistance(std.vector_player.const_iterator* self, std.vector_player.const_iterator* _Right)
     {
         return (((*(int*) self) - (*(int*) _Right)) >> 2);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bp.const_iterator* HudVectorConstIteratorConstruct(std.bp.const_iterator* self, HUDdisplay** _Ptr)
+    public static std.vector_hud.const_iterator* HudVectorConstIteratorConstruct(std.vector_hud.const_iterator* self, HUDdisplay** _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static int HudVectorConstIteratorDistance(std.bp.const_iterator* self, std.bp.const_iterator* _Right)
+    public static int HudVectorConstIteratorDistance(std.vector_hud.const_iterator* self, std.vector_hud.const_iterator* _Right)
     {
         return (((*(int*) self) - (*(int*) _Right)) >> 2);
     }
 
-    public static void UninitializedFillPlayers(Player** _First, uint _Count, Player** _Val, std.bm* _Al)
+    public static void UninitializedFillPlayers(Player** _First, uint _Count, Player** _Val, std.allocator_player* _Al)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
         UninitializedFillPlayersTagged(_First, _Count, _Val, _Al, _Tag);
         return;
     }
 
-    public static void UninitializedFillHuds(HUDdisplay** _First, uint _Count, HUDdisplay** _Val, std.bo* _Al)
+    public static void UninitializedFillHuds(HUDdisplay** _First, uint _Count, HUDdisplay** _Val, std.allocator_hud* _Al)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
         UninitializedFillHudsTagged(_First, _Count, _Val, _Al, _Tag);
         return;
     }
 
-    public static Player** PlayerVectorUCopy(std.bn* self, Player** _First, Player** _Last, Player** _Ptr)
+    public static Player** PlayerVectorUCopy(std.vector_player* self, Player** _First, Player** _Last, Player** _Ptr)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
-        return CopyPlayerRange(_First, _Last, _Ptr, (std.bm*)self, _Tag);
+        return CopyPlayerRange(_First, _Last, _Ptr, (std.allocator_player*)self, _Tag);
     }
 
     /// <summary>
@@ -2509,10 +2509,10 @@ internal unsafe partial class Module
         return CopyPlayerRangeBackward(_First, _Last, _Dest, _Tag);
     }
 
-    public static HUDdisplay** HudVectorUCopy(std.bp* self, HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Ptr)
+    public static HUDdisplay** HudVectorUCopy(std.vector_hud* self, HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Ptr)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
-        return CopyHudRange(_First, _Last, _Ptr, (std.bo*)self, _Tag);
+        return CopyHudRange(_First, _Last, _Ptr, (std.allocator_hud*)self, _Tag);
     }
 
     public static void FillHuds(HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Val)
@@ -2539,7 +2539,7 @@ internal unsafe partial class Module
     /// Writes _Count copies of the pointer *_Val. The if is needed: a do/while body runs before its
     /// test, so a zero count would otherwise be decremented to uint.MaxValue.
     /// </summary>
-    public static void UninitializedFillPlayersTagged(Player** _First, uint _Count, Player** _Val, std.bm* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static void UninitializedFillPlayersTagged(Player** _First, uint _Count, Player** _Val, std.allocator_player* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         uint _Count_1;
         Player** _Ptr;
@@ -2558,7 +2558,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static void UninitializedFillHudsTagged(HUDdisplay** _First, uint _Count, HUDdisplay** _Val, std.bo* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static void UninitializedFillHudsTagged(HUDdisplay** _First, uint _Count, HUDdisplay** _Val, std.allocator_hud* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         uint _Count_2;
         HUDdisplay** _Ptr;
@@ -2577,7 +2577,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static Player** UninitializedCopyPlayers(Player** _First, Player** _Last, Player** _Dest, std.bm* _Al)
+    public static Player** UninitializedCopyPlayers(Player** _First, Player** _Last, Player** _Dest, std.allocator_player* _Al)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
         return CopyPlayerRange(_First, _Last, _Dest, _Al, _Tag);
@@ -2594,7 +2594,7 @@ internal unsafe partial class Module
         return (Player**) memmove(((byte*) _Dest) - _Size, _First, _Size);
     }
 
-    public static HUDdisplay** UninitializedCopyHuds(HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Dest, std.bo* _Al)
+    public static HUDdisplay** UninitializedCopyHuds(HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Dest, std.allocator_hud* _Al)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
         return CopyHudRange(_First, _Last, _Dest, _Al, _Tag);
@@ -2647,13 +2647,13 @@ internal unsafe partial class Module
     /// overlap. Returns one past the last element written. Example: 3 elements give 12 bytes and
     /// _Dest + 12.
     /// </summary>
-    public static Player** CopyPlayerRange(Player** _First, Player** _Last, Player** _Dest, std.bm* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static Player** CopyPlayerRange(Player** _First, Player** _Last, Player** _Dest, std.allocator_player* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
         return (Player**) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
     }
 
-    public static HUDdisplay** CopyHudRange(HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Dest, std.bo* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static HUDdisplay** CopyHudRange(HUDdisplay** _First, HUDdisplay** _Last, HUDdisplay** _Dest, std.allocator_hud* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
         return (HUDdisplay**) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
@@ -2687,7 +2687,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static void UIntVectorRelease(std.dy* self)
+    public static void UIntVectorRelease(std.vector_uint* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -2700,18 +2700,18 @@ internal unsafe partial class Module
         return;
     }
 
-    public static std.bk.iterator* CameraVectorBegin(std.bk* self, std.bk.iterator* result)
+    public static std.vector_camera.iterator* CameraVectorBegin(std.vector_camera* self, std.vector_camera.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 4));
         return result;
     }
 
-    public static irr.scene.ICameraSceneNode** CameraVectorIteratorGet(std.bk.iterator* self)
+    public static irr.scene.ICameraSceneNode** CameraVectorIteratorGet(std.vector_camera.iterator* self)
     {
         return (irr.scene.ICameraSceneNode**) (*(int*) self);
     }
 
-    public static void UIntVectorTidy(std.dy* self)
+    public static void UIntVectorTidy(std.vector_uint* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -2725,36 +2725,36 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bk.iterator* CameraVectorIteratorConstruct(std.bk.iterator* self, irr.scene.ICameraSceneNode** _Ptr)
+    public static std.vector_camera.iterator* CameraVectorIteratorConstruct(std.vector_camera.iterator* self, irr.scene.ICameraSceneNode** _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static std.bk.iterator* CameraVectorIteratorAdvance(std.bk.iterator* self, int _Off)
+    public static std.vector_camera.iterator* CameraVectorIteratorAdvance(std.vector_camera.iterator* self, int _Off)
     {
         (*(int*) self) = ((*(int*) self) + (_Off << 2));
         return self;
     }
 
-    public static irr.scene.ICameraSceneNode** CameraVectorConstIteratorGet(std.bk.const_iterator* self)
+    public static irr.scene.ICameraSceneNode** CameraVectorConstIteratorGet(std.vector_camera.const_iterator* self)
     {
         return (irr.scene.ICameraSceneNode**) (*(int*) self);
     }
 
-    public static void UIntVectorDestroyRange(std.dy* self, uint* _First, uint* _Last)
+    public static void UIntVectorDestroyRange(std.vector_uint* self, uint* _First, uint* _Last)
     {
         return;
     }
 
-    public static void UIntAllocatorDeallocate(std.dz* self, uint* _Ptr, uint _Count)
+    public static void UIntAllocatorDeallocate(std.allocator_uint* self, uint* _Ptr, uint _Count)
     {
         delete(_Ptr);
         return;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bk.const_iterator* CameraVectorConstIteratorConstruct(std.bk.const_iterator* self, irr.scene.ICameraSceneNode** _Ptr)
+    public static std.vector_camera.const_iterator* CameraVectorConstIteratorConstruct(std.vector_camera.const_iterator* self, irr.scene.ICameraSceneNode** _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
@@ -2773,12 +2773,12 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static void DestroyUInts(uint* _First, uint* _Last, std.dz* _Al)
+    public static void DestroyUInts(uint* _First, uint* _Last, std.allocator_uint* _Al)
     {
         return;
     }
 
-    public static void DestroyUInts(uint* _First, uint* _Last, std.dz* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static void DestroyUInts(uint* _First, uint* _Last, std.allocator_uint* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         return;
     }
@@ -2840,17 +2840,17 @@ internal unsafe partial class Module
     /// last and end fields fall at +8, +12 and +16 of this object.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dx* BoolVectorConstruct(std.dx* self)
+    public static std.vector_bool* BoolVectorConstruct(std.vector_bool* self)
     {
         (*(int*) self) = 0;
-        std.dx* _Myptr = (std.dx*)(((byte*) self) + 4);
+        std.vector_bool* _Myptr = (std.vector_bool*)(((byte*) self) + 4);
         (*(int*) ((byte*) _Myptr + 4)) = 0;
         (*(int*) ((byte*) _Myptr + 8)) = 0;
         (*(int*) ((byte*) _Myptr + 12)) = 0;
         return self;
     }
 
-    public static std.dx.iterator* BoolVectorBegin(std.dx* self, std.dx.iterator* result)
+    public static std.vector_bool.iterator* BoolVectorBegin(std.vector_bool* self, std.vector_bool.iterator* result)
     {
         // +8 is the first word of the embedded word vector; the iterator starts at bit 0 of that
         // word.
@@ -2861,7 +2861,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dy* UIntVectorConstruct(std.dy* self)
+    public static std.vector_uint* UIntVectorConstruct(std.vector_uint* self)
     {
         (*(int*) ((byte*) self + 4)) = 0;
         (*(int*) ((byte*) self + 8)) = 0;
@@ -2869,7 +2869,7 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static uint* BoolReferenceGetWord(std.dx.reference* self)
+    public static uint* BoolReferenceGetWord(std.vector_bool.reference* self)
     {
         return (uint*) (*(int*) ((byte*) self + 4));
     }
@@ -2877,19 +2877,19 @@ internal unsafe partial class Module
     /// <summary>
     /// Mask for the referenced bit within its word. Example: index 3 gives 8.
     /// </summary>
-    public static uint BoolReferenceMask(std.dx.reference* self)
+    public static uint BoolReferenceMask(std.vector_bool.reference* self)
     {
         return (((uint)1)<<(*(int*) self));
     }
 
-    public static std.dy.iterator* UIntVectorBegin(std.dy* self, std.dy.iterator* result)
+    public static std.vector_uint.iterator* UIntVectorBegin(std.vector_uint* self, std.vector_uint.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 4));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool UIntVectorBuy(std.dy* self, uint _Capacity)
+    public static bool UIntVectorBuy(std.vector_uint* self, uint _Capacity)
     {
         int _Ptr;
         uint _Size;
@@ -2916,26 +2916,26 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.eb* UIntVectorValConstruct(std.eb* self, std.dz* _Al)
+    public static std._Vector_val_uint* UIntVectorValConstruct(std._Vector_val_uint* self, std.allocator_uint* _Al)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dz* UIntAllocatorConstruct(std.dz* self)
+    public static std.allocator_uint* UIntAllocatorConstruct(std.allocator_uint* self)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dx.iterator* BoolVectorIteratorConstruct(std.dx.iterator* self, uint* _Ptr)
+    public static std.vector_bool.iterator* BoolVectorIteratorConstruct(std.vector_bool.iterator* self, uint* _Ptr)
     {
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = (int) _Ptr;
         return self;
     }
 
-    public static std.dx.iterator* BoolVectorIteratorAdvance(std.dx.iterator* self, int _Off)
+    public static std.vector_bool.iterator* BoolVectorIteratorAdvance(std.vector_bool.iterator* self, int _Off)
     {
         // An iterator is a bit index 0..31 at offset 0 plus a word pointer at +4. _Off is added to
         // the bit index and the sum is split: whole words move the pointer 4 bytes each, and the
@@ -2947,31 +2947,31 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static uint UIntVectorMaxSize(std.dy* self)
+    public static uint UIntVectorMaxSize(std.vector_uint* self)
     {
         return 1073741823u;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dz* UIntAllocatorConstruct(std.dz* self, std.dz* _Other)
+    public static std.allocator_uint* UIntAllocatorConstruct(std.allocator_uint* self, std.allocator_uint* _Other)
     {
         return self;
     }
 
-    public static uint* UIntAllocatorAllocate(std.dz* self, uint _Count)
+    public static uint* UIntAllocatorAllocate(std.allocator_uint* self, uint _Count)
     {
         return (uint*) @new((_Count << 2));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dx.const_iterator* BoolVectorConstIteratorConstruct(std.dx.const_iterator* self, uint* _Ptr)
+    public static std.vector_bool.const_iterator* BoolVectorConstIteratorConstruct(std.vector_bool.const_iterator* self, uint* _Ptr)
     {
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = (int) _Ptr;
         return self;
     }
 
-    public static std.dx.const_iterator* BoolVectorConstIteratorAdvance(std.dx.const_iterator* self, int _Off)
+    public static std.vector_bool.const_iterator* BoolVectorConstIteratorAdvance(std.vector_bool.const_iterator* self, int _Off)
     {
         int _Num = (_Off + (*(int*) self));
         (*(int*) ((byte*) self + 4)) = (((*(int*) ((byte*) self + 4)) + (((int)(((_Num >> 5)) * 4)))));
@@ -2980,19 +2980,19 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dy.iterator* UIntVectorIteratorConstruct(std.dy.iterator* self, uint* _Ptr)
+    public static std.vector_uint.iterator* UIntVectorIteratorConstruct(std.vector_uint.iterator* self, uint* _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static uint UIntAllocatorMaxSize(std.dz* self)
+    public static uint UIntAllocatorMaxSize(std.allocator_uint* self)
     {
         return 1073741823u;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dx._Vb_iter_base* BoolIteratorBaseConstruct(std.dx._Vb_iter_base* self, uint* _Ptr)
+    public static std.vector_bool._Vb_iter_base* BoolIteratorBaseConstruct(std.vector_bool._Vb_iter_base* self, uint* _Ptr)
     {
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = (int) _Ptr;
@@ -3000,7 +3000,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dy.const_iterator* UIntVectorConstIteratorConstruct(std.dy.const_iterator* self, uint* _Ptr)
+    public static std.vector_uint.const_iterator* UIntVectorConstIteratorConstruct(std.vector_uint.const_iterator* self, uint* _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
@@ -3015,18 +3015,18 @@ internal unsafe partial class Module
     /// Copies the int at offset 0, then assigns the embedded word vector at +4; both parts are
     /// copied together.
     /// </summary>
-    public static std.dx* BoolVectorAssign(std.dx* self, std.dx* other)
+    public static std.vector_bool* BoolVectorAssign(std.vector_bool* self, std.vector_bool* other)
     {
         (*(int*) self) = (*(int*) other);
-        UIntVectorAssign((std.dy*)(((byte*) self) + 4), (std.dy*)(((byte*) other) + 4));
+        UIntVectorAssign((std.vector_uint*)(((byte*) self) + 4), (std.vector_uint*)(((byte*) other) + 4));
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dx* BoolVectorConstruct(std.dx* self, std.dx* other)
+    public static std.vector_bool* BoolVectorConstruct(std.vector_bool* self, std.vector_bool* other)
     {
         (*(int*) self) = (*(int*) other);
-        UIntVectorConstruct((std.dy*)(((byte*) self) + 4), (std.dy*)(((byte*) other) + 4));
+        UIntVectorConstruct((std.vector_uint*)(((byte*) self) + 4), (std.vector_uint*)(((byte*) other) + 4));
         return self;
     }
 
@@ -3053,7 +3053,7 @@ internal unsafe partial class Module
     /// Same three-path assignment as PointVectorAssign, for 4-byte elements, where size = byte
     /// distance &gt;&gt; 2. Self-assignment returns at once.
     /// </summary>
-    public static std.dy* UIntVectorAssign(std.dy* self, std.dy* _Right)
+    public static std.vector_uint* UIntVectorAssign(std.vector_uint* self, std.vector_uint* _Right)
     {
         if (self != _Right)
         {
@@ -3101,7 +3101,7 @@ internal unsafe partial class Module
                     {
                         uint* _Mid = (uint*) ((UIntVectorSize(self) * 4) + _RightFirst);
                         CopyUIntRange((uint*) _RightFirst, _Mid, (uint*) _First, _Tag);
-                        (*(int*) ((byte*) self + 8)) = (int) CopyUIntRangeTagged(_Mid, (uint*) (*(int*) ((byte*) _Right + 8)), (uint*) (*(int*) ((byte*) self + 8)), (std.dz*)self, _Tag);
+                        (*(int*) ((byte*) self + 8)) = (int) CopyUIntRangeTagged(_Mid, (uint*) (*(int*) ((byte*) _Right + 8)), (uint*) (*(int*) ((byte*) self + 8)), (std.allocator_uint*)self, _Tag);
                     }
                     else
                     {
@@ -3113,7 +3113,7 @@ internal unsafe partial class Module
                         }
                         if (UIntVectorBuy(self, UIntVectorSize(_Right)))
                         {
-                            (*(int*) ((byte*) self + 8)) = (int) CopyUIntRangeTagged((uint*) (*(int*) ((byte*) _Right + 4)), (uint*) (*(int*) ((byte*) _Right + 8)), (uint*) (*(int*) ((byte*) self + 4)), (std.dz*)self, _Tag);
+                            (*(int*) ((byte*) self + 8)) = (int) CopyUIntRangeTagged((uint*) (*(int*) ((byte*) _Right + 4)), (uint*) (*(int*) ((byte*) _Right + 8)), (uint*) (*(int*) ((byte*) self + 4)), (std.allocator_uint*)self, _Tag);
                         }
                     }
                 }
@@ -3122,33 +3122,33 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static uint UIntVectorCapacity(std.dy* self)
+    public static uint UIntVectorCapacity(std.vector_uint* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S10 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2));
         return unchecked((uint)_S10);
     }
 
-    public static std.dy.const_iterator* UIntVectorBegin(std.dy* self, std.dy.const_iterator* result)
+    public static std.vector_uint.const_iterator* UIntVectorBegin(std.vector_uint* self, std.vector_uint.const_iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 4));
         return result;
     }
 
-    public static std.dy.const_iterator* UIntVectorEnd(std.dy* self, std.dy.const_iterator* result)
+    public static std.vector_uint.const_iterator* UIntVectorEnd(std.vector_uint* self, std.vector_uint.const_iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 8));
         return result;
     }
 
-    public static uint UIntVectorSize(std.dy* self)
+    public static uint UIntVectorSize(std.vector_uint* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S11 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2));
         return unchecked((uint)_S11);
     }
 
-    public static void UIntVectorFree(std.dy* self)
+    public static void UIntVectorFree(std.vector_uint* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -3161,9 +3161,9 @@ internal unsafe partial class Module
         return;
     }
 
-    public static uint* UIntVectorUCopy(std.dy* self, std.dy.const_iterator _First, std.dy.const_iterator _Last, uint* _Ptr)
+    public static uint* UIntVectorUCopy(std.vector_uint* self, std.vector_uint.const_iterator _First, std.vector_uint.const_iterator _Last, uint* _Ptr)
     {
-        return UninitializedCopyUIntIterators(_First, _Last, _Ptr, (std.dz*)self);
+        return UninitializedCopyUIntIterators(_First, _Last, _Ptr, (std.allocator_uint*)self);
     }
 
     public static uint* CopyUInts(uint* _First, uint* _Last, uint* _Dest)
@@ -3172,13 +3172,13 @@ internal unsafe partial class Module
         return CopyUIntRange(_First, _Last, _Dest, _Tag);
     }
 
-    public static uint* UIntVectorUCopyRange(std.dy* self, uint* _First, uint* _Last, uint* _Ptr)
+    public static uint* UIntVectorUCopyRange(std.vector_uint* self, uint* _First, uint* _Last, uint* _Ptr)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
-        return CopyUIntRangeTagged(_First, _Last, _Ptr, (std.dz*)self, _Tag);
+        return CopyUIntRangeTagged(_First, _Last, _Ptr, (std.allocator_uint*)self, _Tag);
     }
 
-    public static uint* UninitializedCopyUIntIterators(std.dy.const_iterator _First, std.dy.const_iterator _Last, uint* _Dest, std.dz* _Al)
+    public static uint* UninitializedCopyUIntIterators(std.vector_uint.const_iterator _First, std.vector_uint.const_iterator _Last, uint* _Dest, std.allocator_uint* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyUIntIteratorsTagged(_First, _Last, _Dest, _Al, _Tag);
@@ -3190,19 +3190,19 @@ internal unsafe partial class Module
         return (uint*) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
     }
 
-    public static uint* UninitializedCopyUInts(uint* _First, uint* _Last, uint* _Dest, std.dz* _Al)
+    public static uint* UninitializedCopyUInts(uint* _First, uint* _Last, uint* _Dest, std.allocator_uint* _Al)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
         return CopyUIntRangeTagged(_First, _Last, _Dest, _Al, _Tag);
     }
 
-    public static std._Nonscalar_ptr_iterator_tag UIntIteratorCategory(std.dy.const_iterator* _Left, uint** _Right)
+    public static std._Nonscalar_ptr_iterator_tag UIntIteratorCategory(std.vector_uint.const_iterator* _Left, uint** _Right)
     {
         std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
         return _Result;
     }
 
-    public static uint* CopyUIntRangeTagged(uint* _First, uint* _Last, uint* _Dest, std.dz* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static uint* CopyUIntRangeTagged(uint* _First, uint* _Last, uint* _Dest, std.allocator_uint* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
         return (uint*) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
@@ -3211,7 +3211,7 @@ internal unsafe partial class Module
     /// <summary>
     /// A null _Ptr constructs nothing.
     /// </summary>
-    public static void UIntAllocatorConstructElement(std.dz* self, uint* _Ptr, uint* _Val)
+    public static void UIntAllocatorConstructElement(std.allocator_uint* self, uint* _Ptr, uint* _Val)
     {
         if (_Ptr != null)
         {
@@ -3220,30 +3220,30 @@ internal unsafe partial class Module
         return;
     }
 
-    public static void UIntAllocatorDestroyElement(std.dz* self, uint* _Ptr)
+    public static void UIntAllocatorDestroyElement(std.allocator_uint* self, uint* _Ptr)
     {
         return;
     }
 
-    public static uint* UIntVectorConstIteratorGet(std.dy.const_iterator* self)
+    public static uint* UIntVectorConstIteratorGet(std.vector_uint.const_iterator* self)
     {
         return (uint*) (*(int*) self);
     }
 
-    public static std.dy.const_iterator* UIntVectorConstIteratorIncrement(std.dy.const_iterator* self)
+    public static std.vector_uint.const_iterator* UIntVectorConstIteratorIncrement(std.vector_uint.const_iterator* self)
     {
         (*(int*) self) = (((*(int*) self) + 4));
         return self;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool UIntVectorConstIteratorNotEqual(std.dy.const_iterator* self, std.dy.const_iterator* _Right)
+    public static bool UIntVectorConstIteratorNotEqual(std.vector_uint.const_iterator* self, std.vector_uint.const_iterator* _Right)
     {
         return ((((*(int*) self) == (*(int*) _Right))) ? false : true);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool UIntVectorConstIteratorEqual(std.dy.const_iterator* self, std.dy.const_iterator* _Right)
+    public static bool UIntVectorConstIteratorEqual(std.vector_uint.const_iterator* self, std.vector_uint.const_iterator* _Right)
     {
         return (((*(int*) self) == (*(int*) _Right)));
     }
@@ -3263,7 +3263,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ef* RoomVectorConstruct(std.ef* self)
+    public static std.vector_room* RoomVectorConstruct(std.vector_room* self)
     {
         (*(int*) ((byte*) self + 4)) = 0;
         (*(int*) ((byte*) self + 8)) = 0;
@@ -3274,7 +3274,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Only the pointer array is freed; the Room objects are not touched.
     /// </summary>
-    public static void RoomVectorTidy(std.ef* self)
+    public static void RoomVectorTidy(std.vector_room* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -3287,20 +3287,20 @@ internal unsafe partial class Module
         return;
     }
 
-    public static uint RoomVectorCapacity(std.ef* self)
+    public static uint RoomVectorCapacity(std.vector_room* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S12 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
         return unchecked((uint)_S12);
     }
 
-    public static std.ef.iterator* RoomVectorEnd(std.ef* self, std.ef.iterator* result)
+    public static std.vector_room.iterator* RoomVectorEnd(std.vector_room* self, std.vector_room.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 8));
         return result;
     }
 
-    public static uint RoomVectorSize(std.ef* self)
+    public static uint RoomVectorSize(std.vector_room* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S13 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
@@ -3308,7 +3308,7 @@ internal unsafe partial class Module
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool RoomVectorBuy(std.ef* self, uint _Capacity)
+    public static bool RoomVectorBuy(std.vector_room* self, uint _Capacity)
     {
         int _Ptr;
         uint _Size;
@@ -3334,7 +3334,7 @@ internal unsafe partial class Module
         }
     }
 
-    public static void RoomVectorRelease(std.ef* self)
+    public static void RoomVectorRelease(std.vector_room* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -3347,84 +3347,84 @@ internal unsafe partial class Module
         return;
     }
 
-    public static Room** RoomVectorUFill(std.ef* self, Room** _Ptr, uint _Count, Room** _Val)
+    public static Room** RoomVectorUFill(std.vector_room* self, Room** _Ptr, uint _Count, Room** _Val)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
-        UninitializedFillRoomsTagged(_Ptr, _Count, _Val, (std.ee*)self, _Tag);
+        UninitializedFillRoomsTagged(_Ptr, _Count, _Val, (std.allocator_room*)self, _Tag);
         return (Room**) (((byte*) _Ptr) + ((int)(_Count * 4)));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.eg* RoomVectorValConstruct(std.eg* self, std.ee* _Al)
+    public static std._Vector_val_room* RoomVectorValConstruct(std._Vector_val_room* self, std.allocator_room* _Al)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ee* RoomAllocatorConstruct(std.ee* self)
+    public static std.allocator_room* RoomAllocatorConstruct(std.allocator_room* self)
     {
         return self;
     }
 
-    public static std.ef.iterator* RoomVectorBegin(std.ef* self, std.ef.iterator* result)
+    public static std.vector_room.iterator* RoomVectorBegin(std.vector_room* self, std.vector_room.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 4));
         return result;
     }
 
-    public static uint RoomVectorMaxSize(std.ef* self)
+    public static uint RoomVectorMaxSize(std.vector_room* self)
     {
         return 1073741823u;
     }
 
-    public static void RoomVectorDestroyRange(std.ef* self, Room** _First, Room** _Last)
+    public static void RoomVectorDestroyRange(std.vector_room* self, Room** _First, Room** _Last)
     {
         return;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ee* RoomAllocatorConstruct(std.ee* self, std.ee* _Other)
+    public static std.allocator_room* RoomAllocatorConstruct(std.allocator_room* self, std.allocator_room* _Other)
     {
         return self;
     }
 
-    public static void RoomAllocatorDeallocate(std.ee* self, Room** _Ptr, uint _Count)
+    public static void RoomAllocatorDeallocate(std.allocator_room* self, Room** _Ptr, uint _Count)
     {
         delete(_Ptr);
         return;
     }
 
-    public static Room** RoomAllocatorAllocate(std.ee* self, uint _Count)
+    public static Room** RoomAllocatorAllocate(std.allocator_room* self, uint _Count)
     {
         return (Room**) @new((_Count << 2));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ef.iterator* RoomVectorIteratorConstruct(std.ef.iterator* self, Room** _Ptr)
+    public static std.vector_room.iterator* RoomVectorIteratorConstruct(std.vector_room.iterator* self, Room** _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static uint RoomAllocatorMaxSize(std.ee* self)
+    public static uint RoomAllocatorMaxSize(std.allocator_room* self)
     {
         return 1073741823u;
     }
 
-    public static std.ef.iterator* RoomVectorIteratorAdvance(std.ef.iterator* self, int _Off)
+    public static std.vector_room.iterator* RoomVectorIteratorAdvance(std.vector_room.iterator* self, int _Off)
     {
         (*(int*) self) = ((*(int*) self) + (_Off << 2));
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ef.const_iterator* RoomVectorConstIteratorConstruct(std.ef.const_iterator* self, Room** _Ptr)
+    public static std.vector_room.const_iterator* RoomVectorConstIteratorConstruct(std.vector_room.const_iterator* self, Room** _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static int RoomVectorConstIteratorDistance(std.ef.const_iterator* self, std.ef.const_iterator* _Right)
+    public static int RoomVectorConstIteratorDistance(std.vector_room.const_iterator* self, std.vector_room.const_iterator* _Right)
     {
         return (((*(int*) self) - (*(int*) _Right)) >> 2);
     }
@@ -3442,22 +3442,22 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static void UninitializedFillRooms(Room** _First, uint _Count, Room** _Val, std.ee* _Al)
+    public static void UninitializedFillRooms(Room** _First, uint _Count, Room** _Val, std.allocator_room* _Al)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
         UninitializedFillRoomsTagged(_First, _Count, _Val, _Al, _Tag);
         return;
     }
 
-    public static void DestroyRooms(Room** _First, Room** _Last, std.ee* _Al)
+    public static void DestroyRooms(Room** _First, Room** _Last, std.allocator_room* _Al)
     {
         return;
     }
 
-    public static Room** RoomVectorUCopy(std.ef* self, Room** _First, Room** _Last, Room** _Ptr)
+    public static Room** RoomVectorUCopy(std.vector_room* self, Room** _First, Room** _Last, Room** _Ptr)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
-        return CopyRoomRange(_First, _Last, _Ptr, (std.ee*)self, _Tag);
+        return CopyRoomRange(_First, _Last, _Ptr, (std.allocator_room*)self, _Tag);
     }
 
     public static void FillRooms(Room** _First, Room** _Last, Room** _Val)
@@ -3491,7 +3491,7 @@ internal unsafe partial class Module
         return _Result;
     }
 
-    public static void UninitializedFillRoomsTagged(Room** _First, uint _Count, Room** _Val, std.ee* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static void UninitializedFillRoomsTagged(Room** _First, uint _Count, Room** _Val, std.allocator_room* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         uint _Count_1;
         Room** _Ptr;
@@ -3510,12 +3510,12 @@ internal unsafe partial class Module
         return;
     }
 
-    public static void DestroyRooms(Room** _First, Room** _Last, std.ee* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static void DestroyRooms(Room** _First, Room** _Last, std.allocator_room* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         return;
     }
 
-    public static Room** UninitializedCopyRooms(Room** _First, Room** _Last, Room** _Dest, std.ee* _Al)
+    public static Room** UninitializedCopyRooms(Room** _First, Room** _Last, Room** _Dest, std.allocator_room* _Al)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
         return CopyRoomRange(_First, _Last, _Dest, _Al, _Tag);
@@ -3545,7 +3545,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static Room** CopyRoomRange(Room** _First, Room** _Last, Room** _Dest, std.ee* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static Room** CopyRoomRange(Room** _First, Room** _Last, Room** _Dest, std.allocator_room* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
         return (Room**) (((byte*) memmove(_Dest, _First, _Size)) + _Size);
@@ -3564,7 +3564,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.bk* CameraVectorConstruct(std.bk* self)
+    public static std.vector_camera* CameraVectorConstruct(std.vector_camera* self)
     {
         (*(int*) ((byte*) self + 4)) = 0;
         (*(int*) ((byte*) self + 8)) = 0;
@@ -3575,7 +3575,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Only the pointer array is freed; the camera nodes are not touched.
     /// </summary>
-    public static void CameraVectorTidy(std.bk* self)
+    public static void CameraVectorTidy(std.vector_camera* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -3588,28 +3588,28 @@ internal unsafe partial class Module
         return;
     }
 
-    public static uint CameraVectorSize(std.bk* self)
+    public static uint CameraVectorSize(std.vector_camera* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S14 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
         return unchecked((uint)_S14);
     }
 
-    public static uint CameraVectorCapacity(std.bk* self)
+    public static uint CameraVectorCapacity(std.vector_camera* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
         int _S15 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
         return unchecked((uint)_S15);
     }
 
-    public static std.bk.iterator* CameraVectorEnd(std.bk* self, std.bk.iterator* result)
+    public static std.vector_camera.iterator* CameraVectorEnd(std.vector_camera* self, std.vector_camera.iterator* result)
     {
         (*(int*) result) = (*(int*) ((byte*) self + 8));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool CameraVectorBuy(std.bk* self, uint _Capacity)
+    public static bool CameraVectorBuy(std.vector_camera* self, uint _Capacity)
     {
         int _Ptr;
         uint _Size;
@@ -3635,7 +3635,7 @@ internal unsafe partial class Module
         }
     }
 
-    public static void CameraVectorRelease(std.bk* self)
+    public static void CameraVectorRelease(std.vector_camera* self)
     {
         uint _Al = unchecked((uint)(*(int*) ((byte*) self + 4)));
         if (_Al != 0)
@@ -3648,78 +3648,78 @@ internal unsafe partial class Module
         return;
     }
 
-    public static irr.scene.ICameraSceneNode** CameraVectorUFill(std.bk* self, irr.scene.ICameraSceneNode** _Ptr, uint _Count, irr.scene.ICameraSceneNode** _Val)
+    public static irr.scene.ICameraSceneNode** CameraVectorUFill(std.vector_camera* self, irr.scene.ICameraSceneNode** _Ptr, uint _Count, irr.scene.ICameraSceneNode** _Val)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
-        UninitializedFillCamerasTagged(_Ptr, _Count, _Val, (std.ej*)self, _Tag);
+        UninitializedFillCamerasTagged(_Ptr, _Count, _Val, (std.allocator_camera*)self, _Tag);
         return (irr.scene.ICameraSceneNode**) (((byte*) _Ptr) + ((int)(_Count * 4)));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ek* CameraVectorValConstruct(std.ek* self, std.ej* _Al)
+    public static std._Vector_val_camera* CameraVectorValConstruct(std._Vector_val_camera* self, std.allocator_camera* _Al)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ej* CameraAllocatorConstruct(std.ej* self)
+    public static std.allocator_camera* CameraAllocatorConstruct(std.allocator_camera* self)
     {
         return self;
     }
 
-    public static uint CameraVectorMaxSize(std.bk* self)
+    public static uint CameraVectorMaxSize(std.vector_camera* self)
     {
         return 1073741823u;
     }
 
-    public static void CameraVectorDestroyRange(std.bk* self, irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last)
+    public static void CameraVectorDestroyRange(std.vector_camera* self, irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last)
     {
         return;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ej* CameraAllocatorConstruct(std.ej* self, std.ej* _Other)
+    public static std.allocator_camera* CameraAllocatorConstruct(std.allocator_camera* self, std.allocator_camera* _Other)
     {
         return self;
     }
 
-    public static void CameraAllocatorDeallocate(std.ej* self, irr.scene.ICameraSceneNode** _Ptr, uint _Count)
+    public static void CameraAllocatorDeallocate(std.allocator_camera* self, irr.scene.ICameraSceneNode** _Ptr, uint _Count)
     {
         delete(_Ptr);
         return;
     }
 
-    public static irr.scene.ICameraSceneNode** CameraAllocatorAllocate(std.ej* self, uint _Count)
+    public static irr.scene.ICameraSceneNode** CameraAllocatorAllocate(std.allocator_camera* self, uint _Count)
     {
         return (irr.scene.ICameraSceneNode**) @new((_Count << 2));
     }
 
-    public static uint CameraAllocatorMaxSize(std.ej* self)
+    public static uint CameraAllocatorMaxSize(std.allocator_camera* self)
     {
         return 1073741823u;
     }
 
-    public static int CameraVectorConstIteratorDistance(std.bk.const_iterator* self, std.bk.const_iterator* _Right)
+    public static int CameraVectorConstIteratorDistance(std.vector_camera.const_iterator* self, std.vector_camera.const_iterator* _Right)
     {
         return (((*(int*) self) - (*(int*) _Right)) >> 2);
     }
 
-    public static void UninitializedFillCameras(irr.scene.ICameraSceneNode** _First, uint _Count, irr.scene.ICameraSceneNode** _Val, std.ej* _Al)
+    public static void UninitializedFillCameras(irr.scene.ICameraSceneNode** _First, uint _Count, irr.scene.ICameraSceneNode** _Val, std.allocator_camera* _Al)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
         UninitializedFillCamerasTagged(_First, _Count, _Val, _Al, _Tag);
         return;
     }
 
-    public static void DestroyCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, std.ej* _Al)
+    public static void DestroyCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, std.allocator_camera* _Al)
     {
         return;
     }
 
-    public static irr.scene.ICameraSceneNode** CameraVectorUCopy(std.bk* self, irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Ptr)
+    public static irr.scene.ICameraSceneNode** CameraVectorUCopy(std.vector_camera* self, irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Ptr)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
-        return CopyCameraRange(_First, _Last, _Ptr, (std.ej*)self, _Tag);
+        return CopyCameraRange(_First, _Last, _Ptr, (std.allocator_camera*)self, _Tag);
     }
 
     public static void FillCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Val)
@@ -3753,7 +3753,7 @@ internal unsafe partial class Module
         return _Result;
     }
 
-    public static void UninitializedFillCamerasTagged(irr.scene.ICameraSceneNode** _First, uint _Count, irr.scene.ICameraSceneNode** _Val, std.ej* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static void UninitializedFillCamerasTagged(irr.scene.ICameraSceneNode** _First, uint _Count, irr.scene.ICameraSceneNode** _Val, std.allocator_camera* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         uint _Count_1;
         irr.scene.ICameraSceneNode** _Ptr;
@@ -3772,12 +3772,12 @@ internal unsafe partial class Module
         return;
     }
 
-    public static void DestroyCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, std.ej* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static void DestroyCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, std.allocator_camera* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         return;
     }
 
-    public static irr.scene.ICameraSceneNode** UninitializedCopyCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Dest, std.ej* _Al)
+    public static irr.scene.ICameraSceneNode** UninitializedCopyCameras(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Dest, std.allocator_camera* _Al)
     {
         std._Scalar_ptr_iterator_tag _Tag = default(std._Scalar_ptr_iterator_tag);
         return CopyCameraRange(_First, _Last, _Dest, _Al, _Tag);
@@ -3807,7 +3807,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static irr.scene.ICameraSceneNode** CopyCameraRange(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Dest, std.ej* _Al, std._Scalar_ptr_iterator_tag _Tag)
+    public static irr.scene.ICameraSceneNode** CopyCameraRange(irr.scene.ICameraSceneNode** _First, irr.scene.ICameraSceneNode** _Last, irr.scene.ICameraSceneNode** _Dest, std.allocator_camera* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
         uint _Size = (uint) (((((byte*) _Last) - ((byte*) _First)) >> 2) * 4);
         return (irr.scene.ICameraSceneNode**) (((byte*) memmove(_Dest, _First, _Size)) + _Size);

@@ -14,10 +14,10 @@ internal unsafe partial class Module
     public const int StreambufSyncSlot = 14;
 
     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    public delegate int StreambufOverflow(std.bc* self, int _Meta);
+    public delegate int StreambufOverflow(std.basic_streambuf* self, int _Meta);
 
     [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    public delegate int StreambufSync(std.bc* self);
+    public delegate int StreambufSync(std.basic_streambuf* self);
 
     /// <summary>
     /// Set once the lifetime objects below are set up; RunCleanup releases them and clears it.
@@ -36,7 +36,7 @@ internal unsafe partial class Module
     /// Self takes the characters of _Right from _Roff, at most _Count of them. When self is _Right,
     /// the pointer form finds them inside self and keeps that part in place.
     /// </summary>
-    public static std.e* StringAssign(std.e* self, std.e* _Right, uint _Roff, uint _Count)
+    public static std.basic_string* StringAssign(std.basic_string* self, std.basic_string* _Right, uint _Roff, uint _Count)
     {
         uint _Num = StringSize(_Right) - _Roff;
         if (_Count < _Num)
@@ -50,7 +50,7 @@ internal unsafe partial class Module
     /// Self takes _Count characters from _Ptr. Up to 15 characters stay inline; more need a heap
     /// block of capacity + 1 bytes, and a heap block that is replaced goes back through delete.
     /// </summary>
-    public static std.e* StringAssign(std.e* self, sbyte* _Ptr, uint _Count)
+    public static std.basic_string* StringAssign(std.basic_string* self, sbyte* _Ptr, uint _Count)
     {
         if (StringInside(self, _Ptr))
         {
@@ -88,43 +88,43 @@ internal unsafe partial class Module
         return;
     }
 
-    public static void StringVectorLengthError(std.ag* self)
+    public static void StringVectorLengthError(std.vector_string* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void PlayerVectorLengthError(std.bn* self)
+    public static void PlayerVectorLengthError(std.vector_player* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void HudVectorLengthError(std.bp* self)
+    public static void HudVectorLengthError(std.vector_hud* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void PointVectorLengthError(std.dd* self)
+    public static void PointVectorLengthError(std.vector_point* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void UIntVectorLengthError(std.dy* self)
+    public static void UIntVectorLengthError(std.vector_uint* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void RoomVectorLengthError(std.ef* self)
+    public static void RoomVectorLengthError(std.vector_room* self)
     {
         VectorLengthError();
         return;
     }
 
-    public static void CameraVectorLengthError(std.bk* self)
+    public static void CameraVectorLengthError(std.vector_camera* self)
     {
         VectorLengthError();
         return;
@@ -143,7 +143,7 @@ internal unsafe partial class Module
     /// The num_put facet in its 16 raw bytes: reference count _Refs at +4, the rest zero.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.ba* NumPutConstruct(std.ba* self, uint _Refs)
+    public static std.num_put* NumPutConstruct(std.num_put* self, uint _Refs)
     {
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = (int)_Refs;
@@ -156,18 +156,18 @@ internal unsafe partial class Module
     /// Copy-constructs each string of [_First, _Last) into raw storage at _Dest; returns the address
     /// past the last one.
     /// </summary>
-    public static std.e* UninitializedCopyStringsTagged(std.ag.const_iterator _First, std.ag.const_iterator _Last, std.e* _Dest, std.bl* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static std.basic_string* UninitializedCopyStringsTagged(std.vector_string.const_iterator _First, std.vector_string.const_iterator _Last, std.basic_string* _Dest, std.allocator_string* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (StringVectorIteratorNotEqual(&_First, &_Last))
         {
             StringAllocatorConstructElement(_Al, _Dest, StringVectorIteratorGet(&_First));
-            _Dest = (std.e*) ((byte*) _Dest + 28);
+            _Dest = (std.basic_string*) ((byte*) _Dest + 28);
             StringVectorIteratorIncrement(&_First);
         }
         return _Dest;
     }
 
-    public static irr.core.t* UninitializedCopyPointsTagged(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static irr.core.t* UninitializedCopyPointsTagged(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (_First != _Last)
         {
@@ -178,7 +178,7 @@ internal unsafe partial class Module
         return _Dest;
     }
 
-    public static irr.core.t* UninitializedCopyPointIteratorsTagged(std.dd.const_iterator _First, std.dd.const_iterator _Last, irr.core.t* _Dest, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static irr.core.t* UninitializedCopyPointIteratorsTagged(std.vector_point.const_iterator _First, std.vector_point.const_iterator _Last, irr.core.t* _Dest, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (PointVectorConstIteratorNotEqual(&_First, &_Last))
         {
@@ -192,7 +192,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Constructs _Count copies of *_Val from _First on.
     /// </summary>
-    public static void UninitializedFillPointsTagged(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.dh* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static void UninitializedFillPointsTagged(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         for (; 0 < _Count; _Count = _Count - 1)
         {
@@ -202,7 +202,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static uint* UninitializedCopyUIntIteratorsTagged(std.dy.const_iterator _First, std.dy.const_iterator _Last, uint* _Dest, std.dz* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static uint* UninitializedCopyUIntIteratorsTagged(std.vector_uint.const_iterator _First, std.vector_uint.const_iterator _Last, uint* _Dest, std.allocator_uint* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (UIntVectorConstIteratorNotEqual(&_First, &_Last))
         {
@@ -218,12 +218,12 @@ internal unsafe partial class Module
     /// the end of the copy. An empty _Right buys nothing and leaves self empty.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.dy* UIntVectorConstruct(std.dy* self, std.dy* _Right)
+    public static std.vector_uint* UIntVectorConstruct(std.vector_uint* self, std.vector_uint* _Right)
     {
         if (UIntVectorBuy(self, UIntVectorSize(_Right)))
         {
-            std.dy.const_iterator _First;
-            std.dy.const_iterator _Last;
+            std.vector_uint.const_iterator _First;
+            std.vector_uint.const_iterator _Last;
             UIntVectorBegin(_Right, &_First);
             UIntVectorEnd(_Right, &_Last);
             (*(int*) ((byte*) self + 8)) = (int) UIntVectorUCopy(self, _First, _Last, (uint*) (*(int*) ((byte*) self + 4)));
@@ -388,11 +388,11 @@ internal unsafe partial class Module
     /// when the stream is good; the char then goes into the put area while it has room, else
     /// through overflow. An end-of-file result, or a sentry that is not ok, adds badbit.
     /// </summary>
-    public static std.o* OstreamPut(std.o* self, sbyte _Ch)
+    public static std.basic_ostream* OstreamPut(std.basic_ostream* self, sbyte _Ch)
     {
-        std.bb* _Ios = (std.bb*) ((byte*) self + (*(int*) ((*(int*) self) + 4)));
-        std.bc* _Sb = IosRdbuf(_Ios);
-        std.o.sentry _Ok;
+        std.basic_ios* _Ios = (std.basic_ios*) ((byte*) self + (*(int*) ((*(int*) self) + 4)));
+        std.basic_streambuf* _Sb = IosRdbuf(_Ios);
+        std.basic_ostream.sentry _Ok;
         (*(int*) (&_Ok)) = (int) self;
         StreambufLock(_Sb);
         if (IosTie(_Ios) != null)
@@ -429,10 +429,10 @@ internal unsafe partial class Module
     /// ostream flush: with a buffer and a stream that has not failed, the buffer's sync runs, and
     /// its -1 adds badbit.
     /// </summary>
-    public static std.o* OstreamFlush(std.o* self)
+    public static std.basic_ostream* OstreamFlush(std.basic_ostream* self)
     {
-        std.bb* _Ios = (std.bb*) ((byte*) self + (*(int*) ((*(int*) self) + 4)));
-        std.bc* _Sb = IosRdbuf(_Ios);
+        std.basic_ios* _Ios = (std.basic_ios*) ((byte*) self + (*(int*) ((*(int*) self) + 4)));
+        std.basic_streambuf* _Sb = IosRdbuf(_Ios);
         if (_Sb != null && !IosFail((std.ios_base*)_Ios))
         {
             System.IntPtr _Fn = (System.IntPtr) (*(int*) ((*(int*) _Sb) + (StreambufSyncSlot * 4)));

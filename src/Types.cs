@@ -5,13 +5,13 @@ namespace std
 {
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 28)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct e
+    internal struct basic_string
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct ag
+    internal struct vector_string
     {
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
         [System.Runtime.CompilerServices.NativeCppClass]
@@ -22,7 +22,7 @@ namespace std
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bn
+    internal struct vector_player
     {
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
         [System.Runtime.CompilerServices.NativeCppClass]
@@ -39,7 +39,7 @@ namespace std
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bp
+    internal struct vector_hud
     {
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
         [System.Runtime.CompilerServices.NativeCppClass]
@@ -56,7 +56,7 @@ namespace std
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct ef
+    internal struct vector_room
     {
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
         [System.Runtime.CompilerServices.NativeCppClass]
@@ -73,7 +73,7 @@ namespace std
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bk
+    internal struct vector_camera
     {
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
         [System.Runtime.CompilerServices.NativeCppClass]
@@ -90,7 +90,7 @@ namespace std
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct dd
+    internal struct vector_point
     {
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
         [System.Runtime.CompilerServices.NativeCppClass]
@@ -107,7 +107,7 @@ namespace std
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct dy
+    internal struct vector_uint
     {
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
         [System.Runtime.CompilerServices.NativeCppClass]
@@ -124,7 +124,7 @@ namespace std
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 20)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct dx
+    internal struct vector_bool
     {
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
         [System.Runtime.CompilerServices.NativeCppClass]
@@ -159,19 +159,19 @@ namespace std
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 52)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bb
+    internal struct basic_ios
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 60)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bc
+    internal struct basic_streambuf
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 56)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct o
+    internal struct basic_ostream
     {
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
         [System.Runtime.CompilerServices.NativeCppClass]
@@ -182,19 +182,19 @@ namespace std
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct az
+    internal struct ostreambuf_iterator
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct ba
+    internal struct num_put
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bu
+    internal struct numpunct
     {
     }
 
@@ -235,97 +235,97 @@ namespace std
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct av
+    internal struct allocator_char
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bl
+    internal struct allocator_string
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bm
+    internal struct allocator_player
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bo
+    internal struct allocator_hud
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct dh
+    internal struct allocator_point
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct dz
+    internal struct allocator_uint
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct ee
+    internal struct allocator_room
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct ej
+    internal struct allocator_camera
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bq
+    internal struct _String_val
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct br
+    internal struct _Vector_val_string
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bs
+    internal struct _Vector_val_player
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bt
+    internal struct _Vector_val_hud
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct di
+    internal struct _Vector_val_point
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct eb
+    internal struct _Vector_val_uint
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct eg
+    internal struct _Vector_val_room
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct ek
+    internal struct _Vector_val_camera
     {
     }
 

@@ -65,7 +65,7 @@ internal static unsafe class Check
 
     public static string Text(sbyte* chars) => new string(chars);
 
-    public static string Text(std.e* s) => new string(Module.StringCStr(s), 0, (int) Module.StringSize(s));
+    public static string Text(std.basic_string* s) => new string(Module.StringCStr(s), 0, (int) Module.StringSize(s));
 
     public static string Text(irr.core.bd* s) => new string((char*) Module.WideStringCStr(s));
 

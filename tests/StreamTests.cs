@@ -8,7 +8,7 @@ using static Module;
 internal static unsafe class StreamTests
 {
     [DllImport("msvcp80")]
-    private static extern std.o* ConsoleStream();
+    private static extern std.basic_ostream* ConsoleStream();
 
     [DllImport("libc")]
     private static extern int open(string path, int flags);
@@ -28,11 +28,11 @@ internal static unsafe class StreamTests
     [DllImport("libc")]
     private static extern int pthread_mutex_unlock(int mutex);
 
-    private static std.o* Out => ConsoleStream();
+    private static std.basic_ostream* Out => ConsoleStream();
 
-    private static std.bb* Ios => (std.bb*) ((byte*) Out + 4);
+    private static std.basic_ios* Ios => (std.basic_ios*) ((byte*) Out + 4);
 
-    private static std.bc* Buffer => IosRdbuf(Ios);
+    private static std.basic_streambuf* Buffer => IosRdbuf(Ios);
 
     private static int PutNext => *(int*) ((byte*) Buffer + 28);
 

@@ -6,7 +6,7 @@ internal static unsafe class StringTests
 {
     public static void ConstructFromCStringAndByCopy()
     {
-        std.e a, b;
+        std.basic_string a, b;
         StringConstruct(&a, C("hello"));
         StringConstruct(&b, &a);
         Equal("hello", Text(&b), "copy");
@@ -17,7 +17,7 @@ internal static unsafe class StringTests
 
     public static void AssignBeyondFifteenCharactersMovesToTheHeapAndTidyReturnsInline()
     {
-        std.e a;
+        std.basic_string a;
         StringConstruct(&a);
         StringAssignCString(&a, C("sixteen chars!!!"));
         Equal("sixteen chars!!!", Text(&a), "heap text");
@@ -34,7 +34,7 @@ internal static unsafe class StringTests
 
     public static void AssignFromInsideItselfAndFromAnOffset()
     {
-        std.e a, b;
+        std.basic_string a, b;
         StringConstruct(&a, C("hello wide world"));
         StringAssign(&a, StringCStr(&a) + 6, 4);
         Equal("wide", Text(&a), "from own characters");
@@ -47,7 +47,7 @@ internal static unsafe class StringTests
 
     public static void StringInsideCoversOnlyTheCurrentCharacters()
     {
-        std.e a;
+        std.basic_string a;
         foreach (var text in new[] { "abcde", "a heap string of many chars" })
         {
             StringConstruct(&a, C(text));
@@ -59,18 +59,18 @@ internal static unsafe class StringTests
 
     public static void StringListBuyCopyThroughZpAndTidy()
     {
-        std.ag source, copy;
-        std.ag.const_iterator first, last;
+        std.vector_string source, copy;
+        std.vector_string.const_iterator first, last;
         StringVectorBuy(&source, 2);
-        var element = (std.e*) *(int*) ((byte*) &source + 4);
+        var element = (std.basic_string*) *(int*) ((byte*) &source + 4);
         StringConstruct(element, C("short"));
         StringConstruct(element + 1, C("a string kept on the heap"));
         *(int*) ((byte*) &source + 8) = (int) (element + 2);
         StringVectorBuy(&copy, 2);
-        var end = StringVectorUCopy(&copy, *StringVectorBegin(&source, &first), *StringVectorEnd(&source, &last), (std.e*) *(int*) ((byte*) &copy + 4));
+        var end = StringVectorUCopy(&copy, *StringVectorBegin(&source, &first), *StringVectorEnd(&source, &last), (std.basic_string*) *(int*) ((byte*) &copy + 4));
         *(int*) ((byte*) &copy + 8) = (int) end;
         Equal(2u, StringVectorSize(&copy), "size");
-        var copied = (std.e*) *(int*) ((byte*) &copy + 4);
+        var copied = (std.basic_string*) *(int*) ((byte*) &copy + 4);
         Equal("short", Text(copied), "first copy");
         Equal("a string kept on the heap", Text(copied + 1), "second copy");
         True(StringCStr(copied + 1) != StringCStr(element + 1), "the copy has its own block");

@@ -11,9 +11,9 @@ internal static unsafe class VectorTests
 
     public static void EveryListRefusesACountWhoseByteSizePasses32Bits()
     {
-        std.ag* strings = Raw<std.ag>(16); std.bn* players = Raw<std.bn>(16); std.bp* huds = Raw<std.bp>(16);
-        std.dd* points = Raw<std.dd>(16); std.dy* words = Raw<std.dy>(16); std.ef* rooms = Raw<std.ef>(16);
-        std.bk* cameras = Raw<std.bk>(16);
+        std.vector_string* strings = Raw<std.vector_string>(16); std.vector_player* players = Raw<std.vector_player>(16); std.vector_hud* huds = Raw<std.vector_hud>(16);
+        std.vector_point* points = Raw<std.vector_point>(16); std.vector_uint* words = Raw<std.vector_uint>(16); std.vector_room* rooms = Raw<std.vector_room>(16);
+        std.vector_camera* cameras = Raw<std.vector_camera>(16);
         const string message = "vector<T> too long";
         Throws<InvalidOperationException>(() => StringVectorBuy(strings, uint.MaxValue / 28 + 1), message);
         Throws<InvalidOperationException>(() => PlayerVectorBuy(players, uint.MaxValue / 4 + 1), message);
@@ -27,9 +27,9 @@ internal static unsafe class VectorTests
 
     public static void PlayerListBuyFillCopyAndStep()
     {
-        std.bn list, copy;
-        std.bn.iterator it;
-        std.bn.const_iterator a, b;
+        std.vector_player list, copy;
+        std.vector_player.iterator it;
+        std.vector_player.const_iterator a, b;
         var player = Raw<Player>(104);
         PlayerVectorBuy(&list, 4);
         *(int*) ((byte*) &list + 8) = (int) PlayerVectorUFill(&list, (Player**) First(&list), 3, &player);
@@ -51,8 +51,8 @@ internal static unsafe class VectorTests
 
     public static void HudListBuyFillCopyAndStep()
     {
-        std.bp list, copy;
-        std.bp.iterator it;
+        std.vector_hud list, copy;
+        std.vector_hud.iterator it;
         var hud = Raw<HUDdisplay>(32);
         HudVectorBuy(&list, 2);
         *(int*) ((byte*) &list + 8) = (int) HudVectorUFill(&list, (HUDdisplay**) First(&list), 2, &hud);
@@ -66,8 +66,8 @@ internal static unsafe class VectorTests
 
     public static void RoomListBuyFillCopyAndStep()
     {
-        std.ef list, copy;
-        std.ef.iterator it;
+        std.vector_room list, copy;
+        std.vector_room.iterator it;
         var room = Raw<Room>(24);
         RoomVectorBuy(&list, 3);
         *(int*) ((byte*) &list + 8) = (int) RoomVectorUFill(&list, (Room**) First(&list), 3, &room);
@@ -81,8 +81,8 @@ internal static unsafe class VectorTests
 
     public static void CameraListBuyFillCopyAndStep()
     {
-        std.bk list, copy;
-        std.bk.iterator it;
+        std.vector_camera list, copy;
+        std.vector_camera.iterator it;
         var camera = Raw<irr.scene.ICameraSceneNode>(4);
         CameraVectorBuy(&list, 2);
         *(int*) ((byte*) &list + 8) = (int) CameraVectorUFill(&list, (irr.scene.ICameraSceneNode**) First(&list), 2, &camera);
@@ -94,7 +94,7 @@ internal static unsafe class VectorTests
         Equal(First(&list) + 4, (int) CameraVectorIteratorGet(&it), "one step");
     }
 
-    private static void Points(std.dd* list, uint capacity, params float[] xs)
+    private static void Points(std.vector_point* list, uint capacity, params float[] xs)
     {
         PointVectorBuy(list, capacity);
         var p = (float*) First(list);
@@ -105,11 +105,11 @@ internal static unsafe class VectorTests
         *(int*) ((byte*) list + 8) = (int) p;
     }
 
-    private static float X(std.dd* list, int index) => *(float*) (First(list) + index * 12);
+    private static float X(std.vector_point* list, int index) => *(float*) (First(list) + index * 12);
 
     public static void PointListAssignShrinksGrowsWithinCapacityOrBuysANewBlock()
     {
-        std.dd self, right, empty;
+        std.vector_point self, right, empty;
         Points(&self, 5, 1, 2, 3, 4, 5);
         Points(&right, 3, 7, 8, 9);
         int block = First(&self);
@@ -135,8 +135,8 @@ internal static unsafe class VectorTests
 
     public static void PointListFillAndCopyFromIterators()
     {
-        std.dd list, copy;
-        std.dd.const_iterator first, last;
+        std.vector_point list, copy;
+        std.vector_point.const_iterator first, last;
         irr.core.t value;
         VectorConstruct(&value, 1, 2, 3);
         PointVectorBuy(&list, 3);
@@ -149,7 +149,7 @@ internal static unsafe class VectorTests
         True(VectorEquals((irr.core.t*) (First(&copy) + 24), &value), "copied point");
     }
 
-    private static void Words(std.dy* list, uint capacity, params uint[] words)
+    private static void Words(std.vector_uint* list, uint capacity, params uint[] words)
     {
         UIntVectorBuy(list, capacity);
         var p = (uint*) First(list);
@@ -160,7 +160,7 @@ internal static unsafe class VectorTests
 
     public static void WordListAssignTakesEachPath()
     {
-        std.dy self, right, empty;
+        std.vector_uint self, right, empty;
         Words(&right, 3, 7, 8, 9);
         foreach (var capacity in new uint[] { 4, 1 })
         {
@@ -180,13 +180,13 @@ internal static unsafe class VectorTests
 
     public static void BitListCopyConstructsItsWords()
     {
-        std.dx bits, copy, none, copyOfNone;
+        std.vector_bool bits, copy, none, copyOfNone;
         BoolVectorConstruct(&bits);
         *(int*) &bits = 40;
-        Words((std.dy*) ((byte*) &bits + 4), 2, 0xF0, 0x0F);
+        Words((std.vector_uint*) ((byte*) &bits + 4), 2, 0xF0, 0x0F);
         BoolVectorConstruct(&copy, &bits);
         Equal(40, *(int*) &copy, "bit count");
-        var words = (std.dy*) ((byte*) &copy + 4);
+        var words = (std.vector_uint*) ((byte*) &copy + 4);
         Equal(2u, UIntVectorSize(words), "word count");
         True(First(words) != First((byte*) &bits + 4), "own block");
         Equal(0x0Fu, ((uint*) First(words))[1], "second word");
@@ -197,16 +197,16 @@ internal static unsafe class VectorTests
 
     public static void BitIteratorAdvanceCrossesAWord()
     {
-        std.dx bits;
-        std.dx.iterator it;
+        std.vector_bool bits;
+        std.vector_bool.iterator it;
         BoolVectorConstruct(&bits);
-        Words((std.dy*) ((byte*) &bits + 4), 2, 0, 0);
+        Words((std.vector_uint*) ((byte*) &bits + 4), 2, 0, 0);
         BoolVectorBegin(&bits, &it);
         BoolVectorIteratorAdvance(&it, 30);
         BoolVectorIteratorAdvance(&it, 5);
         Equal(3, *(int*) &it, "bit");
         Equal(First((byte*) &bits + 4) + 4, *(int*) ((byte*) &it + 4), "word");
-        Equal(8u, BoolReferenceMask((std.dx.reference*) &it), "mask");
+        Equal(8u, BoolReferenceMask((std.vector_bool.reference*) &it), "mask");
         BoolVectorIteratorAdvance(&it, -5);
         Equal(30, *(int*) &it, "bit after a step back");
         Equal(First((byte*) &bits + 4), *(int*) ((byte*) &it + 4), "word after a step back");
