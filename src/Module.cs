@@ -123,7 +123,7 @@ internal unsafe partial class Module
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern irr.IrrlichtDevice* CreateDevice(int p0, irr.core.ae* p1, uint p2, bool p3, bool p4, bool p5, irr.IEventReceiver* p6, ushort* p7);
+    public static extern irr.IrrlichtDevice* CreateDevice(int p0, irr.core.dimension2di* p1, uint p2, bool p3, bool p4, bool p5, irr.IEventReceiver* p6, ushort* p7);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Runtime.CompilerServices.SpecialName]
@@ -429,7 +429,7 @@ internal unsafe partial class Module
     /// 12..20.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.v* BoxCopy(irr.core.v* self, irr.core.v* other)
+    public static irr.core.aabbox3df* BoxCopy(irr.core.aabbox3df* self, irr.core.aabbox3df* other)
     {
         (*(float*) self) = (*(float*) other);
         (*(float*) ((byte*) self + 4)) = (*(float*) ((byte*) other + 4));
@@ -440,7 +440,7 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static void OutputStreamPtrClear(audiere.am* self)
+    public static void OutputStreamPtrClear(audiere.OutputStreamPtr* self)
     {
         (*(int*) self) = 0;
         return;
@@ -531,7 +531,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.t* VectorConstruct(irr.core.t* self, float nx, float ny, float nz)
+    public static irr.core.vector3df* VectorConstruct(irr.core.vector3df* self, float nx, float ny, float nz)
     {
         (*(float*) self) = nx;
         (*(float*) ((byte*) self + 4)) = ny;
@@ -540,7 +540,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.t* VectorConstruct(irr.core.t* self, irr.core.t* other)
+    public static irr.core.vector3df* VectorConstruct(irr.core.vector3df* self, irr.core.vector3df* other)
     {
         (*(float*) self) = (*(float*) other);
         (*(float*) ((byte*) self + 4)) = (*(float*) (((byte*) other) + 4));
@@ -549,7 +549,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.s* Vector2Copy(irr.core.s* self, irr.core.s* other)
+    public static irr.core.vector2df* Vector2Copy(irr.core.vector2df* self, irr.core.vector2df* other)
     {
         (*(float*) self) = (*(float*) other);
         (*(float*) ((byte*) self + 4)) = (*(float*) (((byte*) other) + 4));
@@ -557,7 +557,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.aa* RectConstruct(irr.core.aa* self, irr.core.aa* other)
+    public static irr.core.recti* RectConstruct(irr.core.recti* self, irr.core.recti* other)
     {
         (*(int*) self) = (*(int*) other);
         (*(int*) ((byte*) self + 4)) = (*(int*) (((byte*) other) + 4));
@@ -567,7 +567,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.ae* DimensionConstruct(irr.core.ae* self, int width, int height)
+    public static irr.core.dimension2di* DimensionConstruct(irr.core.dimension2di* self, int width, int height)
     {
         (*(int*) self) = width;
         (*(int*) ((byte*) self + 4)) = height;
@@ -744,7 +744,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.ac* PositionConstruct(irr.core.ac* self, irr.core.ac* other)
+    public static irr.core.position2di* PositionConstruct(irr.core.position2di* self, irr.core.position2di* other)
     {
         (*(int*) self) = (*(int*) other);
         (*(int*) ((byte*) self + 4)) = (*(int*) (((byte*) other) + 4));
@@ -1592,7 +1592,7 @@ internal unsafe partial class Module
     /// Four ints in the order x, y, x2, y2: the first corner at 0 and 4, the second at 8 and 12.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.aa* RectConstruct(irr.core.aa* self, int x, int y, int x2, int y2)
+    public static irr.core.recti* RectConstruct(irr.core.recti* self, int x, int y, int x2, int y2)
     {
         (*(int*) self) = x;
         (*(int*) ((byte*) self + 4)) = y;
@@ -1602,7 +1602,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.ac* PositionConstruct(irr.core.ac* self, int x, int y)
+    public static irr.core.position2di* PositionConstruct(irr.core.position2di* self, int x, int y)
     {
         (*(int*) self) = x;
         (*(int*) ((byte*) self + 4)) = y;
@@ -1687,7 +1687,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.cw* DimensionfConstruct(irr.core.cw* self, float width, float height)
+    public static irr.core.dimension2df* DimensionfConstruct(irr.core.dimension2df* self, float width, float height)
     {
         (*(float*) self) = width;
         (*(float*) ((byte*) self + 4)) = height;
@@ -1705,7 +1705,7 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.t* VectorConstruct(irr.core.t* self)
+    public static irr.core.vector3df* VectorConstruct(irr.core.vector3df* self)
     {
         (*(float*) self) = 0;
         (*(float*) ((byte*) self + 4)) = 0;
@@ -1713,7 +1713,7 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static irr.core.t* VectorCopyAssign(irr.core.t* self, irr.core.t* other)
+    public static irr.core.vector3df* VectorCopyAssign(irr.core.vector3df* self, irr.core.vector3df* other)
     {
         (*(float*) self) = (*(float*) other);
         (*(float*) ((byte*) self + 4)) = (*(float*) (((byte*) other) + 4));
@@ -1783,7 +1783,7 @@ internal unsafe partial class Module
                 // assigned give last = first + 24.
                 if (unchecked((uint)_NewSize) <= unchecked((uint)__Oldsize))
                 {
-                    CopyPointRange((irr.core.t*) _RightFirst, (irr.core.t*) _RightLast, (irr.core.t*) _First, _Tag);
+                    CopyPointRange((irr.core.vector3df*) _RightFirst, (irr.core.vector3df*) _RightLast, (irr.core.vector3df*) _First, _Tag);
                     uint _Ptr_3 = unchecked((uint)(*(int*) ((byte*) _Right + 4)));
                     int _S4 = ((_Ptr_3 == 0) ? 0 : (((*(int*) ((byte*) _Right + 8)) - (int)_Ptr_3) / 12));
                     (*(int*) ((byte*) self + 8)) = ((_S4 * 12) + (*(int*) ((byte*) self + 4)));
@@ -1797,9 +1797,9 @@ internal unsafe partial class Module
                     // assigned give 2 assigned and 1 constructed.
                     if (unchecked((uint)_NewSize) <= unchecked((uint)__Oldcapacity))
                     {
-                        irr.core.t* _Mid = (irr.core.t*) ((PointVectorSize(self) * 12) + _RightFirst);
-                        CopyPointRange((irr.core.t*) _RightFirst, _Mid, (irr.core.t*) _First, _Tag);
-                        (*(int*) ((byte*) self + 8)) = (int) UninitializedCopyPointsTagged(_Mid, (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 8)), (std.allocator_point*)self, _Tag);
+                        irr.core.vector3df* _Mid = (irr.core.vector3df*) ((PointVectorSize(self) * 12) + _RightFirst);
+                        CopyPointRange((irr.core.vector3df*) _RightFirst, _Mid, (irr.core.vector3df*) _First, _Tag);
+                        (*(int*) ((byte*) self + 8)) = (int) UninitializedCopyPointsTagged(_Mid, (irr.core.vector3df*) (*(int*) ((byte*) _Right + 8)), (irr.core.vector3df*) (*(int*) ((byte*) self + 8)), (std.allocator_point*)self, _Tag);
                     }
                     else
                     {
@@ -1812,7 +1812,7 @@ internal unsafe partial class Module
                         }
                         if (PointVectorBuy(self, PointVectorSize(_Right)))
                         {
-                            (*(int*) ((byte*) self + 8)) = (int) UninitializedCopyPointsTagged((irr.core.t*) (*(int*) ((byte*) _Right + 4)), (irr.core.t*) (*(int*) ((byte*) _Right + 8)), (irr.core.t*) (*(int*) ((byte*) self + 4)), (std.allocator_point*)self, _Tag);
+                            (*(int*) ((byte*) self + 8)) = (int) UninitializedCopyPointsTagged((irr.core.vector3df*) (*(int*) ((byte*) _Right + 4)), (irr.core.vector3df*) (*(int*) ((byte*) _Right + 8)), (irr.core.vector3df*) (*(int*) ((byte*) self + 4)), (std.allocator_point*)self, _Tag);
                         }
                     }
                 }
@@ -1839,7 +1839,7 @@ internal unsafe partial class Module
     /// makes the array free its buffer when destroyed.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.df* PointArrayConstruct(irr.core.df* self)
+    public static irr.core.array_vector3df* PointArrayConstruct(irr.core.array_vector3df* self)
     {
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = 0;
@@ -1850,14 +1850,14 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.df* PointArrayConstruct(irr.core.df* self, irr.core.df* other)
+    public static irr.core.array_vector3df* PointArrayConstruct(irr.core.array_vector3df* self, irr.core.array_vector3df* other)
     {
         (*(int*) self) = 0;
         PointArrayAssign(self, other);
         return self;
     }
 
-    public static void PointArrayDestroy(irr.core.df* self)
+    public static void PointArrayDestroy(irr.core.array_vector3df* self)
     {
         // The buffer is freed only when byte 12 is nonzero; an array that does not own its data
         // leaves it alone.
@@ -1872,12 +1872,12 @@ internal unsafe partial class Module
     /// 12 bytes per element, so index 2 is at data + 24. index is not checked against the used
     /// count at +8.
     /// </summary>
-    public static irr.core.t* PointArrayAt(irr.core.df* self, uint index)
+    public static irr.core.vector3df* PointArrayAt(irr.core.array_vector3df* self, uint index)
     {
-        return (irr.core.t*) (((int)(index * 12)) + (*(int*) self));
+        return (irr.core.vector3df*) (((int)(index * 12)) + (*(int*) self));
     }
 
-    public static uint PointArraySize(irr.core.df* self)
+    public static uint PointArraySize(irr.core.array_vector3df* self)
     {
         return unchecked((uint)(*(int*) ((byte*) self + 8)));
     }
@@ -1954,7 +1954,7 @@ internal unsafe partial class Module
         }
     }
 
-    public static void PointVectorDestroyRange(std.vector_point* self, irr.core.t* _First, irr.core.t* _Last)
+    public static void PointVectorDestroyRange(std.vector_point* self, irr.core.vector3df* _First, irr.core.vector3df* _Last)
     {
         return;
     }
@@ -1972,13 +1972,13 @@ internal unsafe partial class Module
         return;
     }
 
-    public static irr.core.t* PointVectorUFill(std.vector_point* self, irr.core.t* _Ptr, uint _Count, irr.core.t* _Val)
+    public static irr.core.vector3df* PointVectorUFill(std.vector_point* self, irr.core.vector3df* _Ptr, uint _Count, irr.core.vector3df* _Val)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         UninitializedFillPointsTagged(_Ptr, _Count, _Val, (std.allocator_point*)self, _Tag);
         // Returns the address just past the last filled element. Example: _Count 3 gives _Ptr +
         // 36.
-        return (irr.core.t*) (((byte*) _Ptr) + ((int)(_Count * 12)));
+        return (irr.core.vector3df*) (((byte*) _Ptr) + ((int)(_Count * 12)));
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -1999,22 +1999,22 @@ internal unsafe partial class Module
         return self;
     }
 
-    public static void PointAllocatorDeallocate(std.allocator_point* self, irr.core.t* _Ptr, uint _Count)
+    public static void PointAllocatorDeallocate(std.allocator_point* self, irr.core.vector3df* _Ptr, uint _Count)
     {
         delete(_Ptr);
         return;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.vector_point.iterator* PointVectorIteratorConstruct(std.vector_point.iterator* self, irr.core.t* _Ptr)
+    public static std.vector_point.iterator* PointVectorIteratorConstruct(std.vector_point.iterator* self, irr.core.vector3df* _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static irr.core.t* PointVectorIteratorGet(std.vector_point.iterator* self)
+    public static irr.core.vector3df* PointVectorIteratorGet(std.vector_point.iterator* self)
     {
-        return (irr.core.t*) (*(int*) self);
+        return (irr.core.vector3df*) (*(int*) self);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -2031,9 +2031,9 @@ internal unsafe partial class Module
         return uint.MaxValue / 12u;
     }
 
-    public static irr.core.t* PointAllocatorAllocate(std.allocator_point* self, uint _Count)
+    public static irr.core.vector3df* PointAllocatorAllocate(std.allocator_point* self, uint _Count)
     {
-        return (irr.core.t*) @new((_Count * 12));
+        return (irr.core.vector3df*) @new((_Count * 12));
     }
 
     /// <summary>
@@ -2046,15 +2046,15 @@ internal unsafe partial class Module
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public static std.vector_point.const_iterator* PointVectorConstIteratorConstruct(std.vector_point.const_iterator* self, irr.core.t* _Ptr)
+    public static std.vector_point.const_iterator* PointVectorConstIteratorConstruct(std.vector_point.const_iterator* self, irr.core.vector3df* _Ptr)
     {
         (*(int*) self) = (int) _Ptr;
         return self;
     }
 
-    public static irr.core.t* PointVectorConstIteratorGet(std.vector_point.const_iterator* self)
+    public static irr.core.vector3df* PointVectorConstIteratorGet(std.vector_point.const_iterator* self)
     {
-        return (irr.core.t*) (*(int*) self);
+        return (irr.core.vector3df*) (*(int*) self);
     }
 
     /// <summary>
@@ -2082,24 +2082,24 @@ internal unsafe partial class Module
         return (((*(int*) self) == (*(int*) _Right)));
     }
 
-    public static irr.core.t* PointVectorUCopy(std.vector_point* self, std.vector_point.const_iterator _First, std.vector_point.const_iterator _Last, irr.core.t* _Ptr)
+    public static irr.core.vector3df* PointVectorUCopy(std.vector_point* self, std.vector_point.const_iterator _First, std.vector_point.const_iterator _Last, irr.core.vector3df* _Ptr)
     {
         return UninitializedCopyPointIterators(_First, _Last, _Ptr, (std.allocator_point*)self);
     }
 
-    public static irr.core.t* CopyPoints(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest)
+    public static irr.core.vector3df* CopyPoints(irr.core.vector3df* _First, irr.core.vector3df* _Last, irr.core.vector3df* _Dest)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         return CopyPointRange(_First, _Last, _Dest, _Tag);
     }
 
-    public static irr.core.t* PointVectorUCopyRange(std.vector_point* self, irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Ptr)
+    public static irr.core.vector3df* PointVectorUCopyRange(std.vector_point* self, irr.core.vector3df* _First, irr.core.vector3df* _Last, irr.core.vector3df* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyPointsTagged(_First, _Last, _Ptr, (std.allocator_point*)self, _Tag);
     }
 
-    public static void DestroyPoints(irr.core.t* _First, irr.core.t* _Last, std.allocator_point* _Al)
+    public static void DestroyPoints(irr.core.vector3df* _First, irr.core.vector3df* _Last, std.allocator_point* _Al)
     {
         return;
     }
@@ -2108,49 +2108,49 @@ internal unsafe partial class Module
     /// Copies the point *_Val into every 12-byte element of [_First, _Last); equal bounds do
     /// nothing.
     /// </summary>
-    public static void FillPoints(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Val)
+    public static void FillPoints(irr.core.vector3df* _First, irr.core.vector3df* _Last, irr.core.vector3df* _Val)
     {
         if (_First != _Last)
         {
-            irr.core.t* _Ptr = (irr.core.t*)(((byte*) _Val) + 4);
-            irr.core.t* _Ptr_1 = (irr.core.t*)(((byte*) _Val) + 8);
+            irr.core.vector3df* _Ptr = (irr.core.vector3df*)(((byte*) _Val) + 4);
+            irr.core.vector3df* _Ptr_1 = (irr.core.vector3df*)(((byte*) _Val) + 8);
             do
             {
                 (*(float*) _First) = (*(float*) _Val);
                 (*(float*) ((byte*) _First + 4)) = (*(float*) _Ptr);
                 (*(float*) ((byte*) _First + 8)) = (*(float*) _Ptr_1);
-                _First = (irr.core.t*)(((byte*) _First) + 12);
+                _First = (irr.core.vector3df*)(((byte*) _First) + 12);
             }
             while (_First != _Last);
         }
         return;
     }
 
-    public static irr.core.t* CopyPointsBackward(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest)
+    public static irr.core.vector3df* CopyPointsBackward(irr.core.vector3df* _First, irr.core.vector3df* _Last, irr.core.vector3df* _Dest)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         return CopyPointRangeBackward(_First, _Last, _Dest, _Tag);
     }
 
-    public static void UninitializedFillPoints(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.allocator_point* _Al)
+    public static void UninitializedFillPoints(irr.core.vector3df* _First, uint _Count, irr.core.vector3df* _Val, std.allocator_point* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         UninitializedFillPointsTagged(_First, _Count, _Val, _Al, _Tag);
         return;
     }
 
-    public static irr.core.t* AllocatePoints(uint _Count, irr.core.t* _Hint)
+    public static irr.core.vector3df* AllocatePoints(uint _Count, irr.core.vector3df* _Hint)
     {
-        return (irr.core.t*) @new((_Count * 12));
+        return (irr.core.vector3df*) @new((_Count * 12));
     }
 
-    public static irr.core.t* UninitializedCopyPointIterators(std.vector_point.const_iterator _First, std.vector_point.const_iterator _Last, irr.core.t* _Dest, std.allocator_point* _Al)
+    public static irr.core.vector3df* UninitializedCopyPointIterators(std.vector_point.const_iterator _First, std.vector_point.const_iterator _Last, irr.core.vector3df* _Dest, std.allocator_point* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyPointIteratorsTagged(_First, _Last, _Dest, _Al, _Tag);
     }
 
-    public static std._Nonscalar_ptr_iterator_tag PointPtrCategory(irr.core.t** _Left, irr.core.t** _Right)
+    public static std._Nonscalar_ptr_iterator_tag PointPtrCategory(irr.core.vector3df** _Left, irr.core.vector3df** _Right)
     {
         std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
         return _Result;
@@ -2160,7 +2160,7 @@ internal unsafe partial class Module
     /// Copies forward, which is correct for overlap only when _Dest is at or below _First. Returns
     /// one past the last point written.
     /// </summary>
-    public static irr.core.t* CopyPointRange(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static irr.core.vector3df* CopyPointRange(irr.core.vector3df* _First, irr.core.vector3df* _Last, irr.core.vector3df* _Dest, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         if (_First != _Last)
         {
@@ -2169,21 +2169,21 @@ internal unsafe partial class Module
                 (*(float*) _Dest) = (*(float*) _First);
                 (*(float*) ((byte*) _Dest + 4)) = (*(float*) ((byte*) _First + 4));
                 (*(float*) ((byte*) _Dest + 8)) = (*(float*) ((byte*) _First + 8));
-                _Dest = (irr.core.t*)(((byte*) _Dest) + 12);
-                _First = (irr.core.t*)(((byte*) _First) + 12);
+                _Dest = (irr.core.vector3df*)(((byte*) _Dest) + 12);
+                _First = (irr.core.vector3df*)(((byte*) _First) + 12);
             }
             while (_First != _Last);
         }
         return _Dest;
     }
 
-    public static irr.core.t* UninitializedCopyPoints(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.allocator_point* _Al)
+    public static irr.core.vector3df* UninitializedCopyPoints(irr.core.vector3df* _First, irr.core.vector3df* _Last, irr.core.vector3df* _Dest, std.allocator_point* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
         return UninitializedCopyPointsTagged(_First, _Last, _Dest, _Al, _Tag);
     }
 
-    public static void DestroyPoints(irr.core.t* _First, irr.core.t* _Last, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static void DestroyPoints(irr.core.vector3df* _First, irr.core.vector3df* _Last, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         return;
     }
@@ -2192,14 +2192,14 @@ internal unsafe partial class Module
     /// Copies from the back one 12-byte point at a time, so a target overlapping the source at a
     /// higher address is read before it is overwritten. Returns the lowest address written.
     /// </summary>
-    public static irr.core.t* CopyPointRangeBackward(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static irr.core.vector3df* CopyPointRangeBackward(irr.core.vector3df* _First, irr.core.vector3df* _Last, irr.core.vector3df* _Dest, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         if (_First != _Last)
         {
             do
             {
-                _Last = (irr.core.t*)(((byte*) _Last) + -12);
-                _Dest = (irr.core.t*)(((byte*) _Dest) + -12);
+                _Last = (irr.core.vector3df*)(((byte*) _Last) + -12);
+                _Dest = (irr.core.vector3df*)(((byte*) _Dest) + -12);
                 (*(float*) _Dest) = (*(float*) _Last);
                 (*(float*) ((byte*) _Dest + 4)) = (*(float*) ((byte*) _Last + 4));
                 (*(float*) ((byte*) _Dest + 8)) = (*(float*) ((byte*) _Last + 8));
@@ -2209,18 +2209,18 @@ internal unsafe partial class Module
         return _Dest;
     }
 
-    public static void PointAllocatorConstructElement(std.allocator_point* self, irr.core.t* _Ptr, irr.core.t* _Val)
+    public static void PointAllocatorConstructElement(std.allocator_point* self, irr.core.vector3df* _Ptr, irr.core.vector3df* _Val)
     {
         ConstructPoint(_Ptr, _Val);
         return;
     }
 
-    public static void PointAllocatorDestroyElement(std.allocator_point* self, irr.core.t* _Ptr)
+    public static void PointAllocatorDestroyElement(std.allocator_point* self, irr.core.vector3df* _Ptr)
     {
         return;
     }
 
-    public static std._Nonscalar_ptr_iterator_tag PointIteratorCategory(std.vector_point.const_iterator* _Left, irr.core.t** _Right)
+    public static std._Nonscalar_ptr_iterator_tag PointIteratorCategory(std.vector_point.const_iterator* _Left, irr.core.vector3df** _Right)
     {
         std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
         return _Result;
@@ -2229,9 +2229,9 @@ internal unsafe partial class Module
     /// <summary>
     /// Copies the three floats of *_Val into _Ptr; a null _Ptr writes nothing.
     /// </summary>
-    public static void ConstructPoint(irr.core.t* _Ptr, irr.core.t* _Val)
+    public static void ConstructPoint(irr.core.vector3df* _Ptr, irr.core.vector3df* _Val)
     {
-        irr.core.t* _Guard = _Ptr;
+        irr.core.vector3df* _Guard = _Ptr;
         bool __Newmap = false;
         try
         {
@@ -2253,7 +2253,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static void DestroyPoint(irr.core.t* _Ptr)
+    public static void DestroyPoint(irr.core.vector3df* _Ptr)
     {
         return;
     }
@@ -2273,7 +2273,7 @@ internal unsafe partial class Module
     /// The target's fields are zeroed so it starts with no buffer before WideStringCopyAssign copies other into it.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.bd* WideStringCopy(irr.core.bd* self, irr.core.bd* other)
+    public static irr.core.stringw* WideStringCopy(irr.core.stringw* self, irr.core.stringw* other)
     {
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = 0;
@@ -2286,13 +2286,13 @@ internal unsafe partial class Module
     /// Only the character buffer is freed. The fields still hold the old address, so the object
     /// must not be used afterwards.
     /// </summary>
-    public static void WideStringDestroy(irr.core.bd* self)
+    public static void WideStringDestroy(irr.core.stringw* self)
     {
         FreeMemory((*(void**) self));
         return;
     }
 
-    public static ushort* WideStringCStr(irr.core.bd* self)
+    public static ushort* WideStringCStr(irr.core.stringw* self)
     {
         return (ushort*) (*(int*) self);
     }
@@ -2380,7 +2380,7 @@ internal unsafe partial class Module
     /// 2 bytes per character, so index 3 is 6 bytes past the start. The caller must keep index
     /// within the string.
     /// </summary>
-    public static ushort* WideStringAt(irr.core.bd* self, int index)
+    public static ushort* WideStringAt(irr.core.stringw* self, int index)
     {
         return (ushort*) ((index * 2) + (*(int*) self));
     }
@@ -2388,7 +2388,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Returns one less than the count stored at +8; a stored count of 4 gives 3.
     /// </summary>
-    public static int WideStringSize(irr.core.bd* self)
+    public static int WideStringSize(irr.core.stringw* self)
     {
         return (*(int*) ((byte*) self + 8)) + -1;
     }
@@ -2681,7 +2681,7 @@ internal unsafe partial class Module
         return;
     }
 
-    public static void WideStringAssign(irr.core.bd* self, irr.core.bd* other)
+    public static void WideStringAssign(irr.core.stringw* self, irr.core.stringw* other)
     {
         WideStringCopyAssign(self, other);
         return;
@@ -2764,7 +2764,7 @@ internal unsafe partial class Module
     /// The three fields are zeroed so WideStringAssignFromWideChars starts from an object with no buffer.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.bd* WideStringConstruct(irr.core.bd* self, ushort* c)
+    public static irr.core.stringw* WideStringConstruct(irr.core.stringw* self, ushort* c)
     {
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = 0;
@@ -2797,12 +2797,12 @@ internal unsafe partial class Module
     /// <summary>
     /// result is treated as raw memory and zeroed before the name at +48 is copied into it.
     /// </summary>
-    public static irr.core.bd* PlayerGetName(Player* self, irr.core.bd* result)
+    public static irr.core.stringw* PlayerGetName(Player* self, irr.core.stringw* result)
     {
         (*(int*) result) = 0;
         (*(int*) ((byte*) result + 4)) = 0;
         (*(int*) ((byte*) result + 8)) = 0;
-        WideStringCopyAssign(result, (irr.core.bd*) ((byte*) self + 48));
+        WideStringCopyAssign(result, (irr.core.stringw*) ((byte*) self + 48));
         return result;
     }
 
@@ -2830,7 +2830,7 @@ internal unsafe partial class Module
     /// result false, and 0 equals -0.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool VectorEquals(irr.core.t* self, irr.core.t* other)
+    public static bool VectorEquals(irr.core.vector3df* self, irr.core.vector3df* other)
     {
         return ((*(float*) other) == (*(float*) self)) && ((*(float*) ((byte*) other + 4)) == (*(float*) ((byte*) self + 4))) && ((*(float*) ((byte*) other + 8)) == (*(float*) ((byte*) self + 8)));
     }
@@ -3433,7 +3433,7 @@ internal unsafe partial class Module
     /// Same zeroing before WideStringAssignFromChars, which takes narrow characters.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
-    public static irr.core.bd* WideStringConstructFromChars(irr.core.bd* self, sbyte* c)
+    public static irr.core.stringw* WideStringConstructFromChars(irr.core.stringw* self, sbyte* c)
     {
         (*(int*) self) = 0;
         (*(int*) ((byte*) self + 4)) = 0;
@@ -3827,13 +3827,13 @@ internal unsafe partial class Module
     /// device and source are holder objects whose first field is the raw pointer. Those raw
     /// pointers are what reaches AdrOpenSound, so both holders must be set.
     /// </summary>
-    public static audiere.OutputStream* OpenSound(audiere.al* device, audiere.ak* source, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool streaming)
+    public static audiere.OutputStream* OpenSound(audiere.AudioDevicePtr* device, audiere.SampleSourcePtr* source, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool streaming)
     {
         int __tmp = (*(int*) source);
         return AdrOpenSound((audiere.AudioDevice*) (*(int*) device), (audiere.SampleSource*) __tmp, streaming);
     }
 
-    public static audiere.SampleSource* SampleSourcePtrGet(audiere.ak* self)
+    public static audiere.SampleSource* SampleSourcePtrGet(audiere.SampleSourcePtr* self)
     {
         return (audiere.SampleSource*) (*(int*) self);
     }
@@ -3842,23 +3842,23 @@ internal unsafe partial class Module
     /// True when the holder's pointer is non-null.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool AudioDevicePtrIsSet(audiere.al* self)
+    public static bool AudioDevicePtrIsSet(audiere.AudioDevicePtr* self)
     {
         return ((((*(int*) self) == 0)) ? false : true);
     }
 
-    public static audiere.AudioDevice* AudioDevicePtrGet(audiere.al* self)
+    public static audiere.AudioDevice* AudioDevicePtrGet(audiere.AudioDevicePtr* self)
     {
         return (audiere.AudioDevice*) (*(int*) self);
     }
 
-    public static audiere.OutputStream* OutputStreamPtrGet(audiere.am* self)
+    public static audiere.OutputStream* OutputStreamPtrGet(audiere.OutputStreamPtr* self)
     {
         return (audiere.OutputStream*) (*(int*) self);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool OutputStreamPtrIsSet(audiere.am* self)
+    public static bool OutputStreamPtrIsSet(audiere.OutputStreamPtr* self)
     {
         return ((((*(int*) self) == 0)) ? false : true);
     }

@@ -26,11 +26,11 @@ internal unsafe partial class Module
 
     public static Guis* TheGuis;
 
-    public static audiere.al SoundDevice;
+    public static audiere.AudioDevicePtr SoundDevice;
 
-    public static audiere.ak SoundSource;
+    public static audiere.SampleSourcePtr SoundSource;
 
-    public static audiere.am SoundStream;
+    public static audiere.OutputStreamPtr SoundStream;
 
     /// <summary>
     /// Self takes the characters of _Right from _Roff, at most _Count of them. When self is _Right,
@@ -167,23 +167,23 @@ internal unsafe partial class Module
         return _Dest;
     }
 
-    public static irr.core.t* UninitializedCopyPointsTagged(irr.core.t* _First, irr.core.t* _Last, irr.core.t* _Dest, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static irr.core.vector3df* UninitializedCopyPointsTagged(irr.core.vector3df* _First, irr.core.vector3df* _Last, irr.core.vector3df* _Dest, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (_First != _Last)
         {
             PointAllocatorConstructElement(_Al, _Dest, _First);
-            _Dest = (irr.core.t*)(((byte*) _Dest) + 12);
-            _First = (irr.core.t*)(((byte*) _First) + 12);
+            _Dest = (irr.core.vector3df*)(((byte*) _Dest) + 12);
+            _First = (irr.core.vector3df*)(((byte*) _First) + 12);
         }
         return _Dest;
     }
 
-    public static irr.core.t* UninitializedCopyPointIteratorsTagged(std.vector_point.const_iterator _First, std.vector_point.const_iterator _Last, irr.core.t* _Dest, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static irr.core.vector3df* UninitializedCopyPointIteratorsTagged(std.vector_point.const_iterator _First, std.vector_point.const_iterator _Last, irr.core.vector3df* _Dest, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         while (PointVectorConstIteratorNotEqual(&_First, &_Last))
         {
             PointAllocatorConstructElement(_Al, _Dest, PointVectorConstIteratorGet(&_First));
-            _Dest = (irr.core.t*)(((byte*) _Dest) + 12);
+            _Dest = (irr.core.vector3df*)(((byte*) _Dest) + 12);
             PointVectorConstIteratorIncrement(&_First);
         }
         return _Dest;
@@ -192,12 +192,12 @@ internal unsafe partial class Module
     /// <summary>
     /// Constructs _Count copies of *_Val from _First on.
     /// </summary>
-    public static void UninitializedFillPointsTagged(irr.core.t* _First, uint _Count, irr.core.t* _Val, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
+    public static void UninitializedFillPointsTagged(irr.core.vector3df* _First, uint _Count, irr.core.vector3df* _Val, std.allocator_point* _Al, std._Nonscalar_ptr_iterator_tag _Tag)
     {
         for (; 0 < _Count; _Count = _Count - 1)
         {
             PointAllocatorConstructElement(_Al, _First, _Val);
-            _First = (irr.core.t*)(((byte*) _First) + 12);
+            _First = (irr.core.vector3df*)(((byte*) _First) + 12);
         }
         return;
     }
@@ -235,7 +235,7 @@ internal unsafe partial class Module
     /// Point-array assignment: self's data is freed, other's counts and flag bytes are taken, and
     /// new data of the allocated size holds copies of other's used points.
     /// </summary>
-    public static irr.core.df* PointArrayAssign(irr.core.df* self, irr.core.df* other)
+    public static irr.core.array_vector3df* PointArrayAssign(irr.core.array_vector3df* self, irr.core.array_vector3df* other)
     {
         if ((*(int*) self) != 0)
         {
@@ -255,7 +255,7 @@ internal unsafe partial class Module
     /// Wide-string assignment: the old array is freed and a new one holds other's used characters,
     /// terminator included. Assigning a string to itself changes nothing.
     /// </summary>
-    public static irr.core.bd* WideStringCopyAssign(irr.core.bd* self, irr.core.bd* other)
+    public static irr.core.stringw* WideStringCopyAssign(irr.core.stringw* self, irr.core.stringw* other)
     {
         if (self != other)
         {
@@ -276,7 +276,7 @@ internal unsafe partial class Module
     /// Wide string from a zero-ended wide string; null gives the empty string, and self's own array
     /// changes nothing. The old array is freed after the new one is filled.
     /// </summary>
-    public static irr.core.bd* WideStringAssignFromWideChars(irr.core.bd* self, ushort* c)
+    public static irr.core.stringw* WideStringAssignFromWideChars(irr.core.stringw* self, ushort* c)
     {
         if (c != null && (int) c == (*(int*) self))
         {
@@ -298,7 +298,7 @@ internal unsafe partial class Module
     /// <summary>
     /// As WideStringAssignFromWideChars, from narrow characters: each char, taken as 0..255, becomes one wide char.
     /// </summary>
-    public static irr.core.bd* WideStringAssignFromChars(irr.core.bd* self, sbyte* c)
+    public static irr.core.stringw* WideStringAssignFromChars(irr.core.stringw* self, sbyte* c)
     {
         if (c != null && (int) c == (*(int*) self))
         {
@@ -317,7 +317,7 @@ internal unsafe partial class Module
     /// Self takes _Array, _Length characters long and with room for the terminator that is set
     /// here; allocated = used = _Length + 1, and the old array is freed.
     /// </summary>
-    public static irr.core.bd* WideStringTake(irr.core.bd* self, ushort* _Array, int _Length)
+    public static irr.core.stringw* WideStringTake(irr.core.stringw* self, ushort* _Array, int _Length)
     {
         _Array[_Length] = 0;
         FreeMemory((*(void**) self));
@@ -451,15 +451,15 @@ internal unsafe partial class Module
     /// </summary>
     public static void RunCleanup()
     {
-        fixed (audiere.am* _Stream = &SoundStream)
+        fixed (audiere.OutputStreamPtr* _Stream = &SoundStream)
         {
             OutputStreamPtrClear(_Stream);
         }
-        fixed (audiere.ak* _Source = &SoundSource)
+        fixed (audiere.SampleSourcePtr* _Source = &SoundSource)
         {
             (*(int*) _Source) = 0;
         }
-        fixed (audiere.al* _Device = &SoundDevice)
+        fixed (audiere.AudioDevicePtr* _Device = &SoundDevice)
         {
             (*(int*) _Device) = 0;
         }
@@ -479,9 +479,9 @@ internal unsafe partial class Module
         TheGuis = (Guis*) @new(212);
         GuisHandleMenu(TheGuis, 500);
         sbyte _Default = 0;
-        fixed (audiere.al* _Device = &SoundDevice)
-        fixed (audiere.ak* _Source = &SoundSource)
-        fixed (audiere.am* _Stream = &SoundStream)
+        fixed (audiere.AudioDevicePtr* _Device = &SoundDevice)
+        fixed (audiere.SampleSourcePtr* _Source = &SoundSource)
+        fixed (audiere.OutputStreamPtr* _Stream = &SoundStream)
         {
             (*(int*) _Device) = (int) OpenDevice(&_Default, &_Default);
             if (args.Length > 0)

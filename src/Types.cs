@@ -385,55 +385,55 @@ namespace irr.core
 {
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 12)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct t
+    internal struct vector3df
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct s
+    internal struct vector2df
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct aa
+    internal struct recti
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct ac
+    internal struct position2di
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct ae
+    internal struct dimension2di
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct cw
+    internal struct dimension2df
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct v
+    internal struct aabbox3df
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 12)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct bd
+    internal struct stringw
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct df
+    internal struct array_vector3df
     {
     }
 }
@@ -466,19 +466,19 @@ namespace audiere
 {
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct ak
+    internal struct SampleSourcePtr
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct al
+    internal struct AudioDevicePtr
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
     [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct am
+    internal struct OutputStreamPtr
     {
     }
 

@@ -17,7 +17,7 @@ internal static unsafe class EngineTests
 
     public static void VectorsCompareExactly()
     {
-        irr.core.t a, b;
+        irr.core.vector3df a, b;
         VectorConstruct(&a, 1, 0f, 3);
         VectorConstruct(&b, 1, -0f, 3);
         True(VectorEquals(&a, &b), "0 equals -0");
@@ -29,7 +29,7 @@ internal static unsafe class EngineTests
 
     public static void RectsKeepCornersInOrder()
     {
-        irr.core.aa rect, copy;
+        irr.core.recti rect, copy;
         RectConstruct(&rect, 1, 2, 3, 4);
         RectConstruct(&copy, &rect);
         int* c = (int*) &copy;
@@ -38,7 +38,7 @@ internal static unsafe class EngineTests
 
     public static void PointArrayCopyOwnsItsData()
     {
-        irr.core.df source, copy, empty, copyOfEmpty;
+        irr.core.array_vector3df source, copy, empty, copyOfEmpty;
         PointArrayConstruct(&source);
         var data = (float*) AllocateMemory(4 * 12);
         for (int i = 0; i < 6; i++)
@@ -61,7 +61,7 @@ internal static unsafe class EngineTests
 
     public static void WideStringsFromNarrowAndWideCharsCopyAndAssign()
     {
-        irr.core.bd narrow, wide, copy;
+        irr.core.stringw narrow, wide, copy;
         fixed (byte* latin1 = new byte[] { (byte) 'c', (byte) 'a', (byte) 'f', 0xE9, 0 })
             WideStringConstructFromChars(&narrow, (sbyte*) latin1);
         Equal("caf\u00e9", Text(&narrow), "narrow chars widened");
@@ -81,7 +81,7 @@ internal static unsafe class EngineTests
 
     public static void WideStringNullAndOwnArray()
     {
-        irr.core.bd s;
+        irr.core.stringw s;
         WideStringConstructFromChars(&s, null);
         Equal("", Text(&s), "null gives empty");
         Equal(0, WideStringSize(&s), "empty size");

@@ -42,11 +42,11 @@ internal static unsafe class GameTests
         Equal((short) 3, PlayerGetRoomNumber(player), "the room entered");
         HudSetPlayer(hud, player);
         True(!PlayerHasChangedRoom(player), "the HUD took the change");
-        irr.core.bd name;
-        WideStringConstructFromChars((irr.core.bd*) ((byte*) player + 48), C("Ann"));
+        irr.core.stringw name;
+        WideStringConstructFromChars((irr.core.stringw*) ((byte*) player + 48), C("Ann"));
         PlayerGetName(player, &name);
         Equal("Ann", Text(&name), "name");
-        True(WideStringCStr(&name) != WideStringCStr((irr.core.bd*) ((byte*) player + 48)), "name is a copy");
+        True(WideStringCStr(&name) != WideStringCStr((irr.core.stringw*) ((byte*) player + 48)), "name is a copy");
         var room = Raw<Room>(24);
         *((sbyte*) room + 20) = 7;
         *((byte*) room + 21) = 1;
@@ -70,8 +70,8 @@ internal static unsafe class GameTests
 
     private static audiere.OutputStream* Sound(audiere.AudioDevice* device, audiere.SampleSource* source)
     {
-        audiere.al d;
-        audiere.ak s;
+        audiere.AudioDevicePtr d;
+        audiere.SampleSourcePtr s;
         *(int*) &d = (int) device;
         *(int*) &s = (int) source;
         return OpenSound(&d, &s, false);
@@ -96,8 +96,8 @@ internal static unsafe class GameTests
 
     public static void CleanupReleasesOnce()
     {
-        fixed (audiere.am* stream = &SoundStream)
-        fixed (audiere.al* device = &SoundDevice)
+        fixed (audiere.OutputStreamPtr* stream = &SoundStream)
+        fixed (audiere.AudioDevicePtr* device = &SoundDevice)
         {
             TheGuis = Raw<Guis>(212);
             *(int*) stream = 1;

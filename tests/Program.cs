@@ -67,7 +67,7 @@ internal static unsafe class Check
 
     public static string Text(std.basic_string* s) => new string(Module.StringCStr(s), 0, (int) Module.StringSize(s));
 
-    public static string Text(irr.core.bd* s) => new string((char*) Module.WideStringCStr(s));
+    public static string Text(irr.core.stringw* s) => new string((char*) Module.WideStringCStr(s));
 
     /// <summary>A block of raw memory from the program's own allocator.</summary>
     public static T* Raw<T>(int size) where T : unmanaged => (T*) Module.@new((uint) size);

@@ -137,16 +137,16 @@ internal static unsafe class VectorTests
     {
         std.vector_point list, copy;
         std.vector_point.const_iterator first, last;
-        irr.core.t value;
+        irr.core.vector3df value;
         VectorConstruct(&value, 1, 2, 3);
         PointVectorBuy(&list, 3);
-        var end = PointVectorUFill(&list, (irr.core.t*) First(&list), 3, &value);
+        var end = PointVectorUFill(&list, (irr.core.vector3df*) First(&list), 3, &value);
         Equal(First(&list) + 36, (int) end, "fill end");
         *(int*) ((byte*) &list + 8) = (int) end;
         PointVectorBuy(&copy, 3);
-        end = PointVectorUCopy(&copy, *PointVectorBegin(&list, &first), *PointVectorEnd(&list, &last), (irr.core.t*) First(&copy));
+        end = PointVectorUCopy(&copy, *PointVectorBegin(&list, &first), *PointVectorEnd(&list, &last), (irr.core.vector3df*) First(&copy));
         Equal(First(&copy) + 36, (int) end, "copy end");
-        True(VectorEquals((irr.core.t*) (First(&copy) + 24), &value), "copied point");
+        True(VectorEquals((irr.core.vector3df*) (First(&copy) + 24), &value), "copied point");
     }
 
     private static void Words(std.vector_uint* list, uint capacity, params uint[] words)
