@@ -389,7 +389,7 @@ internal unsafe partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool IosFail(std.ios_base* self)
     {
-        return (((((*(int*) ((byte*) self + 8)) & 6)) == 0) ? false : true);
+        return ((((*(int*) ((byte*) self + 8)) & 6)) != 0);
     }
 
     public static int IosFlags(std.ios_base* self)
@@ -917,7 +917,7 @@ internal unsafe partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool SentryOk(std.basic_ostream.sentry* self)
     {
-        return (((*(byte*) ((byte*) self + 4)) != 0) ? true : false);
+        return ((*(byte*) ((byte*) self + 4)) != 0);
     }
 
     /// <summary>
@@ -934,7 +934,7 @@ internal unsafe partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool OstreambufIteratorFailed(std.ostreambuf_iterator* self)
     {
-        return (((*(byte*) self) != 0) ? true : false);
+        return ((*(byte*) self) != 0);
     }
 
     /// <summary>
@@ -949,8 +949,7 @@ internal unsafe partial class Module
         int _First;
         // Same inline-or-heap test as StringCStr. In the heap case the four bytes at +4 are read
         // as the start address.
-        uint _Tmplocal = unchecked((uint)(*(int*) ((byte*) self + 24)));
-        if ((_Tmplocal) < 16)
+        if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) < 16)
         {
             _Active = (std.basic_string*) ((byte*) self + 4);
             _First = (int) _Active;
@@ -1104,32 +1103,31 @@ internal unsafe partial class Module
     public static sbyte* NumPutFloatFormat(std.num_put* self, sbyte* _Fmt, sbyte _Spec, int _Flags)
     {
         (*_Fmt) = 37;
-        sbyte* _Next = (((sbyte*)_Fmt) + 1);
+        sbyte* _Next = (_Fmt + 1);
         if ((_Flags & 32) != 0)
         {
             (*_Next) = 43;
-            _Next = (((sbyte*)_Next) + 1);
+            _Next = (_Next + 1);
         }
         if ((_Flags & 16) != 0)
         {
             (*_Next) = 35;
-            _Next = (((sbyte*)_Next) + 1);
+            _Next = (_Next + 1);
         }
         (*_Next) = 46;
-        _Next = (((sbyte*)_Next) + 1);
+        _Next = (_Next + 1);
         (*_Next) = 42;
-        _Next = (((sbyte*)_Next) + 1);
+        _Next = (_Next + 1);
         if (_Spec != 0)
         {
             (*_Next) = _Spec;
-            _Next = (((sbyte*)_Next) + 1);
+            _Next = (_Next + 1);
         }
         // The two bits under mask 12288 pick the letter. 8192 alone gives 'f' and 4096 alone gives
         // 'e'. Neither, or both together (12288), give 'g'. Example: flags 32|8192 with _Spec 0
         // give "%+.*f".
-        sbyte _Tmplocal = ((((_Flags & 12288)) == 8192) ? (sbyte)102 : ((((_Flags & 12288)) == 4096) ? (sbyte)101 : (sbyte)103));
-        (*_Next) = _Tmplocal;
-        (*(((sbyte*)_Next) + 1)) = 0;
+        (*_Next) = ((((_Flags & 12288)) == 8192) ? (sbyte)102 : ((((_Flags & 12288)) == 4096) ? (sbyte)101 : (sbyte)103));
+        (*(_Next + 1)) = 0;
         return _Fmt;
     }
 
@@ -1141,16 +1139,16 @@ internal unsafe partial class Module
     public static sbyte* NumPutIntFormat(std.num_put* self, sbyte* _Fmt, sbyte* _Spec, int _Flags)
     {
         (*_Fmt) = 37;
-        sbyte* _Next = (((sbyte*)_Fmt) + 1);
+        sbyte* _Next = (_Fmt + 1);
         if ((_Flags & 32) != 0)
         {
             (*_Next) = 43;
-            _Next = (((sbyte*)_Next) + 1);
+            _Next = (_Next + 1);
         }
         if ((_Flags & 8) != 0)
         {
             (*_Next) = 35;
-            _Next = (((sbyte*)_Next) + 1);
+            _Next = (_Next + 1);
         }
         sbyte __tmp = (*_Spec);
         // A leading 'L' in _Spec stands for the 64-bit length and is written as the three
@@ -1159,25 +1157,24 @@ internal unsafe partial class Module
         if (__tmp == 76)
         {
             (*_Next) = 73;
-            _Next = (((sbyte*)_Next) + 1);
+            _Next = (_Next + 1);
             (*_Next) = 54;
-            _Next = (((sbyte*)_Next) + 1);
+            _Next = (_Next + 1);
             (*_Next) = 52;
-            _Next = (((sbyte*)_Next) + 1);
+            _Next = (_Next + 1);
         }
         else
         {
             (*_Next) = __tmp;
-            _Next = (((sbyte*)_Next) + 1);
+            _Next = (_Next + 1);
         }
         // The conversion letter depends on the bits under mask 3584. The value 1024 gives 'o'. The
         // value 2048 gives 'x' or 'X': flag value 4, shifted left by 3, lands on bit 32, the
         // lower-case bit of the letter, and the complement clears that bit to give 'X'. Any other
         // value keeps the second character of _Spec. Example: _Spec "ld" with flags 2048 and value
         // 4 clear gives "%lx".
-        sbyte _Tmplocal = (((((_Flags & 3584)) == 1024) ? (sbyte)111 : ((((_Flags & 3584)) == 2048) ? (sbyte)((~(_Flags << 3) & 32) | 88) : (*(sbyte*) (((sbyte*) _Spec) + 1)))));
-        (*_Next) = _Tmplocal;
-        (*(((sbyte*)_Next) + 1)) = 0;
+        (*_Next) = (((((_Flags & 3584)) == 1024) ? (sbyte)111 : ((((_Flags & 3584)) == 2048) ? (sbyte)((~(_Flags << 3) & 32) | 88) : (*(sbyte*) (_Spec + 1)))));
+        (*(_Next + 1)) = 0;
         return _Fmt;
     }
 
@@ -1247,7 +1244,7 @@ internal unsafe partial class Module
 
     public static uint StringMaxSize(std.basic_string* self)
     {
-        return unchecked(4294967294U);
+        return 4294967294U;
     }
 
     public static uint StringAllocatorMaxSize(std.allocator_string* self)
@@ -1569,7 +1566,7 @@ internal unsafe partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool StringVectorIteratorNotEqual(std.vector_string.const_iterator* self, std.vector_string.const_iterator* _Right)
     {
-        return ((((*(int*) self) == (*(int*) _Right))) ? false : true);
+        return ((*(int*) self) != (*(int*) _Right));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -2073,7 +2070,7 @@ internal unsafe partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool PointVectorConstIteratorNotEqual(std.vector_point.const_iterator* self, std.vector_point.const_iterator* _Right)
     {
-        return ((((*(int*) self) == (*(int*) _Right))) ? false : true);
+        return ((*(int*) self) != (*(int*) _Right));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -2822,7 +2819,7 @@ internal unsafe partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool PlayerHasChangedRoom(Player* self)
     {
-        return (((*(byte*) ((byte*) self + 102)) != 0) ? true : false);
+        return ((*(byte*) ((byte*) self + 102)) != 0);
     }
 
     /// <summary>
@@ -3046,7 +3043,7 @@ internal unsafe partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool RoomIsActive(Room* self)
     {
-        return (((*(byte*) ((byte*) self + 21)) != 0) ? true : false);
+        return ((*(byte*) ((byte*) self + 21)) != 0);
     }
 
     /// <summary>
@@ -3239,7 +3236,7 @@ internal unsafe partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool UIntVectorConstIteratorNotEqual(std.vector_uint.const_iterator* self, std.vector_uint.const_iterator* _Right)
     {
-        return ((((*(int*) self) == (*(int*) _Right))) ? false : true);
+        return ((*(int*) self) != (*(int*) _Right));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -3829,8 +3826,7 @@ internal unsafe partial class Module
     /// </summary>
     public static audiere.OutputStream* OpenSound(audiere.AudioDevicePtr* device, audiere.SampleSourcePtr* source, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool streaming)
     {
-        int __tmp = (*(int*) source);
-        return AdrOpenSound((audiere.AudioDevice*) (*(int*) device), (audiere.SampleSource*) __tmp, streaming);
+        return AdrOpenSound((audiere.AudioDevice*) (*(int*) device), (audiere.SampleSource*) (*(int*) source), streaming);
     }
 
     public static audiere.SampleSource* SampleSourcePtrGet(audiere.SampleSourcePtr* self)
@@ -3844,7 +3840,7 @@ internal unsafe partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool AudioDevicePtrIsSet(audiere.AudioDevicePtr* self)
     {
-        return ((((*(int*) self) == 0)) ? false : true);
+        return ((*(int*) self) != 0);
     }
 
     public static audiere.AudioDevice* AudioDevicePtrGet(audiere.AudioDevicePtr* self)
@@ -3860,6 +3856,6 @@ internal unsafe partial class Module
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool OutputStreamPtrIsSet(audiere.OutputStreamPtr* self)
     {
-        return ((((*(int*) self) == 0)) ? false : true);
+        return ((*(int*) self) != 0);
     }
 }

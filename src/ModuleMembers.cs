@@ -43,7 +43,7 @@ internal unsafe partial class Module
         {
             _Num = _Count;
         }
-        return StringAssign(self, (((sbyte*)StringCStr(_Right)) + _Roff), _Num);
+        return StringAssign(self, (StringCStr(_Right) + _Roff), _Num);
     }
 
     /// <summary>
@@ -72,7 +72,7 @@ internal unsafe partial class Module
             CharMove(StringMyptr(self), _Ptr, _Count);
         }
         (*(int*) ((byte*) self + 20)) = (int)_Count;
-        (*(((sbyte*)StringMyptr(self)) + _Count)) = 0;
+        (*(StringMyptr(self) + _Count)) = 0;
         return self;
     }
 
