@@ -365,9 +365,9 @@ internal unsafe partial class Module
     [System.Runtime.CompilerServices.SpecialName]
     public static std.locale* LocaleCopy(std.locale* self, std.locale* _Right)
     {
-        int _Temp = (*(int*) _Right);
-        (*(int*) self) = _Temp;
-        LocaleImplIncref(_Temp);
+        int _Impl = (*(int*) _Right);
+        (*(int*) self) = _Impl;
+        LocaleImplIncref(_Impl);
         return self;
     }
 
@@ -601,8 +601,8 @@ internal unsafe partial class Module
     public static uint StringVectorSize(std.vector_string* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S1 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) / 28));
-        return unchecked((uint)_S1);
+        int _Size = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) / 28));
+        return unchecked((uint)_Size);
     }
 
     /// <summary>
@@ -682,16 +682,16 @@ internal unsafe partial class Module
     /// </summary>
     public static sbyte* StringCStr(std.basic_string* self)
     {
-        sbyte* _Temp;
+        sbyte* _Chars;
         if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) < 16)
         {
-            _Temp = (sbyte*) ((byte*) self + 4);
+            _Chars = (sbyte*) ((byte*) self + 4);
         }
         else
         {
-            _Temp = (*(sbyte**) ((byte*) self + 4));
+            _Chars = (*(sbyte**) ((byte*) self + 4));
         }
-        return _Temp;
+        return _Chars;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -971,16 +971,16 @@ internal unsafe partial class Module
 
     public static sbyte* StringMyptr(std.basic_string* self)
     {
-        sbyte* _Temp;
+        sbyte* _Chars;
         if ((unchecked((uint)(*(int*) ((byte*) self + 24)))) < 16)
         {
-            _Temp = (sbyte*) ((byte*) self + 4);
+            _Chars = (sbyte*) ((byte*) self + 4);
         }
         else
         {
-            _Temp = (*(sbyte**) ((byte*) self + 4));
+            _Chars = (*(sbyte**) ((byte*) self + 4));
         }
-        return _Temp;
+        return _Chars;
     }
 
     public static void CharAllocatorDeallocate(std.allocator_char* self, sbyte* _Ptr, uint _Count)
@@ -1150,11 +1150,11 @@ internal unsafe partial class Module
             (*_Next) = 35;
             _Next = (_Next + 1);
         }
-        sbyte __tmp = (*_Spec);
+        sbyte _Prefix = (*_Spec);
         // A leading 'L' in _Spec stands for the 64-bit length and is written as the three
         // characters "I64", the prefix the Microsoft C runtime printf accepts. Any other first
         // character is copied as it is. Example: _Spec "Ld" with no flags gives "%I64d".
-        if (__tmp == 76)
+        if (_Prefix == 76)
         {
             (*_Next) = 73;
             _Next = (_Next + 1);
@@ -1165,7 +1165,7 @@ internal unsafe partial class Module
         }
         else
         {
-            (*_Next) = __tmp;
+            (*_Next) = _Prefix;
             _Next = (_Next + 1);
         }
         // The conversion letter depends on the bits under mask 3584. The value 1024 gives 'o'. The
@@ -1357,16 +1357,16 @@ internal unsafe partial class Module
             // stored in the slot.
             std.num_put* _Ptr = (std.num_put*) @new(16);
             bool __Newmap = false;
-            std.num_put* _Ptr_1;
+            std.num_put* _Facet;
             try
             {
                 if (_Ptr != null)
                 {
-                    _Ptr_1 = NumPutConstruct(_Ptr, 0);
+                    _Facet = NumPutConstruct(_Ptr, 0);
                 }
                 else
                 {
-                    _Ptr_1 = null;
+                    _Facet = null;
                 }
                 __Newmap = true;
             }
@@ -1379,7 +1379,7 @@ internal unsafe partial class Module
                     delete(_Ptr);
                 }
             }
-            (*(int*) _Ppf) = (int) _Ptr_1;
+            (*(int*) _Ppf) = (int) _Facet;
         }
         // The result is 4 whether or not a facet was created.
         return 4;
@@ -1450,8 +1450,8 @@ internal unsafe partial class Module
         // The +1 carries the terminator over; because _N is at least 1, the copy loop always runs
         // at least once.
         uint _N = strlen(_Ptr) + 1;
-        sbyte* _Ans_2 = (sbyte*) AllocateMemory(_N);
-        sbyte* _Ans = _Ans_2;
+        sbyte* _Result = (sbyte*) AllocateMemory(_N);
+        sbyte* _Ans = _Result;
         if (0 < _N)
         {
             _Size = _N;
@@ -1464,7 +1464,7 @@ internal unsafe partial class Module
             }
             while (_Size > 0);
         }
-        return _Ans_2;
+        return _Result;
     }
 
     public static void StringAllocatorConstructElement(std.allocator_string* self, std.basic_string* _Ptr, std.basic_string* _Val)
@@ -1781,9 +1781,9 @@ internal unsafe partial class Module
                 if (unchecked((uint)_NewSize) <= unchecked((uint)__Oldsize))
                 {
                     CopyPointRange((irr.core.vector3df*) _RightFirst, (irr.core.vector3df*) _RightLast, (irr.core.vector3df*) _First, _Tag);
-                    uint _Ptr_3 = unchecked((uint)(*(int*) ((byte*) _Right + 4)));
-                    int _S4 = ((_Ptr_3 == 0) ? 0 : (((*(int*) ((byte*) _Right + 8)) - (int)_Ptr_3) / 12));
-                    (*(int*) ((byte*) self + 8)) = ((_S4 * 12) + (*(int*) ((byte*) self + 4)));
+                    uint _RightData = unchecked((uint)(*(int*) ((byte*) _Right + 4)));
+                    int _RightSize = ((_RightData == 0) ? 0 : (((*(int*) ((byte*) _Right + 8)) - (int)_RightData) / 12));
+                    (*(int*) ((byte*) self + 8)) = ((_RightSize * 12) + (*(int*) ((byte*) self + 4)));
                 }
                 else
                 {
@@ -1827,8 +1827,8 @@ internal unsafe partial class Module
     public static uint PointVectorSize(std.vector_point* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S9 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) / 12));
-        return unchecked((uint)_S9);
+        int _Size = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) / 12));
+        return unchecked((uint)_Size);
     }
 
     /// <summary>
@@ -1889,8 +1889,8 @@ internal unsafe partial class Module
     public static uint PointVectorCapacity(std.vector_point* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S10 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_Ptr) / 12));
-        return unchecked((uint)_S10);
+        int _Capacity = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_Ptr) / 12));
+        return unchecked((uint)_Capacity);
     }
 
     public static std.vector_point.const_iterator* PointVectorBegin(std.vector_point* self, std.vector_point.const_iterator* result)
@@ -2109,13 +2109,13 @@ internal unsafe partial class Module
     {
         if (_First != _Last)
         {
-            irr.core.vector3df* _Ptr = (irr.core.vector3df*)(((byte*) _Val) + 4);
-            irr.core.vector3df* _Ptr_1 = (irr.core.vector3df*)(((byte*) _Val) + 8);
+            irr.core.vector3df* _ValY = (irr.core.vector3df*)(((byte*) _Val) + 4);
+            irr.core.vector3df* _ValZ = (irr.core.vector3df*)(((byte*) _Val) + 8);
             do
             {
                 (*(float*) _First) = (*(float*) _Val);
-                (*(float*) ((byte*) _First + 4)) = (*(float*) _Ptr);
-                (*(float*) ((byte*) _First + 8)) = (*(float*) _Ptr_1);
+                (*(float*) ((byte*) _First + 4)) = (*(float*) _ValY);
+                (*(float*) ((byte*) _First + 8)) = (*(float*) _ValZ);
                 _First = (irr.core.vector3df*)(((byte*) _First) + 12);
             }
             while (_First != _Last);
@@ -2300,15 +2300,15 @@ internal unsafe partial class Module
     public static uint PlayerVectorSize(std.vector_player* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S11 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
-        return unchecked((uint)_S11);
+        int _Size = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_Size);
     }
 
     public static uint PlayerVectorCapacity(std.vector_player* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S12 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
-        return unchecked((uint)_S12);
+        int _Capacity = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_Capacity);
     }
 
     public static std.vector_player.iterator* PlayerVectorBegin(std.vector_player* self, std.vector_player.iterator* result)
@@ -2333,8 +2333,8 @@ internal unsafe partial class Module
     public static uint HudVectorCapacity(std.vector_hud* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S13 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
-        return unchecked((uint)_S13);
+        int _Capacity = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_Capacity);
     }
 
     public static std.vector_hud.iterator* HudVectorBegin(std.vector_hud* self, std.vector_hud.iterator* result)
@@ -2352,8 +2352,8 @@ internal unsafe partial class Module
     public static uint HudVectorSize(std.vector_hud* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S14 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
-        return unchecked((uint)_S14);
+        int _Size = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_Size);
     }
 
     public static HUDdisplay** HudVectorUFill(std.vector_hud* self, HUDdisplay** _Ptr, uint _Count, HUDdisplay** _Val)
@@ -2538,38 +2538,38 @@ internal unsafe partial class Module
     /// </summary>
     public static void UninitializedFillPlayersTagged(Player** _First, uint _Count, Player** _Val, std.allocator_player* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
-        uint _Count_1;
+        uint _Remaining;
         Player** _Ptr;
         _Ptr = _First;
         if (0 < _Count)
         {
-            _Count_1 = _Count;
+            _Remaining = _Count;
             do
             {
                 (*(int*) _Ptr) = (*(int*) _Val);
                 _Ptr = (Player**) (((byte*) _Ptr) + 4);
-                _Count_1 = _Count_1 - 1;
+                _Remaining = _Remaining - 1;
             }
-            while (_Count_1 > 0);
+            while (_Remaining > 0);
         }
         return;
     }
 
     public static void UninitializedFillHudsTagged(HUDdisplay** _First, uint _Count, HUDdisplay** _Val, std.allocator_hud* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
-        uint _Count_2;
+        uint _Remaining;
         HUDdisplay** _Ptr;
         _Ptr = _First;
         if (0 < _Count)
         {
-            _Count_2 = _Count;
+            _Remaining = _Count;
             do
             {
                 (*(int*) _Ptr) = (*(int*) _Val);
                 _Ptr = (HUDdisplay**) (((byte*) _Ptr) + 4);
-                _Count_2 = _Count_2 - 1;
+                _Remaining = _Remaining - 1;
             }
-            while (_Count_2 > 0);
+            while (_Remaining > 0);
         }
         return;
     }
@@ -2609,14 +2609,14 @@ internal unsafe partial class Module
         _Ptr = _First;
         if (0 < _Count)
         {
-            uint _Count_1 = _Count;
+            uint _Remaining = _Count;
             do
             {
                 (*(int*) _Ptr) = (*(int*) _Val);
                 _Ptr = (Player**) (((byte*) _Ptr) + 4);
-                _Count_1 = _Count_1 - 1;
+                _Remaining = _Remaining - 1;
             }
-            while (_Count_1 > 0);
+            while (_Remaining > 0);
         }
         return;
     }
@@ -2627,14 +2627,14 @@ internal unsafe partial class Module
         _Ptr = _First;
         if (0 < _Count)
         {
-            uint _Count_2 = _Count;
+            uint _Remaining = _Count;
             do
             {
                 (*(int*) _Ptr) = (*(int*) _Val);
                 _Ptr = (HUDdisplay**) (((byte*) _Ptr) + 4);
-                _Count_2 = _Count_2 - 1;
+                _Remaining = _Remaining - 1;
             }
-            while (_Count_2 > 0);
+            while (_Remaining > 0);
         }
         return;
     }
@@ -2851,9 +2851,9 @@ internal unsafe partial class Module
     {
         // +8 is the first word of the embedded word vector; the iterator starts at bit 0 of that
         // word.
-        int _S2 = (*(int*) ((byte*) self + 8));
+        int _FirstWord = (*(int*) ((byte*) self + 8));
         (*(int*) result) = 0;
-        (*(int*) ((byte*) result + 4)) = _S2;
+        (*(int*) ((byte*) result + 4)) = _FirstWord;
         return result;
     }
 
@@ -3085,9 +3085,9 @@ internal unsafe partial class Module
                 if (unchecked((uint)_NewSize) <= unchecked((uint)__Oldsize))
                 {
                     CopyUIntRange((uint*) _RightFirst, (uint*) _RightLast, (uint*) _First, _Tag);
-                    uint _Ptr_3 = unchecked((uint)(*(int*) ((byte*) _Right + 4)));
-                    int _S5 = ((_Ptr_3 == 0) ? 0 : (((*(int*) ((byte*) _Right + 8)) - (int)_Ptr_3) >> 2));
-                    (*(int*) ((byte*) self + 8)) = ((_S5 * 4) + (*(int*) ((byte*) self + 4)));
+                    uint _RightData = unchecked((uint)(*(int*) ((byte*) _Right + 4)));
+                    int _RightSize = ((_RightData == 0) ? 0 : (((*(int*) ((byte*) _Right + 8)) - (int)_RightData) >> 2));
+                    (*(int*) ((byte*) self + 8)) = ((_RightSize * 4) + (*(int*) ((byte*) self + 4)));
                 }
                 else
                 {
@@ -3122,8 +3122,8 @@ internal unsafe partial class Module
     public static uint UIntVectorCapacity(std.vector_uint* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S10 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2));
-        return unchecked((uint)_S10);
+        int _Capacity = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2));
+        return unchecked((uint)_Capacity);
     }
 
     public static std.vector_uint.const_iterator* UIntVectorBegin(std.vector_uint* self, std.vector_uint.const_iterator* result)
@@ -3141,8 +3141,8 @@ internal unsafe partial class Module
     public static uint UIntVectorSize(std.vector_uint* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S11 = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2));
-        return unchecked((uint)_S11);
+        int _Size = ((_Ptr == 0) ? 0 : (((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2));
+        return unchecked((uint)_Size);
     }
 
     public static void UIntVectorFree(std.vector_uint* self)
@@ -3287,8 +3287,8 @@ internal unsafe partial class Module
     public static uint RoomVectorCapacity(std.vector_room* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S12 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
-        return unchecked((uint)_S12);
+        int _Capacity = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_Capacity);
     }
 
     public static std.vector_room.iterator* RoomVectorEnd(std.vector_room* self, std.vector_room.iterator* result)
@@ -3300,8 +3300,8 @@ internal unsafe partial class Module
     public static uint RoomVectorSize(std.vector_room* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S13 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
-        return unchecked((uint)_S13);
+        int _Size = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_Size);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -3490,19 +3490,19 @@ internal unsafe partial class Module
 
     public static void UninitializedFillRoomsTagged(Room** _First, uint _Count, Room** _Val, std.allocator_room* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
-        uint _Count_1;
+        uint _Remaining;
         Room** _Ptr;
         _Ptr = _First;
         if (0 < _Count)
         {
-            _Count_1 = _Count;
+            _Remaining = _Count;
             do
             {
                 (*(int*) _Ptr) = (*(int*) _Val);
                 _Ptr = (Room**) (((byte*) _Ptr) + 4);
-                _Count_1 = _Count_1 - 1;
+                _Remaining = _Remaining - 1;
             }
-            while (_Count_1 > 0);
+            while (_Remaining > 0);
         }
         return;
     }
@@ -3530,14 +3530,14 @@ internal unsafe partial class Module
         _Ptr = _First;
         if (0 < _Count)
         {
-            uint _Count_2 = _Count;
+            uint _Remaining = _Count;
             do
             {
                 (*(int*) _Ptr) = (*(int*) _Val);
                 _Ptr = (Room**) (((byte*) _Ptr) + 4);
-                _Count_2 = _Count_2 - 1;
+                _Remaining = _Remaining - 1;
             }
-            while (_Count_2 > 0);
+            while (_Remaining > 0);
         }
         return;
     }
@@ -3588,15 +3588,15 @@ internal unsafe partial class Module
     public static uint CameraVectorSize(std.vector_camera* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S14 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
-        return unchecked((uint)_S14);
+        int _Size = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 8)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_Size);
     }
 
     public static uint CameraVectorCapacity(std.vector_camera* self)
     {
         uint _Ptr = unchecked((uint)(*(int*) ((byte*) self + 4)));
-        int _S15 = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
-        return unchecked((uint)_S15);
+        int _Capacity = ((_Ptr == 0) ? 0 : ((((*(int*) ((byte*) self + 12)) - (int)_Ptr) >> 2)));
+        return unchecked((uint)_Capacity);
     }
 
     public static std.vector_camera.iterator* CameraVectorEnd(std.vector_camera* self, std.vector_camera.iterator* result)
@@ -3752,19 +3752,19 @@ internal unsafe partial class Module
 
     public static void UninitializedFillCamerasTagged(irr.scene.ICameraSceneNode** _First, uint _Count, irr.scene.ICameraSceneNode** _Val, std.allocator_camera* _Al, std._Scalar_ptr_iterator_tag _Tag)
     {
-        uint _Count_1;
+        uint _Remaining;
         irr.scene.ICameraSceneNode** _Ptr;
         _Ptr = _First;
         if (0 < _Count)
         {
-            _Count_1 = _Count;
+            _Remaining = _Count;
             do
             {
                 (*(int*) _Ptr) = (*(int*) _Val);
                 _Ptr = (irr.scene.ICameraSceneNode**) (((byte*) _Ptr) + 4);
-                _Count_1 = _Count_1 - 1;
+                _Remaining = _Remaining - 1;
             }
-            while (_Count_1 > 0);
+            while (_Remaining > 0);
         }
         return;
     }
@@ -3792,14 +3792,14 @@ internal unsafe partial class Module
         _Ptr = _First;
         if (0 < _Count)
         {
-            uint _Count_2 = _Count;
+            uint _Remaining = _Count;
             do
             {
                 (*(int*) _Ptr) = (*(int*) _Val);
                 _Ptr = (irr.scene.ICameraSceneNode**) (((byte*) _Ptr) + 4);
-                _Count_2 = _Count_2 - 1;
+                _Remaining = _Remaining - 1;
             }
-            while (_Count_2 > 0);
+            while (_Remaining > 0);
         }
         return;
     }
