@@ -1458,8 +1458,8 @@ internal unsafe partial class Module
             do
             {
                 (*_Ans) = (*_Ptr);
-                _Ans = (((sbyte*)_Ans) + 1);
-                _Ptr = (((sbyte*)_Ptr) + 1);
+                _Ans = (_Ans + 1);
+                _Ptr = (_Ptr + 1);
                 _Size = _Size - 1;
             }
             while (_Size > 0);
