@@ -12,7 +12,7 @@
 /* The stream buffer's vtable slots that Module calls (StreambufOverflowSlot, StreambufSyncSlot). */
 enum { OVERFLOW_SLOT = 3, SYNC_SLOT = 14, VTABLE_SLOTS = 16 };
 
-struct streambuf {              /* std.bc, 60 bytes */
+struct streambuf {              /* std.basic_streambuf, 60 bytes */
     void **vtable;              /* +0 */
     pthread_mutex_t *mutex;     /* +4: the handle that MutexLock and MutexUnlock take */
     char *gfirst, *pfirst;      /* +8, +12 */
@@ -24,7 +24,7 @@ struct streambuf {              /* std.bc, 60 bytes */
     void *plocale;              /* +56 */
 };
 
-struct basic_ios {              /* std.bb, 52 bytes: ios_base (40) then the stream's own fields */
+struct basic_ios {              /* std.basic_ios, 52 bytes: ios_base (40) then the stream's own fields */
     void *vtable, *stdstr;
     int state, except, flags, prec, width;
     void *arr, *calls, *ploc;
@@ -33,14 +33,14 @@ struct basic_ios {              /* std.bb, 52 bytes: ios_base (40) then the stre
     char fill;                  /* +48 */
 };
 
-struct ostream {                /* std.o, 56 bytes */
+struct ostream {                /* std.basic_ostream, 56 bytes */
     const int *vbtable;         /* +0: entry 1 is the offset of the basic_ios */
     struct basic_ios ios;       /* +4 */
 };
 
-_Static_assert(sizeof(struct streambuf) == 60 && offsetof(struct streambuf, ipcount) == 52, "std.bc");
-_Static_assert(sizeof(struct basic_ios) == 52 && offsetof(struct basic_ios, fill) == 48, "std.bb");
-_Static_assert(sizeof(struct ostream) == 56, "std.o");
+_Static_assert(sizeof(struct streambuf) == 60 && offsetof(struct streambuf, ipcount) == 52, "std.basic_streambuf");
+_Static_assert(sizeof(struct basic_ios) == 52 && offsetof(struct basic_ios, fill) == 48, "std.basic_ios");
+_Static_assert(sizeof(struct ostream) == 56, "std.basic_ostream");
 
 void IosBaseClear(struct basic_ios *ios, int state, int reraise)
 {
