@@ -1,8 +1,7 @@
 /// <summary>
-/// The members of Module that its own code calls and that the first part of the file left out:
-/// string assignment, vector length errors and element copies, the engine's point arrays and wide
-/// strings, the stream's put and flush, the menus, the player's side of the HUD, the lifetime
-/// objects and the start.
+/// More of Module's members: string assignment, vector length errors and element copies, the
+/// engine's point arrays and wide strings, the stream's put and flush, the menus, the player's
+/// side of the HUD, the lifetime objects and the start.
 /// </summary>
 internal unsafe partial class Module
 {
