@@ -57,7 +57,7 @@ internal static unsafe class StringTests
         }
     }
 
-    public static void StringListBuyCopyThroughZpAndTidy()
+    public static void StringListBuyCopyAndTidy()
     {
         std.vector_string source, copy;
         std.vector_string.const_iterator first, last;
